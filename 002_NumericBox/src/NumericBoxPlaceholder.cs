@@ -1,0 +1,9 @@
+namespace NumericBox
+{
+    /// <summary>
+    /// Declares no members and is not referenced by the control.
+    /// </summary>
+    public class NumericBoxPlaceholder
+    {
+    }
+}
