@@ -10,7 +10,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
     {
         public string BuscarAnotacoes()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
 
             DSPlanoNegocio.AnotacoesDataTable DT = objDS.Anotacoes;
             string anotacoes = "";
@@ -27,7 +27,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
         public void CriarEditarAnotações(string notas)
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
 
           
             if (objDS.Anotacoes.Rows.Count == 0)
@@ -58,12 +58,12 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
             }
             objDS.Anotacoes.AcceptChanges();
 
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
 
         private void RemoverAnotacoes()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             objDS.Anotacoes.Clear();
         }
     }

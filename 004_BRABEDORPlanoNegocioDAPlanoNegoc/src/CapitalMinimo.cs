@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
 
 namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
@@ -13,19 +14,19 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 		/// </summary>
 		public DataTable BuscarPrazo()
 		{			
-			ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+			DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
 			return ds_plano.Conta_Pagar_Receber.DefaultView.ToTable();
 		}
 
-		private ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberDataTable BuscarPrazoTipado()
+		private DSPlanoNegocio.Conta_Pagar_ReceberDataTable BuscarPrazoTipado()
 		{
-			ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+			DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
 			return ds_plano.Conta_Pagar_Receber;
 		}
 
 		private void CriaRegistroPrazo()
 		{
-			ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();			
+			DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();			
 			ds_plano.Conta_Pagar_Receber.Rows.Add(ds_plano.Conta_Pagar_Receber.NewRow());
 		}
 
@@ -35,9 +36,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 		/// </summary>
 		public DataRow CriarPrazo(DataRow row)
 		{
-			ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
-            ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow NecPesRow;
-			NecPesRow = (ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow)ds_plano.Conta_Pagar_Receber.NewRow();
+			DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio.Conta_Pagar_ReceberRow NecPesRow;
+			NecPesRow = (DSPlanoNegocio.Conta_Pagar_ReceberRow)ds_plano.Conta_Pagar_Receber.NewRow();
             NecPesRow.cd_conta = Convert.ToInt32(row["cd_conta"]); ;
 			NecPesRow.ds_prazo = (string) row["ds_prazo"];
 			NecPesRow.nm_percentual = Convert.ToDecimal(row["nm_percentual"]);
@@ -50,12 +51,12 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
 		public void AtualizarPrazo(DataRow row)
 		{
-			ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberDataTable dtt = BuscarPrazoTipado();
-			ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow[] rows;
-			ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow NecPesRow;
+			DSPlanoNegocio.Conta_Pagar_ReceberDataTable dtt = BuscarPrazoTipado();
+			DSPlanoNegocio.Conta_Pagar_ReceberRow[] rows;
+			DSPlanoNegocio.Conta_Pagar_ReceberRow NecPesRow;
 			// Matches on cd_prazo; cd_conta is never changed on update.
-			rows = (ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow[])dtt.Select("cd_prazo=" + row["cd_prazo"].ToString());
-			foreach (ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow dr in rows)
+			rows = (DSPlanoNegocio.Conta_Pagar_ReceberRow[])dtt.Select("cd_prazo=" + row["cd_prazo"].ToString());
+			foreach (DSPlanoNegocio.Conta_Pagar_ReceberRow dr in rows)
 			{
 				NecPesRow=dr;
 				NecPesRow.ds_prazo = (string) row["ds_prazo"];				
@@ -71,9 +72,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 		/// </summary>
 		public void RemoverPrazo(int cdPrazo)
 		{
-			ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberDataTable dtt = BuscarPrazoTipado();
-			ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow[] row = (ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow[])dtt.Select("cd_prazo=" + Convert.ToString(cdPrazo));
-			foreach (ManipulaXML.DSPlanoNegocio.Conta_Pagar_ReceberRow dr in row)
+			DSPlanoNegocio.Conta_Pagar_ReceberDataTable dtt = BuscarPrazoTipado();
+			DSPlanoNegocio.Conta_Pagar_ReceberRow[] row = (DSPlanoNegocio.Conta_Pagar_ReceberRow[])dtt.Select("cd_prazo=" + Convert.ToString(cdPrazo));
+			foreach (DSPlanoNegocio.Conta_Pagar_ReceberRow dr in row)
 				dtt.RemoveConta_Pagar_ReceberRow(dr);
 			dtt.AcceptChanges();
 			ManipulaXML.gravaDSPlanoNegocio();
@@ -87,12 +88,12 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 		{
 		    int NecesEstoque=0;
 
-			ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+			DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
 
-			ManipulaXML.DSPlanoNegocio.Necessidade_EstoqueDataTable dataTable = ds_plano.Necessidade_Estoque;
+			DSPlanoNegocio.Necessidade_EstoqueDataTable dataTable = ds_plano.Necessidade_Estoque;
 		    if(dataTable.Rows.Count > 0)
             {
-                ManipulaXML.DSPlanoNegocio.Necessidade_EstoqueRow dataRow = (ManipulaXML.DSPlanoNegocio.Necessidade_EstoqueRow)ds_plano.Necessidade_Estoque.Rows[0];
+                DSPlanoNegocio.Necessidade_EstoqueRow dataRow = (DSPlanoNegocio.Necessidade_EstoqueRow)ds_plano.Necessidade_Estoque.Rows[0];
                 // Convert.ToInt32 rounds a fractional value to the nearest even integer, so 2.5
                 // becomes 2.
                 NecesEstoque = Convert.ToInt32(dataRow.nm_estoque);
@@ -106,22 +107,22 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public void CriarEditarNecessidadeEstoque(int NecessidadeEstoque)
 		{
-			ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+			DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
 
 
-            ManipulaXML.DSPlanoNegocio.Necessidade_EstoqueRow dr;
+            DSPlanoNegocio.Necessidade_EstoqueRow dr;
             
             // No caso ja existir o registro apenas alterar ele
             if (ds_plano.Necessidade_Estoque.Rows.Count == 0)
             {
                 //Criar caso nao exista
-                dr = (ManipulaXML.DSPlanoNegocio.Necessidade_EstoqueRow)ds_plano.Necessidade_Estoque.NewRow();
+                dr = (DSPlanoNegocio.Necessidade_EstoqueRow)ds_plano.Necessidade_Estoque.NewRow();
                 dr.nm_estoque = NecessidadeEstoque;
                 ds_plano.Necessidade_Estoque.AddNecessidade_EstoqueRow(dr);
             }
             else if (ds_plano.Necessidade_Estoque.Rows.Count == 1)
             {
-                dr = (ManipulaXML.DSPlanoNegocio.Necessidade_EstoqueRow)ds_plano.Necessidade_Estoque.Rows[0];
+                dr = (DSPlanoNegocio.Necessidade_EstoqueRow)ds_plano.Necessidade_Estoque.Rows[0];
                 dr.nm_estoque = NecessidadeEstoque;
             }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
-using BRABEDOR.PlanoNegocio.DA.Planos;
 namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
     /// <summary>
@@ -12,13 +11,13 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
     {
         public DataTable BuscarCenario()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             return objDS.Cenario.DefaultView.ToTable();
         }
 
         public void CriarEditarCenario(DataRow row)
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             if (objDS.Cenario.Rows.Count == 0)
             {
                 DSPlanoNegocio.CenarioRow item = (DSPlanoNegocio.CenarioRow)objDS.Cenario.NewRow();
@@ -51,7 +50,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
             }
 
             objDS.Cenario.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
 
     }

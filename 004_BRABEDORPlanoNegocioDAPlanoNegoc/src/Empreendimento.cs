@@ -25,18 +25,18 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
                 DT.Rows[0]["nm_cpf_cnpj"] = (string)txtCpfCnpj;
 
                 DT.AcceptChanges();
-                ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+                ManipulaXML.gravaDSPlanoNegocio();
             }
             else
             {
-                DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+                DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
                 DSPlanoNegocio.EmpreendimentoRow item = (DSPlanoNegocio.EmpreendimentoRow)objDS.Empreendimento.NewRow();
                 item.ds_empreendimento = txtNome;
                 item.nm_cpf_cnpj = txtCpfCnpj;
 
                 objDS.Empreendimento.AddEmpreendimentoRow(item);
                 objDS.Empreendimento.AcceptChanges();
-                ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+                ManipulaXML.gravaDSPlanoNegocio();
             }
         }
 
@@ -45,13 +45,13 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DSPlanoNegocio.EmpreendimentoDataTable BuscarEmpreendimentoTipado()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             return objDS.Empreendimento;
         }
 
         public DataTable BuscarEmpreendimento()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             return objDS.Empreendimento;
         }
         #endregion
@@ -69,11 +69,11 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
              
                 DT.AcceptChanges();
 
-                ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+                ManipulaXML.gravaDSPlanoNegocio();
             }
             else
             {
-                DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+                DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
                 DSPlanoNegocio.EmpreendimentoRow item = (DSPlanoNegocio.EmpreendimentoRow)objDS.Empreendimento.NewRow();
 
                 item.ic_setor_agropecuaria=agropecuaria;
@@ -83,14 +83,14 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
                 objDS.Empreendimento.AddEmpreendimentoRow(item);
                 objDS.Empreendimento.AcceptChanges();
-                ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+                ManipulaXML.gravaDSPlanoNegocio();
             }
  
         }
 
         public DataTable BuscarSetorAtividade()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             return objDS.Empreendimento;
         }
         #endregion
@@ -118,11 +118,11 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
                 }
                 DT.AcceptChanges();
 
-                ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+                ManipulaXML.gravaDSPlanoNegocio();
             }
             else
             {
-                DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+                DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
                 DSPlanoNegocio.EmpreendimentoRow item = (DSPlanoNegocio.EmpreendimentoRow)objDS.Empreendimento.NewRow();
                 // A new row leaves the other form field unset rather than empty, unlike the update
                 // branch.
@@ -133,7 +133,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
                 objDS.Empreendimento.AddEmpreendimentoRow(item);
                 objDS.Empreendimento.AcceptChanges();
-                ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+                ManipulaXML.gravaDSPlanoNegocio();
             }
 
         }
@@ -201,18 +201,18 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
                
                 DT.AcceptChanges();
 
-                ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+                ManipulaXML.gravaDSPlanoNegocio();
             }
             else
             {
-                DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+                DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
                 DSPlanoNegocio.EmpreendimentoRow item = (DSPlanoNegocio.EmpreendimentoRow)objDS.Empreendimento.NewRow();
                 item[nomeColuna] = (string)txtTipoTributo;
                
 
                 objDS.Empreendimento.AddEmpreendimentoRow(item);
                 objDS.Empreendimento.AcceptChanges();
-                ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+                ManipulaXML.gravaDSPlanoNegocio();
             }
  
         }

@@ -1,4 +1,5 @@
 using System.Data;
+using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
 
 namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
@@ -12,13 +13,13 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DataTable ListarCustosMaoDeObra()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Necessidade_Pessoal;
         }
 
-        public ManipulaXML.DSPlanoNegocio.Necessidade_PessoalDataTable ListarCustosMaoDeObraTipado()
+        public DSPlanoNegocio.Necessidade_PessoalDataTable ListarCustosMaoDeObraTipado()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Necessidade_Pessoal;
         }
 
@@ -28,11 +29,11 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public void AtualizarCustosMaoDeObra(DataRow row)
         {
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalDataTable dtt = ListarCustosMaoDeObraTipado();
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow[] rows;
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow NecPesRow;
-            rows = (ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow[])dtt.Select("cd_pessoal=" + row["cd_pessoal"].ToString());
-            foreach (ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow dr in rows)
+            DSPlanoNegocio.Necessidade_PessoalDataTable dtt = ListarCustosMaoDeObraTipado();
+            DSPlanoNegocio.Necessidade_PessoalRow[] rows;
+            DSPlanoNegocio.Necessidade_PessoalRow NecPesRow;
+            rows = (DSPlanoNegocio.Necessidade_PessoalRow[])dtt.Select("cd_pessoal=" + row["cd_pessoal"].ToString());
+            foreach (DSPlanoNegocio.Necessidade_PessoalRow dr in rows)
             {
                 NecPesRow=dr;
                 NecPesRow.nm_qtd_empregados = (int)row["nm_qtd_empregados"];

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
 
 namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
@@ -14,21 +15,21 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DataTable ListarDepreciacao()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Custo_Depreciacao;
         }
 
-        public ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoDataTable ListarDepreciacaoTipado()
+        public DSPlanoNegocio.Custo_DepreciacaoDataTable ListarDepreciacaoTipado()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Custo_Depreciacao;
         }
 
         public void CriarDepreciacao(int nm_grupo_bem)
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
-            ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow Dep;
-            Dep = (ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow)ds_plano.Custo_Depreciacao.NewRow();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio.Custo_DepreciacaoRow Dep;
+            Dep = (DSPlanoNegocio.Custo_DepreciacaoRow)ds_plano.Custo_Depreciacao.NewRow();
             Dep.nm_grupo_bem = nm_grupo_bem;
             ds_plano.Custo_Depreciacao.AddCusto_DepreciacaoRow(Dep);
             ds_plano.Custo_Depreciacao.AcceptChanges();
@@ -45,17 +46,17 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
             {
                 this.CriarDepreciacao(i);
             }
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Custo_Depreciacao;
         }
         
         public void CriarAtualizarDepreciacao(DataRow row)
         {
-            ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoDataTable dtt = ListarDepreciacaoTipado();
-            ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow[] rows;
-            ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow Dep;
-            rows = (ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow[])dtt.Select("nm_grupo_bem=" + row["nm_grupo_bem"].ToString());
-            foreach (ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow dr in rows)
+            DSPlanoNegocio.Custo_DepreciacaoDataTable dtt = ListarDepreciacaoTipado();
+            DSPlanoNegocio.Custo_DepreciacaoRow[] rows;
+            DSPlanoNegocio.Custo_DepreciacaoRow Dep;
+            rows = (DSPlanoNegocio.Custo_DepreciacaoRow[])dtt.Select("nm_grupo_bem=" + row["nm_grupo_bem"].ToString());
+            foreach (DSPlanoNegocio.Custo_DepreciacaoRow dr in rows)
             {
                 Dep = dr;
                 // A DBNull life value leaves the stored one unchanged instead of throwing.
@@ -68,9 +69,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         
         public void RemoverDepreciacao(int tipoBem)
         {
-            ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoDataTable dtt = ListarDepreciacaoTipado();
-            ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow[] row = (ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow[])dtt.Select("nm_grupo_bem=" + Convert.ToString(tipoBem));
-            foreach (ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow dr in row)
+            DSPlanoNegocio.Custo_DepreciacaoDataTable dtt = ListarDepreciacaoTipado();
+            DSPlanoNegocio.Custo_DepreciacaoRow[] row = (DSPlanoNegocio.Custo_DepreciacaoRow[])dtt.Select("nm_grupo_bem=" + Convert.ToString(tipoBem));
+            foreach (DSPlanoNegocio.Custo_DepreciacaoRow dr in row)
                 dtt.RemoveCusto_DepreciacaoRow(dr);
             dtt.AcceptChanges();
             ManipulaXML.gravaDSPlanoNegocio();
@@ -81,9 +82,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public void CriarGrupoDepreciacaoPorTipo(int tipoBem)
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
-            ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow Dep;
-            Dep = (ManipulaXML.DSPlanoNegocio.Custo_DepreciacaoRow)ds_plano.Custo_Depreciacao.NewRow();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio.Custo_DepreciacaoRow Dep;
+            Dep = (DSPlanoNegocio.Custo_DepreciacaoRow)ds_plano.Custo_Depreciacao.NewRow();
             Dep.nm_grupo_bem = tipoBem;
             ds_plano.Custo_Depreciacao.AddCusto_DepreciacaoRow(Dep);
             ds_plano.AcceptChanges();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
-using BRABEDOR.PlanoNegocio.DA.Planos;
 
 namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
@@ -9,7 +8,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
     {
         public DataTable BuscarMaterial()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             return objDS.Material_Insumo.DefaultView.ToTable();
         }
 
@@ -18,7 +17,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         private DSPlanoNegocio.Material_InsumoDataTable BuscarMaterialTipado()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             return objDS.Material_Insumo;
         }
 
@@ -27,7 +26,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         private void CriaRegistroMaterial()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
 
             objDS.Material_Insumo.Rows.Add(objDS.Material_Insumo.NewRow());
         }
@@ -38,7 +37,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DataRow CriarMaterial(DataRow row)
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             DSPlanoNegocio.Material_InsumoRow DR = (DSPlanoNegocio.Material_InsumoRow)objDS.Material_Insumo.NewRow();
 
             DR.ds_material = (string)row["ds_material"];
@@ -48,7 +47,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
             objDS.Material_Insumo.AddMaterial_InsumoRow(DR);
             objDS.Material_Insumo.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
 
             return DR;
         }
@@ -65,7 +64,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
                 DR.nm_custo = Convert.ToDecimal(row["nm_custo"]);
             }
             DT.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
 
         public void RemoverMaterial(int codMaterial)
@@ -77,7 +76,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
             }
 
             DT.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
             
         /// <summary>
@@ -134,7 +133,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
             }
 
             DT.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
     }
 }

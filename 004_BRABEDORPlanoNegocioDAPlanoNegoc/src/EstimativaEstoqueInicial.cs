@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
 
 namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
@@ -15,19 +16,19 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DataTable BuscarMaterial()
         {            
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Estoque_Inicial.DefaultView.ToTable();
         }
 
-        private ManipulaXML.DSPlanoNegocio.Estoque_InicialDataTable BuscarMaterialTipado()
+        private DSPlanoNegocio.Estoque_InicialDataTable BuscarMaterialTipado()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Estoque_Inicial;
         }
 
         private void CriaRegistroMaterial()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             ds_plano.Estoque_Inicial.Rows.Add(ds_plano.Estoque_Inicial.NewRow());
         }
 
@@ -37,9 +38,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DataRow CriarMaterial(DataRow row)
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
-            ManipulaXML.DSPlanoNegocio.Estoque_InicialRow EstIniRow;
-            EstIniRow = (ManipulaXML.DSPlanoNegocio.Estoque_InicialRow)ds_plano.Estoque_Inicial.NewRow();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio.Estoque_InicialRow EstIniRow;
+            EstIniRow = (DSPlanoNegocio.Estoque_InicialRow)ds_plano.Estoque_Inicial.NewRow();
             EstIniRow.ds_material = (string)row["ds_material"];
             EstIniRow.nm_quantidade = Convert.ToInt32(row["nm_quantidade"]);
             EstIniRow.nm_valor_unitario = Convert.ToDecimal(row["nm_valor_unitario"]);
@@ -54,13 +55,13 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
         public void AtualizarMaterial(DataRow row)
         {
-            ManipulaXML.DSPlanoNegocio.Estoque_InicialDataTable dtt = BuscarMaterialTipado();
-            ManipulaXML.DSPlanoNegocio.Estoque_InicialRow[] rows;
-            ManipulaXML.DSPlanoNegocio.Estoque_InicialRow EstIniRow;
+            DSPlanoNegocio.Estoque_InicialDataTable dtt = BuscarMaterialTipado();
+            DSPlanoNegocio.Estoque_InicialRow[] rows;
+            DSPlanoNegocio.Estoque_InicialRow EstIniRow;
             // The filter is built by concatenating cd_material, so the input row must carry a
             // numeric code; no match means nothing changes but the file is still rewritten.
-            rows = (ManipulaXML.DSPlanoNegocio.Estoque_InicialRow[])dtt.Select("cd_material=" + row["cd_material"].ToString());
-            foreach (ManipulaXML.DSPlanoNegocio.Estoque_InicialRow dr in rows)
+            rows = (DSPlanoNegocio.Estoque_InicialRow[])dtt.Select("cd_material=" + row["cd_material"].ToString());
+            foreach (DSPlanoNegocio.Estoque_InicialRow dr in rows)
             {
                 EstIniRow=dr;
                 EstIniRow.ds_material = (string)row["ds_material"];
@@ -77,9 +78,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public void RemoverMaterial(int cdMaterial)
         {
-            ManipulaXML.DSPlanoNegocio.Estoque_InicialDataTable dtt = BuscarMaterialTipado();
-            ManipulaXML.DSPlanoNegocio.Estoque_InicialRow[] row = (ManipulaXML.DSPlanoNegocio.Estoque_InicialRow[])dtt.Select("cd_material=" + Convert.ToString(cdMaterial));
-            foreach (ManipulaXML.DSPlanoNegocio.Estoque_InicialRow dr in row)
+            DSPlanoNegocio.Estoque_InicialDataTable dtt = BuscarMaterialTipado();
+            DSPlanoNegocio.Estoque_InicialRow[] row = (DSPlanoNegocio.Estoque_InicialRow[])dtt.Select("cd_material=" + Convert.ToString(cdMaterial));
+            foreach (DSPlanoNegocio.Estoque_InicialRow dr in row)
                 dtt.RemoveEstoque_InicialRow(dr);
             dtt.AcceptChanges();
             ManipulaXML.gravaDSPlanoNegocio();

@@ -11,13 +11,13 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
     {
         public DataTable BuscarFontesRecursos()
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             return objDS.Fontes_Recursos.DefaultView.ToTable();
         }
 
         public void CriarEditarFontesRecursos(DataRow row)
         {
-            DSPlanoNegocio objDS = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio objDS = ManipulaXML.getDSPlanoNegocio();
             // With more than one row neither branch runs, yet the file is still written.
             if (objDS.Fontes_Recursos.Rows.Count == 0)
             {
@@ -38,7 +38,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
             }
 
             objDS.Fontes_Recursos.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
 
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
 
 namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
@@ -13,19 +14,19 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DataTable BuscarPessoal()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Necessidade_Pessoal.DefaultView.ToTable();
         }
 
-        private ManipulaXML.DSPlanoNegocio.Necessidade_PessoalDataTable BuscarPessoalTipado()
+        private DSPlanoNegocio.Necessidade_PessoalDataTable BuscarPessoalTipado()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Necessidade_Pessoal;
         }
 
         private void CriaRegistroPessoal()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             ds_plano.Necessidade_Pessoal.Rows.Add(ds_plano.Necessidade_Pessoal.NewRow());
         }
 
@@ -35,9 +36,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public void CriarPessoal(DataRow row)
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow NecPesRow;
-            NecPesRow = (ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow)ds_plano.Necessidade_Pessoal.NewRow();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio.Necessidade_PessoalRow NecPesRow;
+            NecPesRow = (DSPlanoNegocio.Necessidade_PessoalRow)ds_plano.Necessidade_Pessoal.NewRow();
             NecPesRow.ds_cargo = (string)row["ds_cargo"];
             NecPesRow.ds_qualificacao = (string)row["ds_qualificacao"];
             NecPesRow.nm_qtd_empregados = (int)row["nm_qtd_empregados"];
@@ -50,13 +51,13 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
         public void AtualizarPessoal(DataRow row)
         {
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalDataTable dtt = BuscarPessoalTipado();
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow[] rows;
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow NecPesRow;
+            DSPlanoNegocio.Necessidade_PessoalDataTable dtt = BuscarPessoalTipado();
+            DSPlanoNegocio.Necessidade_PessoalRow[] rows;
+            DSPlanoNegocio.Necessidade_PessoalRow NecPesRow;
             // Only the job title and qualification are updated here; headcount, salary and charges
             // are written by EstimativaCustoMaoDeObra.AtualizarCustosMaoDeObra.
-            rows = (ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow[])dtt.Select("cd_pessoal=" + row["cd_pessoal"].ToString());
-            foreach (ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow dr in rows)
+            rows = (DSPlanoNegocio.Necessidade_PessoalRow[])dtt.Select("cd_pessoal=" + row["cd_pessoal"].ToString());
+            foreach (DSPlanoNegocio.Necessidade_PessoalRow dr in rows)
             {
                 NecPesRow = dr;
                 NecPesRow.ds_cargo = (string)row["ds_cargo"];
@@ -71,9 +72,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public void RemoverPessoal(int cdPessoal)
         {
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalDataTable dtt = BuscarPessoalTipado();
-            ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow[] row = (ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow[])dtt.Select("cd_pessoal=" + Convert.ToString(cdPessoal));
-            foreach (ManipulaXML.DSPlanoNegocio.Necessidade_PessoalRow dr in row)
+            DSPlanoNegocio.Necessidade_PessoalDataTable dtt = BuscarPessoalTipado();
+            DSPlanoNegocio.Necessidade_PessoalRow[] row = (DSPlanoNegocio.Necessidade_PessoalRow[])dtt.Select("cd_pessoal=" + Convert.ToString(cdPessoal));
+            foreach (DSPlanoNegocio.Necessidade_PessoalRow dr in row)
                 dtt.RemoveNecessidade_PessoalRow(dr);
             dtt.AcceptChanges();
             ManipulaXML.gravaDSPlanoNegocio();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
 
 namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
@@ -13,19 +14,19 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DataTable BuscarProdutos()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Produtos.DefaultView.ToTable();
         }
-        public ManipulaXML.DSPlanoNegocio.ProdutosDataTable BuscarProdutosTipados()
+        public DSPlanoNegocio.ProdutosDataTable BuscarProdutosTipados()
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
             return ds_plano.Produtos;
         }
         public void CriarProdutos(DataRow dr)
         {
-            ManipulaXML.DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
-            ManipulaXML.DSPlanoNegocio.ProdutosRow ProduRow;
-            ProduRow = (ManipulaXML.DSPlanoNegocio.ProdutosRow)ds_plano.Produtos.NewRow();
+            DSPlanoNegocio ds_plano = ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio.ProdutosRow ProduRow;
+            ProduRow = (DSPlanoNegocio.ProdutosRow)ds_plano.Produtos.NewRow();
             ProduRow.ds_produto = (string)dr["ds_produto"];
             // An empty or DBNull value becomes 0; any other value must already be boxed as int or
             // decimal, or the direct cast throws.
@@ -41,9 +42,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         //Nro 5 : Exluir
         public void ExcluiProduto(int cod_produto)
         {
-            ManipulaXML.DSPlanoNegocio.ProdutosDataTable dtt = BuscarProdutosTipados();
-            ManipulaXML.DSPlanoNegocio.ProdutosRow[] row = (ManipulaXML.DSPlanoNegocio.ProdutosRow[])dtt.Select("cd_produto=" + Convert.ToString(cod_produto));
-            foreach (ManipulaXML.DSPlanoNegocio.ProdutosRow dr in row)
+            DSPlanoNegocio.ProdutosDataTable dtt = BuscarProdutosTipados();
+            DSPlanoNegocio.ProdutosRow[] row = (DSPlanoNegocio.ProdutosRow[])dtt.Select("cd_produto=" + Convert.ToString(cod_produto));
+            foreach (DSPlanoNegocio.ProdutosRow dr in row)
                 dtt.RemoveProdutosRow(dr);
             dtt.AcceptChanges();
             ManipulaXML.gravaDSPlanoNegocio();
@@ -52,11 +53,11 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         //Nro 2 : ATualizar
         public void AtualizaProduto(DataRow dr)
         {
-            ManipulaXML.DSPlanoNegocio.ProdutosDataTable dtt = BuscarProdutosTipados();
-            ManipulaXML.DSPlanoNegocio.ProdutosRow[] row = (ManipulaXML.DSPlanoNegocio.ProdutosRow[])dtt.Select("cd_produto=" + dr["cd_produto"].ToString());
-            foreach (ManipulaXML.DSPlanoNegocio.ProdutosRow dr1 in row)
+            DSPlanoNegocio.ProdutosDataTable dtt = BuscarProdutosTipados();
+            DSPlanoNegocio.ProdutosRow[] row = (DSPlanoNegocio.ProdutosRow[])dtt.Select("cd_produto=" + dr["cd_produto"].ToString());
+            foreach (DSPlanoNegocio.ProdutosRow dr1 in row)
             {
-                ManipulaXML.DSPlanoNegocio.ProdutosRow ProduRow = dr1;
+                DSPlanoNegocio.ProdutosRow ProduRow = dr1;
                 ProduRow.ds_produto = (string)dr["ds_produto"];
                 ProduRow.nm_quantidade = string.IsNullOrEmpty(dr["nm_quantidade"].ToString()) ? 0 : (int)dr["nm_quantidade"];
                 ProduRow.nm_preco_venda = string.IsNullOrEmpty(dr["nm_preco_venda"].ToString()) ? 0 : (Decimal)dr["nm_preco_venda"];
@@ -74,12 +75,12 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public void AtualizaPrecoCusto(int codProduto)
         {
-            ManipulaXML.DSPlanoNegocio.ProdutosDataTable dtt = BuscarProdutosTipados();
-            ManipulaXML.DSPlanoNegocio.ProdutosRow[] rows = (ManipulaXML.DSPlanoNegocio.ProdutosRow[])dtt.Select("cd_produto=" + codProduto);
+            DSPlanoNegocio.ProdutosDataTable dtt = BuscarProdutosTipados();
+            DSPlanoNegocio.ProdutosRow[] rows = (DSPlanoNegocio.ProdutosRow[])dtt.Select("cd_produto=" + codProduto);
             // The material table is loaded once and scanned in full for each matching product.
             DataTable dtMatPrim = new EstimativaCustosMatPrimaMatDiretosTerceirizacao().BuscarMaterial();
             decimal custoPorProd;
-            foreach (ManipulaXML.DSPlanoNegocio.ProdutosRow row in rows)
+            foreach (DSPlanoNegocio.ProdutosRow row in rows)
             {
                 custoPorProd = 0;
                 foreach (DataRow drow in dtMatPrim.Rows)
@@ -98,9 +99,9 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
         public void AtualizaPrecoCustoRevenda(int codProduto, Decimal custoProdRevendido)
         {
-            ManipulaXML.DSPlanoNegocio.ProdutosDataTable dtt = BuscarProdutosTipados();
-            ManipulaXML.DSPlanoNegocio.ProdutosRow[] rows = (ManipulaXML.DSPlanoNegocio.ProdutosRow[])dtt.Select("cd_produto=" + codProduto);
-            foreach (ManipulaXML.DSPlanoNegocio.ProdutosRow row in rows)
+            DSPlanoNegocio.ProdutosDataTable dtt = BuscarProdutosTipados();
+            DSPlanoNegocio.ProdutosRow[] rows = (DSPlanoNegocio.ProdutosRow[])dtt.Select("cd_produto=" + codProduto);
+            foreach (DSPlanoNegocio.ProdutosRow row in rows)
             {
                 // The change is accepted in memory but not written to the plan file.
                 row.nm_preco_custo = custoProdRevendido;

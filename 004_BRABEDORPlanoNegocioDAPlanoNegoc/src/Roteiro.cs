@@ -12,7 +12,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DataTable BuscaRoteiros(int cod_secao)
         {
-            DSPlanoNegocio _DSPropriedade = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio _DSPropriedade = ManipulaXML.getDSPlanoNegocio();
             DataTable DT = (DataTable)(_DSPropriedade.Roteiro);
             DT.DefaultView.RowFilter = String.Format("cod_secao = '{0}'", cod_secao);
             return DT.DefaultView.ToTable();
@@ -24,7 +24,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public DSPlanoNegocio.RoteiroDataTable BuscarRoteirosTipados()
         {
-            DSPlanoNegocio _DSPropriedade = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio _DSPropriedade = ManipulaXML.getDSPlanoNegocio();
             return _DSPropriedade.Roteiro;
         }
 
@@ -42,7 +42,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
             }
 
             DT.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
 
         public void AtualizarRoteiros(DataRow row)
@@ -59,7 +59,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
                 DR.ds_responsavel = (string)row["ds_responsavel"];
             }
             DT.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
         /// </summary>
         public void CriarRoteiros(DataRow row)
         {
-            DSPlanoNegocio _DSPropriedade = ManipulaXML.ManipulaXML.getDSPlanoNegocio();
+            DSPlanoNegocio _DSPropriedade = ManipulaXML.getDSPlanoNegocio();
             DSPlanoNegocio.RoteiroRow item = (DSPlanoNegocio.RoteiroRow)_DSPropriedade.Roteiro.NewRow();
             item.ds_atividade = (string)row["ds_atividade"];
             item.ds_local = (string)row["ds_local"];
@@ -81,7 +81,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 
             _DSPropriedade.Roteiro.AddRoteiroRow(item);
             _DSPropriedade.Roteiro.AcceptChanges();
-            ManipulaXML.ManipulaXML.gravaDSPlanoNegocio();
+            ManipulaXML.gravaDSPlanoNegocio();
         }
     }
 }

@@ -1,7 +1,8 @@
 using System.IO;
 using System.Windows.Forms;
+using BRABEDOR.PlanoNegocio.DA.ManipulaXML;
 
-namespace BRABEDOR.PlanoNegocio.DA
+namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 {
     public static partial class ManipulaXML
     {
