@@ -4,6 +4,7 @@ using System.IO;
 using iTextSharp;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
+using Color = iTextSharp.text.BaseColor;
 using System.Data;
 using BRABEDOR.PlanoNegocio.DA.PlanoNegocio;
 
@@ -2292,7 +2293,7 @@ namespace BRABEDOR.PlanoNegocio.BR
 
             Table tabela = CriaTabela(4, 40);
             // The scenario percentages are laid out as a borderless label/value grid.
-            tabela.DefaultCellBorderColor = Color.WHITE;
+            tabela.DefaultCellBorderColor = Color.White;
             tabela.Widths = new float[] { 18, 8, 18, 8 };
             tabela.AddCell(celulaNormal(Frase("Receita (pessimista)", TextoNegrito)));
             if (dtCemanio.Rows.Count > 0)
@@ -2512,14 +2513,13 @@ namespace BRABEDOR.PlanoNegocio.BR
             pdfTable.CompleteRow();
 
             PdfPRow pdfRow = pdfTable.GetRow(0);
-            PdfPCell cell = pdfRow.Cells[0];
+            PdfPCell cell = pdfRow.GetCells()[0];
             cell.Colspan = 2;
             cell.VerticalAlignment = Element.ALIGN_TOP;
 
             // The bullet image is created once and added to every topic row. Each row's first cell
             // then gets top padding to line it up with the text.
-            imagem = iTextSharp.text.Image.GetInstance(new System.Drawing.Bitmap(BRABEDOR.PlanoNegocio.BR.Properties.Resources.marcador),
-                                            System.Drawing.Imaging.ImageFormat.Bmp);
+            imagem = iTextSharp.text.Image.GetInstance(Png(BRABEDOR.PlanoNegocio.BR.Properties.Resources.marcador));
 
             // ScaleToFit comes after ScaleAbsolute and keeps the image within 6 × 6 points.
             imagem.ScaleAbsolute(6f, 6f);
@@ -2531,63 +2531,63 @@ namespace BRABEDOR.PlanoNegocio.BR
             // GetRow indices rely on one row per bullet plus text pair, starting after the header
             // at row 0. Adding a topic means shifting these indices.
             pdfRow = pdfTable.GetRow(1);
-            cell = pdfRow.Cells[0];
+            cell = pdfRow.GetCells()[0];
             cell.PaddingTop = 6;
-            cell = pdfRow.Cells[1];
+            cell = pdfRow.GetCells()[1];
             cell.HorizontalAlignment = Element.ALIGN_JUSTIFIED;
 
             pdfTable.AddCell(imagem);
             textoAux = BRABEDOR.PlanoNegocio.BR.Properties.Resources.topico_2_termo_adesao + "\n\n";
             pdfTable.AddCell(new Phrase(textoAux, new Font(Font.GetFamilyIndex("Microsoft Sans Serif"), 9.75f)));
             pdfRow = pdfTable.GetRow(2);
-            cell = pdfRow.Cells[0];
+            cell = pdfRow.GetCells()[0];
             cell.PaddingTop = 6;
-            cell = pdfRow.Cells[1];
+            cell = pdfRow.GetCells()[1];
             cell.HorizontalAlignment = Element.ALIGN_JUSTIFIED;
 
             pdfTable.AddCell(imagem);
             textoAux = BRABEDOR.PlanoNegocio.BR.Properties.Resources.topico_3_termo_adesao + "\n\n";
             pdfTable.AddCell(new Phrase(textoAux, new Font(Font.GetFamilyIndex("Microsoft Sans Serif"), 9.75f)));
             pdfRow = pdfTable.GetRow(3);
-            cell = pdfRow.Cells[0];
+            cell = pdfRow.GetCells()[0];
             cell.PaddingTop = 6;
-            cell = pdfRow.Cells[1];
+            cell = pdfRow.GetCells()[1];
             cell.HorizontalAlignment = Element.ALIGN_JUSTIFIED;
 
             pdfTable.AddCell(imagem);
             textoAux = BRABEDOR.PlanoNegocio.BR.Properties.Resources.topico_4_termo_adesao + "\n\n";
             pdfTable.AddCell(new Phrase(textoAux, new Font(Font.GetFamilyIndex("Microsoft Sans Serif"), 9.75f)));
             pdfRow = pdfTable.GetRow(4);
-            cell = pdfRow.Cells[0];
+            cell = pdfRow.GetCells()[0];
             cell.PaddingTop = 6;
-            cell = pdfRow.Cells[1];
+            cell = pdfRow.GetCells()[1];
             cell.HorizontalAlignment = Element.ALIGN_JUSTIFIED;
 
             pdfTable.AddCell(imagem);
             textoAux = BRABEDOR.PlanoNegocio.BR.Properties.Resources.topico_5_termo_adesao + "\n\n";
             pdfTable.AddCell(new Phrase(textoAux, new Font(Font.GetFamilyIndex("Microsoft Sans Serif"), 9.75f)));
             pdfRow = pdfTable.GetRow(5);
-            cell = pdfRow.Cells[0];
+            cell = pdfRow.GetCells()[0];
             cell.PaddingTop = 6;
-            cell = pdfRow.Cells[1];
+            cell = pdfRow.GetCells()[1];
             cell.HorizontalAlignment = Element.ALIGN_JUSTIFIED;
 
             pdfTable.AddCell(imagem);
             textoAux = BRABEDOR.PlanoNegocio.BR.Properties.Resources.topico_6_termo_adesao + "\n\n";
             pdfTable.AddCell(new Phrase(textoAux, new Font(Font.GetFamilyIndex("Microsoft Sans Serif"), 9.75f)));
             pdfRow = pdfTable.GetRow(6);
-            cell = pdfRow.Cells[0];
+            cell = pdfRow.GetCells()[0];
             cell.PaddingTop = 6;
-            cell = pdfRow.Cells[1];
+            cell = pdfRow.GetCells()[1];
             cell.HorizontalAlignment = Element.ALIGN_JUSTIFIED;
 
             pdfTable.AddCell(imagem);
             textoAux = BRABEDOR.PlanoNegocio.BR.Properties.Resources.topico_7_termo_adesao + "\n\n";
             pdfTable.AddCell(new Phrase(textoAux, new Font(Font.GetFamilyIndex("Microsoft Sans Serif"), 9.75f)));
             pdfRow = pdfTable.GetRow(7);
-            cell = pdfRow.Cells[0];
+            cell = pdfRow.GetCells()[0];
             cell.PaddingTop = 6;
-            cell = pdfRow.Cells[1];
+            cell = pdfRow.GetCells()[1];
             cell.HorizontalAlignment = Element.ALIGN_JUSTIFIED;
 
             document.Add(pdfTable);
@@ -2771,8 +2771,17 @@ namespace BRABEDOR.PlanoNegocio.BR
         #region Imagem
         private Table GerarImagem(System.Drawing.Image img)
         {
-            // Chart bitmaps are converted through BMP format before being wrapped.
-            return GerarImagem(iTextSharp.text.Image.GetInstance(img, System.Drawing.Imaging.ImageFormat.Bmp));
+            // Chart bitmaps are converted through PNG format before being wrapped.
+            return GerarImagem(iTextSharp.text.Image.GetInstance(Png(img)));
+        }
+
+        private static byte[] Png(System.Drawing.Image img)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                img.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return ms.ToArray();
+            }
         }
 
         private Table GerarImagem(iTextSharp.text.Image img)
@@ -2782,7 +2791,7 @@ namespace BRABEDOR.PlanoNegocio.BR
 
         private Table GerarImagem(System.Drawing.Image img, float scalePercent)
         {
-            return GerarImagem(iTextSharp.text.Image.GetInstance(img, System.Drawing.Imaging.ImageFormat.Bmp), scalePercent, scalePercent);
+            return GerarImagem(iTextSharp.text.Image.GetInstance(Png(img)), scalePercent, scalePercent);
         }
 
         private Table GerarImagem(iTextSharp.text.Image img, float scalePercent)
@@ -2801,9 +2810,9 @@ namespace BRABEDOR.PlanoNegocio.BR
             Table tb = new Table(1);
             Cell cell = new Cell(img);
             cell.AddElement(EspacoLinha(2));
-            cell.BorderColor = iTextSharp.text.Color.WHITE;
+            cell.BorderColor = Color.White;
             tb.AddCell(cell);
-            tb.BorderColor = iTextSharp.text.Color.WHITE;
+            tb.BorderColor = Color.White;
             return tb;
         }
         #endregion
@@ -2822,7 +2831,7 @@ namespace BRABEDOR.PlanoNegocio.BR
             tabela.Cellspacing = 0;
             tabela.Width = tamanhoPercentual;
             // Converting to PdfPTable makes the legacy Table render with the newer table engine.
-            tabela.Convert2pdfptable = true;
+            tabela.Convert2Pdfptable = true;
 
             return tabela;
         }

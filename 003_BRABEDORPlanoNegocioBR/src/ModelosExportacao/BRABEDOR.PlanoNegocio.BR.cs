@@ -3,6 +3,7 @@ using System.IO;
 using System.Text.RegularExpressions;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
+using Color = iTextSharp.text.BaseColor;
 
 namespace BRABEDOR.PlanoNegocio.BR.ModelosExportacao
 {
@@ -42,10 +43,10 @@ namespace BRABEDOR.PlanoNegocio.BR
     public class GerarPDFRoteiro
     {
         #region Definição de Fontes
-        public static Font fontCabecalho = new Font(Font.GetFamilyIndex("Tahoma"), 14, Font.BOLD, Color.BLACK);
-        public static Font fontSubTitulo = new Font(Font.GetFamilyIndex("Tahoma"), 12, Font.NORMAL, Color.BLACK);
-        public static Font TextoNormal = new Font(Font.GetFamilyIndex("Tahoma"), 10, Font.NORMAL, Color.BLACK);
-        public static Font Vazio = new Font(Font.GetFamilyIndex("Tahoma"), 50, Font.NORMAL, Color.WHITE);
+        public static Font fontCabecalho = new Font(Font.GetFamilyIndex("Tahoma"), 14, Font.BOLD, Color.Black);
+        public static Font fontSubTitulo = new Font(Font.GetFamilyIndex("Tahoma"), 12, Font.NORMAL, Color.Black);
+        public static Font TextoNormal = new Font(Font.GetFamilyIndex("Tahoma"), 10, Font.NORMAL, Color.Black);
+        public static Font Vazio = new Font(Font.GetFamilyIndex("Tahoma"), 50, Font.NORMAL, Color.White);
         #endregion
 
         private Document document;
@@ -212,7 +213,7 @@ namespace BRABEDOR.PlanoNegocio.BR
             tabelaDados.Cellspacing = 0;
             tabelaDados.Width = 100;
             // The table is turned into a PdfPTable when added to the document.
-            tabelaDados.Convert2pdfptable = true;
+            tabelaDados.Convert2Pdfptable = true;
 
  
 

@@ -1,7 +1,6 @@
 namespace BRABEDOR.PlanoNegocio.BR.ModelosExportacao
 {
     using System.Data;
-    using Microsoft.Office.Interop.Word;
     using System.Drawing.Imaging;
     /// <summary>
     /// Camada de negócio DadosSumarioExecutivo

@@ -70,7 +70,7 @@ namespace BRABEDOR.PlanoNegocio.BR.PlanoNegocio
         /// </summary>
         public Image GerarGraficoCustosMateriais(int CodPlano)
         {
-            DataTable dtCustos = new BRABEDOR.PlanoNegocio.BR.PlanoNegocio.ProjecaoReceitas().BuscaPojecaoCustosApuracao();
+            DataTable dtCustos = new BRABEDOR.PlanoNegocio.BR.ProjecaoReceitas().BuscaPojecaoCustosApuracao();
             int codPeriodo = new Plano().BuscaCodigoPeriodoPlano(CodPlano);
             List<GerarGrafico.DadosGrafico> lista = new List<GerarGrafico.DadosGrafico>();
             lista.Add(new GerarGrafico.DadosGrafico("Mês 1", Convert.ToDouble(dtCustos.Rows[0]["Mes1"].ToString())));

@@ -66,8 +66,8 @@ namespace BRABEDOR.PlanoNegocio.BR.PlanoNegocio
         }
 
         /// <summary>
-        /// Returns every asset as a row of the display table, with the group name and the quantity
-        /// times unit value total filled in.
+        /// Returns the assets of the given group as rows of the display table, with the group name
+        /// and the quantity times unit value total filled in.
         /// </summary>
         public DataTable BuscaTabelaPorGrupo(int group) 
         {
@@ -76,6 +76,8 @@ namespace BRABEDOR.PlanoNegocio.BR.PlanoNegocio
             DataRow tableTotal;
             foreach (DataRow temp in dados.Rows) 
             {
+                if (int.Parse(temp["nm_grupo_bem"].ToString()) != group)
+                    continue;
                 tableTotal = formatValores.NewRow();
                 tableTotal["cd_bem"] = temp["cd_bem"];
                 tableTotal["nm_grupo_bem"] = temp["nm_grupo_bem"];
