@@ -1154,7 +1154,7 @@ namespace BRABEDOR.PlanoNegocio.BR
             System.Drawing.Image imagem = new InvestimentoTotal().GerarGraficoDescricaoInvestimento();
             // Saving overwrites any earlier chart with the same name in ANEXO, so each export
             // inserts freshly drawn charts.
-            imagem.Save(CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino, System.Drawing.Imaging.ImageFormat.Jpeg);
+            SalvarImagem(imagem, CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino);
             FileInfo arquivoImagem = new FileInfo(CAMINHO_PASTA_BRABEDOR + nomeImagem);
 
             if (arquivoImagem.Exists)
@@ -1207,7 +1207,7 @@ namespace BRABEDOR.PlanoNegocio.BR
             nomeImagem = NomeArquivoImagemDestino.Substring(0, NomeArquivoImagemDestino.IndexOf('.', 0)) + ".jpg";
             CriarPastaAnexo(CAMINHO_PASTA_BRABEDOR);
             System.Drawing.Image imagem_1 = new InvestimentoTotal().GerarGraficoFontesRecursos();
-            imagem_1.Save(CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino, System.Drawing.Imaging.ImageFormat.Jpeg);
+            SalvarImagem(imagem_1, CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino);
             arquivoImagem = new FileInfo(CAMINHO_PASTA_BRABEDOR + nomeImagem);
 
             if (arquivoImagem.Exists)
@@ -1237,6 +1237,16 @@ namespace BRABEDOR.PlanoNegocio.BR
             {                
                 Directory.CreateDirectory(CAMINHO_PASTA_BRABEDOR);
             }
+        }
+
+        /// <summary>
+        /// Saved through a FileStream: Image.Save with a file name hands the path straight to GDI+,
+        /// which under Mono writes a file named with the backslashes instead of into ANEXO.
+        /// </summary>
+        private static void SalvarImagem(System.Drawing.Image imagem, string caminho)
+        {
+            using (FileStream arquivo = new FileStream(caminho, FileMode.Create))
+                imagem.Save(arquivo, System.Drawing.Imaging.ImageFormat.Jpeg);
         }
 
         private void EstimativaFaturamentoMensal()
@@ -1461,7 +1471,7 @@ namespace BRABEDOR.PlanoNegocio.BR
                 string CAMINHO_PASTA_BRABEDOR = ExportarPlano.CarregarCaminhoAlicacao() + "\\ANEXO\\";
                 CriarPastaAnexo(CAMINHO_PASTA_BRABEDOR);
                 System.Drawing.Image imagem = new ProjecaoReceitas().GerarGraficoProjecao(projReceitas, ModelosExportacao.DadosPlanoNegocio.CodPeriodoPlano);
-                imagem.Save(CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino, System.Drawing.Imaging.ImageFormat.Jpeg);
+                SalvarImagem(imagem, CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino);
                 FileInfo arquivoImagem = new FileInfo(CAMINHO_PASTA_BRABEDOR + nomeImagem);
 
                 if (arquivoImagem.Exists)
@@ -1747,7 +1757,7 @@ namespace BRABEDOR.PlanoNegocio.BR
                 string CAMINHO_PASTA_BRABEDOR = ExportarPlano.CarregarCaminhoAlicacao() + "\\ANEXO\\";
                 CriarPastaAnexo(CAMINHO_PASTA_BRABEDOR);
                 System.Drawing.Image imagem = new ProjecaoReceitas().GerarGraficoProjecao(tabelaCustosComercializacao, ModelosExportacao.DadosPlanoNegocio.CodPeriodoPlano);
-                imagem.Save(CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino, System.Drawing.Imaging.ImageFormat.Jpeg);
+                SalvarImagem(imagem, CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino);
                 FileInfo arquivoImagem = new FileInfo(CAMINHO_PASTA_BRABEDOR + nomeImagem);
 
                 if (arquivoImagem.Exists)
@@ -1973,7 +1983,7 @@ namespace BRABEDOR.PlanoNegocio.BR
                 string CAMINHO_PASTA_BRABEDOR = ExportarPlano.CarregarCaminhoAlicacao() + "\\ANEXO\\";
                 CriarPastaAnexo(CAMINHO_PASTA_BRABEDOR);
                 System.Drawing.Image imagem = new ProjecaoReceitas().GerarGraficoProjecao(tabelaApuracaoCustos, ModelosExportacao.DadosPlanoNegocio.CodPeriodoPlano);
-                imagem.Save(CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino, System.Drawing.Imaging.ImageFormat.Jpeg);
+                SalvarImagem(imagem, CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino);
                 FileInfo arquivoImagem = new FileInfo(CAMINHO_PASTA_BRABEDOR + nomeImagem);
 
                 if (arquivoImagem.Exists)
@@ -2314,7 +2324,7 @@ namespace BRABEDOR.PlanoNegocio.BR
                 string CAMINHO_PASTA_BRABEDOR = ExportarPlano.CarregarCaminhoAlicacao() + "\\ANEXO\\";
                 CriarPastaAnexo(CAMINHO_PASTA_BRABEDOR);
                 System.Drawing.Image imagem = new ProjecaoReceitas().GerarGraficoProjecao(tabelaCustosFixosOperacionais, ModelosExportacao.DadosPlanoNegocio.CodPeriodoPlano);
-                imagem.Save(CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino, System.Drawing.Imaging.ImageFormat.Jpeg);
+                SalvarImagem(imagem, CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino);
                 FileInfo arquivoImagem = new FileInfo(CAMINHO_PASTA_BRABEDOR + nomeImagem);
 
                 if (arquivoImagem.Exists)
@@ -2583,7 +2593,7 @@ namespace BRABEDOR.PlanoNegocio.BR
                 CriarPastaAnexo(CAMINHO_PASTA_BRABEDOR);
                 // This chart is drawn from codPlano, not from the table read above.
                 System.Drawing.Image imagem = new DemonstrativoResultados().GerarGraficoDemonstrativoResultados(codPlano);
-                imagem.Save(CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino, System.Drawing.Imaging.ImageFormat.Jpeg);
+                SalvarImagem(imagem, CAMINHO_PASTA_BRABEDOR + NomeArquivoImagemDestino);
                 FileInfo arquivoImagem = new FileInfo(CAMINHO_PASTA_BRABEDOR + nomeImagem);
 
                 if (arquivoImagem.Exists)
