@@ -1,5 +1,9 @@
 using System.IO;
 using System.Windows.Forms;
+using Xunit;
+
+// Every test class works on ManipulaXML's static datasets, so classes must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace BRABEDOR.PlanoNegocio.Tests
 {
