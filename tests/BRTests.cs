@@ -11,26 +11,13 @@ namespace BRABEDOR.PlanoNegocio.Tests
 {
     public class BRTests : TesteBase
     {
-        private static int cpf = 100;
-
         /// <summary>
-        /// Creates a user and a plan as FrmCadastrarPlanoNegocio does, with the plan file in a new
-        /// temp folder, and enters a summary, a product and a revenue projection. Returns the
-        /// folder.
+        /// A new plan with a summary, a product and a revenue projection entered. Returns the
+        /// plan's folder.
         /// </summary>
-        private static string NovoPlano(string nome, out int cdPlano, out int cdUsuario)
+        private static string PlanoComDados(string nome, out int cdPlano, out int cdUsuario)
         {
-            string pasta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(pasta);
-            string arquivo = "pn" + Guid.NewGuid().ToString("N") + ".xml";
-            decimal cpfUsuario = ++cpf;
-            new Usuario().CriaUsuario("Ana", cpfUsuario, "ana@exemplo.com.br", 6133334444m);
-            cdUsuario = new Usuario().BuscaUsuarioLogin(cpfUsuario);
-            ManipulaXML.CarregaCaminhoPlanoNegocio(pasta);
-            ManipulaXML.gravaDSPlanoNegocio(arquivo);
-            new Plano().CriaPlano(cdUsuario, nome, arquivo, 1, 1, "DF");
-            cdPlano = Convert.ToInt32(new Plano().BuscaPlano(arquivo).Rows[0]["cd_plano"]);
-
+            string pasta = NovoPlano(nome, out cdPlano, out cdUsuario);
             new SumarioExecutivo().CriaResumoPlanoNegocio("Fornada de madrugada");
             DataTable produtos = new Produto().BuscaListaProdutos();
             DataRow produto = produtos.NewRow();
@@ -72,7 +59,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
         public void PdfDoPlanoTemNomeEValoresInformados()
         {
             int cdPlano, cdUsuario;
-            string arquivo = NovoPlano("Padaria Aurora", out cdPlano, out cdUsuario) + "plano.pdf";
+            string arquivo = PlanoComDados("Padaria Aurora", out cdPlano, out cdUsuario) + "plano.pdf";
 
             new GerarPDF(cdPlano, cdUsuario, 0, 0, 0, 0, 0, 0, 0, 0).CriarPDF(arquivo);
 
@@ -86,7 +73,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
         public void DocDoPlanoTemNomeEValoresInformados()
         {
             int cdPlano, cdUsuario;
-            string arquivo = NovoPlano("Padaria Aurora", out cdPlano, out cdUsuario) + "plano.doc";
+            string arquivo = PlanoComDados("Padaria Aurora", out cdPlano, out cdUsuario) + "plano.doc";
 
             new GerarDOC(cdPlano, cdUsuario, 0, 0, 0, 0, 0, 0, 0, 0).CriarDOC(arquivo);
 
@@ -102,7 +89,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
         public void RoteiroDaSecaoViraPdf()
         {
             int cdPlano, cdUsuario;
-            string arquivo = NovoPlano("Padaria Aurora", out cdPlano, out cdUsuario) + "roteiro.pdf";
+            string arquivo = PlanoComDados("Padaria Aurora", out cdPlano, out cdUsuario) + "roteiro.pdf";
             DataRow item = new Roteiro().BuscaListaRoteiro(3).NewRow();
             item["cod_secao"] = 3;
             item["ds_atividade"] = "Comprar forno";

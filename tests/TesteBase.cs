@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
+using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using Xunit;
 
 // Every test class works on ManipulaXML's static datasets, so classes must not run side by side.
@@ -16,6 +18,27 @@ namespace BRABEDOR.PlanoNegocio.Tests
         static TesteBase()
         {
             File.Delete(Path.Combine(Application.StartupPath, "DSCEPN2.xml"));
+        }
+
+        private static int cpf = 100;
+
+        /// <summary>
+        /// Creates a user and a plan as FrmCadastrarPlanoNegocio does, with the plan file in a new
+        /// temp folder, and opens it. Returns the folder.
+        /// </summary>
+        protected static string NovoPlano(string nome, out int cdPlano, out int cdUsuario)
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(pasta);
+            string arquivo = "pn" + Guid.NewGuid().ToString("N") + ".xml";
+            decimal cpfUsuario = ++cpf;
+            new Usuario().CriaUsuario("Ana", cpfUsuario, "ana@exemplo.com.br", 6133334444m);
+            cdUsuario = new Usuario().BuscaUsuarioLogin(cpfUsuario);
+            ManipulaXML.CarregaCaminhoPlanoNegocio(pasta);
+            ManipulaXML.gravaDSPlanoNegocio(arquivo);
+            new Plano().CriaPlano(cdUsuario, nome, arquivo, 1, 1, "DF");
+            cdPlano = Convert.ToInt32(new Plano().BuscaPlano(arquivo).Rows[0]["cd_plano"]);
+            return pasta;
         }
     }
 }
