@@ -24,11 +24,11 @@ namespace BRABEDOR.PlanoNegocio.Tests
         public void PlanoCriadoListadoEExcluido()
         {
             Plano plano = new Plano();
-            plano.CriaPlano(7, "Padaria", "padaria_7.xml", 1, 2, "DF");
+            plano.CriaPlano(9007, "Padaria", "padaria_7.xml", 1, 2, "DF");
 
             int cdPlano = plano.BuscaCodigoPlano("padaria_7.xml");
             Assert.True(cdPlano > 0);
-            Assert.Equal("Padaria", plano.BuscaPlanos(7).Rows[0]["ds_nome"]);
+            Assert.Equal("Padaria", plano.BuscaPlanos(9007).Rows[0]["ds_nome"]);
 
             plano.DeletaPlano(cdPlano);
             Assert.Equal(0, plano.BuscaCodigoPlano("padaria_7.xml"));

@@ -1,5 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using Xunit;
@@ -18,6 +21,51 @@ namespace BRABEDOR.PlanoNegocio.Tests
         static TesteBase()
         {
             File.Delete(Path.Combine(Application.StartupPath, "DSCEPN2.xml"));
+        }
+
+        /// <summary>
+        /// The program runs in pt-BR (BaseUct sets it), and the screens parse and format with it.
+        /// </summary>
+        protected TesteBase()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+        }
+
+        /// <summary>
+        /// Shows a screen in a window, as FrmMain does, so that its Load handlers run.
+        /// </summary>
+        protected static Form Mostrar(Control tela)
+        {
+            Form janela = new Form();
+            janela.Controls.Add(tela);
+            janela.Show();
+            Application.DoEvents();
+            return janela;
+        }
+
+        /// <summary>
+        /// Focus leaves the control: its Leave handlers run.
+        /// </summary>
+        protected static void Sair(Control controle)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(controle, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// A control of a screen, by its name.
+        /// </summary>
+        protected static T Campo<T>(Control tela, string nome) where T : Control
+        {
+            return (T)tela.Controls.Find(nome, true)[0];
+        }
+
+        /// <summary>
+        /// The open plan is read again from its file.
+        /// </summary>
+        protected static void ReabrirPlano()
+        {
+            ManipulaXML.CarregaDSPlanoNegocio(DA.PlanoNegocio.ManipulaXML.NomeArquivoPlano);
         }
 
         private static int cpf = 100;

@@ -762,13 +762,13 @@ namespace BRABEDOR.PlanoNegocio.UI
                         break;
                     // The three tax scopes share one control type.
                     case "1.7.1 Âmbito federal":
-                        TrocarUserControl(new UctEnquadramentoTributario());
+                        TrocarUserControl(new UctEnquadramentoTributario(UctEnquadramentoTributario.TipoTributo.Federal));
                         break;
                     case "1.7.2 Âmbito estadual":
-                        TrocarUserControl(new UctEnquadramentoTributario());
+                        TrocarUserControl(new UctEnquadramentoTributario(UctEnquadramentoTributario.TipoTributo.Estadual));
                         break;
                     case "1.7.3 Âmbito municipal":
-                        TrocarUserControl(new UctEnquadramentoTributario());
+                        TrocarUserControl(new UctEnquadramentoTributario(UctEnquadramentoTributario.TipoTributo.Municipal));
                         break;
                     case "1.8 Capital Social":
                         TrocarUserControl(new UctCapitalSocial());

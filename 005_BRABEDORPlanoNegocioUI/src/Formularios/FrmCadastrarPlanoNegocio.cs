@@ -4,8 +4,6 @@ using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using System.Data;
 using System.IO;
 using System.Security.AccessControl;
-using BRABEDOR.PlanoNegocio.BR.Entidades;
-using BRABEDOR.PlanoNegocio.BR.Biblioteca;
 using BRABEDOR.PlanoNegocio.BR;
 
 namespace BRABEDOR.PlanoNegocio.UI.Formularios
@@ -128,8 +126,12 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
             if (dc.Exists == false)
             {
                 dc.Create();
-                DirectorySecurity ds = new DirectorySecurity(_caminhoPadraoArquivo, AccessControlSections.Owner );
-                dc.SetAccessControl( ds );
+                // Access control lists exist on Windows only (Mono throws PlatformNotSupportedException).
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                {
+                    DirectorySecurity ds = new DirectorySecurity(_caminhoPadraoArquivo, AccessControlSections.Owner );
+                    dc.SetAccessControl( ds );
+                }
                 ManipulaXML.CarregaCaminhoPlanoNegocio(_caminhoPadraoArquivo);
             }
         }

@@ -337,6 +337,21 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 		}
 
 		/// <summary>
+		/// Starts with the type of the asset group (nm_grupo_bem) of the tab that opens the form
+		/// selected; a group with no item of its own leaves the type to be chosen.
+		/// </summary>
+		public FrmEstimativaInvestimentoFixo(bool tipoEdicao, int grupoBem) : this(tipoEdicao)
+		{
+			foreach (object item in this.cmbTipo.Items)
+			{
+				this.cmbTipo.SelectedItem = item;
+				if ((int)this.ObterGrupoSelecionado() == grupoBem)
+					return;
+			}
+			this.cmbTipo.SelectedIndex = -1;
+		}
+
+		/// <summary>
 		/// Edit mode expects Propriedades to hold "dtGrid" and an int "IndiceGrid". If Propriedades
 		/// is null, neither mode's setup runs.
 		/// </summary>

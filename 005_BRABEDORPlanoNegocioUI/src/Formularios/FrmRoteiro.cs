@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BRABEDOR.PlanoNegocio.BR.Report;
 using BRABEDOR.PlanoNegocio.BR;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.DA;

@@ -161,7 +161,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
                         GeraTotal(Convert.ToInt32(tab));
                         break;
-                    case Util.TABPAGES.UTENSILIO:
+                    case Util.TABPAGES.MOVEIS:
 
                         dgvMoveisUtensilios.AutoGenerateColumns = false;
                         dtAux = Util.criaIndice(dtAux, "Numero");
@@ -360,7 +360,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 else if (e.ColumnIndex == (int)EVENTOSGRID.EDITAR)
                 {
                     ReorganizaIndice((DataGridView)sender);
-                    CadastraEditaBem(true, e.RowIndex, Convert.ToInt32(Util.TABPAGES.UTENSILIO));
+                    CadastraEditaBem(true, e.RowIndex, Convert.ToInt32(Util.TABPAGES.MOVEIS));
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.UI.Componentes;
-using BRABEDOR.PlanoNegocio.DA.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using System.Data;
 using System.Drawing;

@@ -118,8 +118,12 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 //Cria um pasta específica para o cliente (cpf).
                 diretorioClientes.Create();
                 //Inclui somente permissões de Owner para que não seja contruído outras persmissões de segurança.
-                DirectorySecurity ds = new DirectorySecurity(CAMINHO_PASTA_BRABEDOR, AccessControlSections.Owner);
-                diretorioClientes.SetAccessControl(ds);
+                // Access control lists exist on Windows only (Mono throws PlatformNotSupportedException).
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                {
+                    DirectorySecurity ds = new DirectorySecurity(CAMINHO_PASTA_BRABEDOR, AccessControlSections.Owner);
+                    diretorioClientes.SetAccessControl(ds);
+                }
             }
         }
 

@@ -14,7 +14,6 @@ using System.Xml.Schema;
 using Ionic.Zip;
 using BRABEDOR.PlanoNegocio.BR;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
-using BRABEDOR.PlanoNegocio.DA;
 using BRABEDOR.PlanoNegocio.UI.Formularios;
 using BRABEDOR.PlanoNegocio.UI.Componentes;
 using BRABEDOR.PlanoNegocio.UI.Properties;

@@ -1,5 +1,4 @@
 using System;
-using BRABEDOR.PlanoNegocio.DA.Model.Local;
 using System.Windows.Forms;
 using System.Data;
 using BRABEDOR.PlanoNegocio.BR;

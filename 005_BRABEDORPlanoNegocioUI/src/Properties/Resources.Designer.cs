@@ -2017,5 +2017,1829 @@ namespace BRABEDOR.PlanoNegocio.UI.Properties {
                 return ResourceManager.GetString("usuarioNaoCadastrado", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap AC {
+            get {
+                object obj = ResourceManager.GetObject("AC", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ACt {
+            get {
+                object obj = ResourceManager.GetObject("ACt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap AL {
+            get {
+                object obj = ResourceManager.GetObject("AL", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ALt {
+            get {
+                object obj = ResourceManager.GetObject("ALt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap AM {
+            get {
+                object obj = ResourceManager.GetObject("AM", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap AMt {
+            get {
+                object obj = ResourceManager.GetObject("AMt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap AP {
+            get {
+                object obj = ResourceManager.GetObject("AP", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap APt {
+            get {
+                object obj = ResourceManager.GetObject("APt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap BA {
+            get {
+                object obj = ResourceManager.GetObject("BA", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap BAt {
+            get {
+                object obj = ResourceManager.GetObject("BAt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap bkg_cabecalho_formulario {
+            get {
+                object obj = ResourceManager.GetObject("bkg_cabecalho_formulario", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap BR {
+            get {
+                object obj = ResourceManager.GetObject("BR", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap BRt {
+            get {
+                object obj = ResourceManager.GetObject("BRt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap btn_edit_off {
+            get {
+                object obj = ResourceManager.GetObject("btn_edit_off", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap btn_edit_on {
+            get {
+                object obj = ResourceManager.GetObject("btn_edit_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap btn_excluir_off {
+            get {
+                object obj = ResourceManager.GetObject("btn_excluir_off", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap btn_excluir_on {
+            get {
+                object obj = ResourceManager.GetObject("btn_excluir_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap btn_pag_edt_proximo_off {
+            get {
+                object obj = ResourceManager.GetObject("btn_pag_edt_proximo_off", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap btn_pag_edt_proximo_on {
+            get {
+                object obj = ResourceManager.GetObject("btn_pag_edt_proximo_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap btn_pag_edt_voltar_off {
+            get {
+                object obj = ResourceManager.GetObject("btn_pag_edt_voltar_off", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap btn_pag_edt_voltar_on {
+            get {
+                object obj = ResourceManager.GetObject("btn_pag_edt_voltar_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string cabecalhoEmailQuestionario {
+            get {
+                return ResourceManager.GetString("cabecalhoEmailQuestionario", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap CE {
+            get {
+                object obj = ResourceManager.GetObject("CE", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap CEt {
+            get {
+                object obj = ResourceManager.GetObject("CEt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap DF {
+            get {
+                object obj = ResourceManager.GetObject("DF", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap DFt {
+            get {
+                object obj = ResourceManager.GetObject("DFt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ES {
+            get {
+                object obj = ResourceManager.GetObject("ES", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ESt {
+            get {
+                object obj = ResourceManager.GetObject("ESt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string exemploAgro2_2_1 {
+            get {
+                return ResourceManager.GetString("exemploAgro2_2_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploAgro5_10 {
+            get {
+                return ResourceManager.GetString("exemploAgro5_10", resourceCulture);
+            }
+        }
+        
+        public static string exemploAgro5_12 {
+            get {
+                return ResourceManager.GetString("exemploAgro5_12", resourceCulture);
+            }
+        }
+        
+        public static string exemploAgro5_3 {
+            get {
+                return ResourceManager.GetString("exemploAgro5_3", resourceCulture);
+            }
+        }
+        
+        public static string exemploAgro5_4 {
+            get {
+                return ResourceManager.GetString("exemploAgro5_4", resourceCulture);
+            }
+        }
+        
+        public static string exemploAgro6_1 {
+            get {
+                return ResourceManager.GetString("exemploAgro6_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploAgro7_1_1 {
+            get {
+                return ResourceManager.GetString("exemploAgro7_1_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploCom2_2_1 {
+            get {
+                return ResourceManager.GetString("exemploCom2_2_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploCom5_10 {
+            get {
+                return ResourceManager.GetString("exemploCom5_10", resourceCulture);
+            }
+        }
+        
+        public static string exemploCom5_12 {
+            get {
+                return ResourceManager.GetString("exemploCom5_12", resourceCulture);
+            }
+        }
+        
+        public static string exemploCom5_3 {
+            get {
+                return ResourceManager.GetString("exemploCom5_3", resourceCulture);
+            }
+        }
+        
+        public static string exemploCom5_4 {
+            get {
+                return ResourceManager.GetString("exemploCom5_4", resourceCulture);
+            }
+        }
+        
+        public static string exemploCom6_1 {
+            get {
+                return ResourceManager.GetString("exemploCom6_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploCom7_1_1 {
+            get {
+                return ResourceManager.GetString("exemploCom7_1_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploInd2_2_1 {
+            get {
+                return ResourceManager.GetString("exemploInd2_2_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploInd5_10 {
+            get {
+                return ResourceManager.GetString("exemploInd5_10", resourceCulture);
+            }
+        }
+        
+        public static string exemploInd5_12 {
+            get {
+                return ResourceManager.GetString("exemploInd5_12", resourceCulture);
+            }
+        }
+        
+        public static string exemploInd5_3 {
+            get {
+                return ResourceManager.GetString("exemploInd5_3", resourceCulture);
+            }
+        }
+        
+        public static string exemploInd5_4 {
+            get {
+                return ResourceManager.GetString("exemploInd5_4", resourceCulture);
+            }
+        }
+        
+        public static string exemploInd6_1 {
+            get {
+                return ResourceManager.GetString("exemploInd6_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploInd7_1_1 {
+            get {
+                return ResourceManager.GetString("exemploInd7_1_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploServ2_2_1 {
+            get {
+                return ResourceManager.GetString("exemploServ2_2_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploServ5_10 {
+            get {
+                return ResourceManager.GetString("exemploServ5_10", resourceCulture);
+            }
+        }
+        
+        public static string exemploServ5_12 {
+            get {
+                return ResourceManager.GetString("exemploServ5_12", resourceCulture);
+            }
+        }
+        
+        public static string exemploServ5_3 {
+            get {
+                return ResourceManager.GetString("exemploServ5_3", resourceCulture);
+            }
+        }
+        
+        public static string exemploServ5_4 {
+            get {
+                return ResourceManager.GetString("exemploServ5_4", resourceCulture);
+            }
+        }
+        
+        public static string exemploServ6_1 {
+            get {
+                return ResourceManager.GetString("exemploServ6_1", resourceCulture);
+            }
+        }
+        
+        public static string exemploServ7_1_1 {
+            get {
+                return ResourceManager.GetString("exemploServ7_1_1", resourceCulture);
+            }
+        }
+        
+        public static string fecharWord {
+            get {
+                return ResourceManager.GetString("fecharWord", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap GO {
+            get {
+                object obj = ResourceManager.GetObject("GO", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap GOt {
+            get {
+                object obj = ResourceManager.GetObject("GOt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_cancelar_on {
+            get {
+                object obj = ResourceManager.GetObject("ico_cancelar_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_check_bkg_gray1 {
+            get {
+                object obj = ResourceManager.GetObject("ico_check_bkg_gray1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_pag_grid_proximo_off {
+            get {
+                object obj = ResourceManager.GetObject("ico_pag_grid_proximo_off", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_pag_grid_proximo_on {
+            get {
+                object obj = ResourceManager.GetObject("ico_pag_grid_proximo_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_pag_grid_voltar_off {
+            get {
+                object obj = ResourceManager.GetObject("ico_pag_grid_voltar_off", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_pag_grid_voltar_on {
+            get {
+                object obj = ResourceManager.GetObject("ico_pag_grid_voltar_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_passo_select {
+            get {
+                object obj = ResourceManager.GetObject("ico_passo_select", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_salvar_on {
+            get {
+                object obj = ResourceManager.GetObject("ico_salvar_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ico_tab_select {
+            get {
+                object obj = ResourceManager.GetObject("ico_tab_select", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string infoBrabedorAC {
+            get {
+                return ResourceManager.GetString("infoBrabedorAC", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorAL {
+            get {
+                return ResourceManager.GetString("infoBrabedorAL", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorAM {
+            get {
+                return ResourceManager.GetString("infoBrabedorAM", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorAP {
+            get {
+                return ResourceManager.GetString("infoBrabedorAP", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorBA {
+            get {
+                return ResourceManager.GetString("infoBrabedorBA", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorCE {
+            get {
+                return ResourceManager.GetString("infoBrabedorCE", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorDF {
+            get {
+                return ResourceManager.GetString("infoBrabedorDF", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorES {
+            get {
+                return ResourceManager.GetString("infoBrabedorES", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorGO {
+            get {
+                return ResourceManager.GetString("infoBrabedorGO", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorMA {
+            get {
+                return ResourceManager.GetString("infoBrabedorMA", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorMG {
+            get {
+                return ResourceManager.GetString("infoBrabedorMG", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorMS {
+            get {
+                return ResourceManager.GetString("infoBrabedorMS", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorMT {
+            get {
+                return ResourceManager.GetString("infoBrabedorMT", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorNacional {
+            get {
+                return ResourceManager.GetString("infoBrabedorNacional", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorPA {
+            get {
+                return ResourceManager.GetString("infoBrabedorPA", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorPB {
+            get {
+                return ResourceManager.GetString("infoBrabedorPB", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorPE {
+            get {
+                return ResourceManager.GetString("infoBrabedorPE", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorPI {
+            get {
+                return ResourceManager.GetString("infoBrabedorPI", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorPR {
+            get {
+                return ResourceManager.GetString("infoBrabedorPR", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorRJ {
+            get {
+                return ResourceManager.GetString("infoBrabedorRJ", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorRN {
+            get {
+                return ResourceManager.GetString("infoBrabedorRN", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorRO {
+            get {
+                return ResourceManager.GetString("infoBrabedorRO", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorRR {
+            get {
+                return ResourceManager.GetString("infoBrabedorRR", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorRS {
+            get {
+                return ResourceManager.GetString("infoBrabedorRS", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorSC {
+            get {
+                return ResourceManager.GetString("infoBrabedorSC", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorSE {
+            get {
+                return ResourceManager.GetString("infoBrabedorSE", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorSP {
+            get {
+                return ResourceManager.GetString("infoBrabedorSP", resourceCulture);
+            }
+        }
+        
+        public static string infoBrabedorTO {
+            get {
+                return ResourceManager.GetString("infoBrabedorTO", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorAC {
+            get {
+                return ResourceManager.GetString("linkBrabedorAC", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorAL {
+            get {
+                return ResourceManager.GetString("linkBrabedorAL", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorAM {
+            get {
+                return ResourceManager.GetString("linkBrabedorAM", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorAP {
+            get {
+                return ResourceManager.GetString("linkBrabedorAP", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorBA {
+            get {
+                return ResourceManager.GetString("linkBrabedorBA", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorCE {
+            get {
+                return ResourceManager.GetString("linkBrabedorCE", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorDF {
+            get {
+                return ResourceManager.GetString("linkBrabedorDF", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorES {
+            get {
+                return ResourceManager.GetString("linkBrabedorES", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorGO {
+            get {
+                return ResourceManager.GetString("linkBrabedorGO", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorMA {
+            get {
+                return ResourceManager.GetString("linkBrabedorMA", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorMG {
+            get {
+                return ResourceManager.GetString("linkBrabedorMG", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorMS {
+            get {
+                return ResourceManager.GetString("linkBrabedorMS", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorMT {
+            get {
+                return ResourceManager.GetString("linkBrabedorMT", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorNacional {
+            get {
+                return ResourceManager.GetString("linkBrabedorNacional", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorPA {
+            get {
+                return ResourceManager.GetString("linkBrabedorPA", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorPB {
+            get {
+                return ResourceManager.GetString("linkBrabedorPB", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorPE {
+            get {
+                return ResourceManager.GetString("linkBrabedorPE", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorPI {
+            get {
+                return ResourceManager.GetString("linkBrabedorPI", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorPR {
+            get {
+                return ResourceManager.GetString("linkBrabedorPR", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorRJ {
+            get {
+                return ResourceManager.GetString("linkBrabedorRJ", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorRN {
+            get {
+                return ResourceManager.GetString("linkBrabedorRN", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorRO {
+            get {
+                return ResourceManager.GetString("linkBrabedorRO", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorRR {
+            get {
+                return ResourceManager.GetString("linkBrabedorRR", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorRS {
+            get {
+                return ResourceManager.GetString("linkBrabedorRS", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorSC {
+            get {
+                return ResourceManager.GetString("linkBrabedorSC", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorSE {
+            get {
+                return ResourceManager.GetString("linkBrabedorSE", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorSP {
+            get {
+                return ResourceManager.GetString("linkBrabedorSP", resourceCulture);
+            }
+        }
+        
+        public static string linkBrabedorTO {
+            get {
+                return ResourceManager.GetString("linkBrabedorTO", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap MA {
+            get {
+                object obj = ResourceManager.GetObject("MA", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap MAt {
+            get {
+                object obj = ResourceManager.GetObject("MAt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string mensagemErroEnvioQuestionario {
+            get {
+                return ResourceManager.GetString("mensagemErroEnvioQuestionario", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap MG {
+            get {
+                object obj = ResourceManager.GetObject("MG", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap MGt {
+            get {
+                object obj = ResourceManager.GetObject("MGt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap MS {
+            get {
+                object obj = ResourceManager.GetObject("MS", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap MSt {
+            get {
+                object obj = ResourceManager.GetObject("MSt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap MT {
+            get {
+                object obj = ResourceManager.GetObject("MT", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap MTt {
+            get {
+                object obj = ResourceManager.GetObject("MTt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PA {
+            get {
+                object obj = ResourceManager.GetObject("PA", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap pag_anter_on {
+            get {
+                object obj = ResourceManager.GetObject("pag_anter_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap pag_prox_on {
+            get {
+                object obj = ResourceManager.GetObject("pag_prox_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PAt {
+            get {
+                object obj = ResourceManager.GetObject("PAt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PB {
+            get {
+                object obj = ResourceManager.GetObject("PB", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PBt {
+            get {
+                object obj = ResourceManager.GetObject("PBt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PE {
+            get {
+                object obj = ResourceManager.GetObject("PE", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string perguntaCompartilhe {
+            get {
+                return ResourceManager.GetString("perguntaCompartilhe", resourceCulture);
+            }
+        }
+        
+        public static string perguntaNota0a6 {
+            get {
+                return ResourceManager.GetString("perguntaNota0a6", resourceCulture);
+            }
+        }
+        
+        public static string perguntaNota7a8 {
+            get {
+                return ResourceManager.GetString("perguntaNota7a8", resourceCulture);
+            }
+        }
+        
+        public static string perguntaNota9a10 {
+            get {
+                return ResourceManager.GetString("perguntaNota9a10", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PEt {
+            get {
+                object obj = ResourceManager.GetObject("PEt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PI {
+            get {
+                object obj = ResourceManager.GetObject("PI", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PIt {
+            get {
+                object obj = ResourceManager.GetObject("PIt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PR {
+            get {
+                object obj = ResourceManager.GetObject("PR", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string preencherMotivo {
+            get {
+                return ResourceManager.GetString("preencherMotivo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PRt {
+            get {
+                object obj = ResourceManager.GetObject("PRt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string qtdRegistros {
+            get {
+                return ResourceManager.GetString("qtdRegistros", resourceCulture);
+            }
+        }
+        
+        public static string questionarioEnviado {
+            get {
+                return ResourceManager.GetString("questionarioEnviado", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RJ {
+            get {
+                object obj = ResourceManager.GetObject("RJ", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RJt {
+            get {
+                object obj = ResourceManager.GetObject("RJt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RN {
+            get {
+                object obj = ResourceManager.GetObject("RN", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RNt {
+            get {
+                object obj = ResourceManager.GetObject("RNt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RO {
+            get {
+                object obj = ResourceManager.GetObject("RO", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ROt {
+            get {
+                object obj = ResourceManager.GetObject("ROt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RR {
+            get {
+                object obj = ResourceManager.GetObject("RR", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RRt {
+            get {
+                object obj = ResourceManager.GetObject("RRt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RS {
+            get {
+                object obj = ResourceManager.GetObject("RS", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RSt {
+            get {
+                object obj = ResourceManager.GetObject("RSt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap SC {
+            get {
+                object obj = ResourceManager.GetObject("SC", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap SCt {
+            get {
+                object obj = ResourceManager.GetObject("SCt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap SE {
+            get {
+                object obj = ResourceManager.GetObject("SE", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string selecionarMotivo {
+            get {
+                return ResourceManager.GetString("selecionarMotivo", resourceCulture);
+            }
+        }
+        
+        public static string selecionarOpcao {
+            get {
+                return ResourceManager.GetString("selecionarOpcao", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap SEt {
+            get {
+                object obj = ResourceManager.GetObject("SEt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap SP {
+            get {
+                object obj = ResourceManager.GetObject("SP", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap SPt {
+            get {
+                object obj = ResourceManager.GetObject("SPt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string textoDicaAjuda1_1 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda1_3 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda1_8 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda1_8", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda2_1_1 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda2_1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda2_1_2 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda2_1_2", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda2_1_3 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda2_1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda2_1_4 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda2_1_4", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda2_2 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda2_2", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda4_3 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda4_3", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda5_10 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda5_10", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda5_12 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda5_12", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda5_3 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda5_3", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda5_4 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda5_4", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda6_1 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda6_1", resourceCulture);
+            }
+        }
+        
+        public static string textoDicaAjuda7_1 {
+            get {
+                return ResourceManager.GetString("textoDicaAjuda7_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploAgro1_1 {
+            get {
+                return ResourceManager.GetString("textoExemploAgro1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploAgro1_3 {
+            get {
+                return ResourceManager.GetString("textoExemploAgro1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploAgro1_8 {
+            get {
+                return ResourceManager.GetString("textoExemploAgro1_8", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploAgro2_1_1 {
+            get {
+                return ResourceManager.GetString("textoExemploAgro2_1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploAgro2_1_2 {
+            get {
+                return ResourceManager.GetString("textoExemploAgro2_1_2", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploAgro2_1_3 {
+            get {
+                return ResourceManager.GetString("textoExemploAgro2_1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploAgro4_3 {
+            get {
+                return ResourceManager.GetString("textoExemploAgro4_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploCom1_1 {
+            get {
+                return ResourceManager.GetString("textoExemploCom1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploCom1_3 {
+            get {
+                return ResourceManager.GetString("textoExemploCom1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploCom1_8 {
+            get {
+                return ResourceManager.GetString("textoExemploCom1_8", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploCom2_1_1 {
+            get {
+                return ResourceManager.GetString("textoExemploCom2_1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploCom2_1_2 {
+            get {
+                return ResourceManager.GetString("textoExemploCom2_1_2", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploCom2_1_3 {
+            get {
+                return ResourceManager.GetString("textoExemploCom2_1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploCom4_3 {
+            get {
+                return ResourceManager.GetString("textoExemploCom4_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploInd1_1 {
+            get {
+                return ResourceManager.GetString("textoExemploInd1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploInd1_3 {
+            get {
+                return ResourceManager.GetString("textoExemploInd1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploInd1_8 {
+            get {
+                return ResourceManager.GetString("textoExemploInd1_8", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploInd2_1_1 {
+            get {
+                return ResourceManager.GetString("textoExemploInd2_1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploInd2_1_2 {
+            get {
+                return ResourceManager.GetString("textoExemploInd2_1_2", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploInd2_1_3 {
+            get {
+                return ResourceManager.GetString("textoExemploInd2_1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploInd4_3 {
+            get {
+                return ResourceManager.GetString("textoExemploInd4_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploServ1_1 {
+            get {
+                return ResourceManager.GetString("textoExemploServ1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploServ1_3 {
+            get {
+                return ResourceManager.GetString("textoExemploServ1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploServ1_8 {
+            get {
+                return ResourceManager.GetString("textoExemploServ1_8", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploServ2_1_1 {
+            get {
+                return ResourceManager.GetString("textoExemploServ2_1_1", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploServ2_1_2 {
+            get {
+                return ResourceManager.GetString("textoExemploServ2_1_2", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploServ2_1_3 {
+            get {
+                return ResourceManager.GetString("textoExemploServ2_1_3", resourceCulture);
+            }
+        }
+        
+        public static string textoExemploServ4_3 {
+            get {
+                return ResourceManager.GetString("textoExemploServ4_3", resourceCulture);
+            }
+        }
+        
+        public static string textoSobreASCOM {
+            get {
+                return ResourceManager.GetString("textoSobreASCOM", resourceCulture);
+            }
+        }
+        
+        public static string textoSobreBrabedor {
+            get {
+                return ResourceManager.GetString("textoSobreBrabedor", resourceCulture);
+            }
+        }
+        
+        public static string textoSobreExemplos {
+            get {
+                return ResourceManager.GetString("textoSobreExemplos", resourceCulture);
+            }
+        }
+        
+        public static string textoSobreUAIE {
+            get {
+                return ResourceManager.GetString("textoSobreUAIE", resourceCulture);
+            }
+        }
+        
+        public static string textoSobreUEEC {
+            get {
+                return ResourceManager.GetString("textoSobreUEEC", resourceCulture);
+            }
+        }
+        
+        public static string textoSobreUTI {
+            get {
+                return ResourceManager.GetString("textoSobreUTI", resourceCulture);
+            }
+        }
+        
+        public static string textoSobreVideos {
+            get {
+                return ResourceManager.GetString("textoSobreVideos", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoAC {
+            get {
+                return ResourceManager.GetString("tituloInfoAC", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoAL {
+            get {
+                return ResourceManager.GetString("tituloInfoAL", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoAM {
+            get {
+                return ResourceManager.GetString("tituloInfoAM", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoAP {
+            get {
+                return ResourceManager.GetString("tituloInfoAP", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoBA {
+            get {
+                return ResourceManager.GetString("tituloInfoBA", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoCE {
+            get {
+                return ResourceManager.GetString("tituloInfoCE", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoDF {
+            get {
+                return ResourceManager.GetString("tituloInfoDF", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoES {
+            get {
+                return ResourceManager.GetString("tituloInfoES", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoGO {
+            get {
+                return ResourceManager.GetString("tituloInfoGO", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoMA {
+            get {
+                return ResourceManager.GetString("tituloInfoMA", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoMG {
+            get {
+                return ResourceManager.GetString("tituloInfoMG", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoMS {
+            get {
+                return ResourceManager.GetString("tituloInfoMS", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoMT {
+            get {
+                return ResourceManager.GetString("tituloInfoMT", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoNacional {
+            get {
+                return ResourceManager.GetString("tituloInfoNacional", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoPA {
+            get {
+                return ResourceManager.GetString("tituloInfoPA", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoPB {
+            get {
+                return ResourceManager.GetString("tituloInfoPB", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoPE {
+            get {
+                return ResourceManager.GetString("tituloInfoPE", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoPI {
+            get {
+                return ResourceManager.GetString("tituloInfoPI", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoPR {
+            get {
+                return ResourceManager.GetString("tituloInfoPR", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoRJ {
+            get {
+                return ResourceManager.GetString("tituloInfoRJ", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoRN {
+            get {
+                return ResourceManager.GetString("tituloInfoRN", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoRO {
+            get {
+                return ResourceManager.GetString("tituloInfoRO", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoRR {
+            get {
+                return ResourceManager.GetString("tituloInfoRR", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoRS {
+            get {
+                return ResourceManager.GetString("tituloInfoRS", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoSC {
+            get {
+                return ResourceManager.GetString("tituloInfoSC", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoSE {
+            get {
+                return ResourceManager.GetString("tituloInfoSE", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoSP {
+            get {
+                return ResourceManager.GetString("tituloInfoSP", resourceCulture);
+            }
+        }
+        
+        public static string tituloInfoTO {
+            get {
+                return ResourceManager.GetString("tituloInfoTO", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TO {
+            get {
+                object obj = ResourceManager.GetObject("TO", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TOt {
+            get {
+                object obj = ResourceManager.GetObject("TOt", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap txt_fatores_externos {
+            get {
+                object obj = ResourceManager.GetObject("txt_fatores_externos", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap txt_fatores_internos {
+            get {
+                object obj = ResourceManager.GetObject("txt_fatores_internos", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

@@ -1,0 +1,82 @@
+using System.Data;
+using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
+using BRABEDOR.PlanoNegocio.UI.Formularios;
+using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
+using NumericBox;
+using Xunit;
+
+namespace BRABEDOR.PlanoNegocio.Tests
+{
+    /// <summary>
+    /// Built screens save what is typed, through their own handlers.
+    /// </summary>
+    public class TelasTests : TesteBase
+    {
+        private static bool Preenchido(string coluna)
+        {
+            return (bool)new Status_Preenchimento_tela().BuscarStatusPreenchimento().Rows[0][coluna];
+        }
+
+        [Fact]
+        public void ResumoGravadoAoSairDaTela()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            UctResumo tela = new UctResumo();
+            Mostrar(tela);
+
+            Campo<System.Windows.Forms.TextBox>(tela, "rtbResumo").Text = "Mercearia de bairro";
+            Sair(tela);
+
+            ReabrirPlano();
+            Assert.Equal("Mercearia de bairro", new SumarioExecutivo().BuscaResumoPlanoNegocio());
+            Assert.True(Preenchido("1.1 Resumo dos principais pontos do plano de negócio"));
+        }
+
+        [Fact]
+        public void CenariosCalculadosDaReceitaEGravados()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            DataRow produto = new Produto().BuscaListaProdutos().NewRow();
+            produto["ds_produto"] = "Cesta";
+            produto["nm_quantidade"] = 100;
+            produto["nm_preco_venda"] = 10m;
+            produto["nm_preco_custo"] = 4m;
+            produto["cd_tipo"] = 'P';
+            new Produto().CriaProdutos(produto);
+            UctCenarios tela = new UctCenarios();
+            Mostrar(tela);
+
+            MyTextBox pessimista = Campo<MyTextBox>(tela, "txtPercRecPessimista");
+            MyTextBox otimista = Campo<MyTextBox>(tela, "txtPercRecOtimista");
+            pessimista.Text = "10";
+            Sair(pessimista);
+            otimista.Text = "5";
+            Sair(otimista);
+            Sair(tela);
+
+            System.Windows.Forms.DataGridView grade = Campo<System.Windows.Forms.DataGridView>(tela, "dgvCenarios");
+            Assert.Equal("900,00", grade.Rows[0].Cells[3].Value);
+            Assert.Equal("1.050,00", grade.Rows[0].Cells[5].Value);
+            DataRow cenario = new Cenarios().BuscarCenario().Rows[0];
+            Assert.Equal(10m, cenario["nm_receita_pessimista"]);
+            Assert.Equal(5m, cenario["nm_receita_otimista"]);
+            Assert.True(Preenchido("6.1 Ações Preventivas e Corretivas"));
+        }
+
+        [Fact]
+        public void AnotacoesGravadasERelidas()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            FrmAnotacoes anotacoes = new FrmAnotacoes();
+            anotacoes.Show();
+            Campo<System.Windows.Forms.TextBox>(anotacoes, "txtAnotacoes").Text = "Ligar para o contador";
+            Campo<System.Windows.Forms.Button>(anotacoes, "btnSalvar").PerformClick();
+
+            ReabrirPlano();
+            Assert.Equal("Ligar para o contador", Campo<System.Windows.Forms.TextBox>(new FrmAnotacoes(), "txtAnotacoes").Text);
+        }
+    }
+}
