@@ -78,5 +78,19 @@ namespace BRABEDOR.PlanoNegocio.Tests
             ReabrirPlano();
             Assert.Equal("Ligar para o contador", Campo<System.Windows.Forms.TextBox>(new FrmAnotacoes(), "txtAnotacoes").Text);
         }
+
+        [Fact]
+        public void ResumoVazioAvisadoEDesmarcado()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            UctResumo tela = new UctResumo();
+            Mostrar(tela);
+
+            string aviso = Mensagem(() => Sair(tela));
+
+            Assert.Contains("obrigatório", aviso);
+            Assert.False(Preenchido("1.1 Resumo dos principais pontos do plano de negócio"));
+        }
     }
 }

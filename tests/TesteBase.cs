@@ -61,6 +61,41 @@ namespace BRABEDOR.PlanoNegocio.Tests
         }
 
         /// <summary>
+        /// Runs the action and answers the first message box it shows with its default button.
+        /// Returns the text of that message, or null when none was shown.
+        /// </summary>
+        protected static string Mensagem(Action acao)
+        {
+            string texto = null;
+            System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer();
+            relogio.Interval = 50;
+            relogio.Tick += delegate
+            {
+                foreach (Form aberta in Application.OpenForms)
+                {
+                    if (aberta.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo campo = aberta.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        texto = texto ?? (string)campo.GetValue(aberta);
+                        aberta.DialogResult = DialogResult.OK;
+                        aberta.Close();
+                        return;
+                    }
+                }
+            };
+            relogio.Start();
+            try
+            {
+                acao();
+            }
+            finally
+            {
+                relogio.Dispose();
+            }
+            return texto;
+        }
+
+        /// <summary>
         /// The open plan is read again from its file.
         /// </summary>
         protected static void ReabrirPlano()
