@@ -246,6 +246,23 @@ namespace BRABEDOR.PlanoNegocio.UI
 
         #region Export
 
+        /// <summary>
+        /// The eight annual totals the exports print, each computed by its section's control:
+        /// revenue, direct costs, taxes, selling expenses, their sum with the costs, net revenue
+        /// (revenue minus that sum), fixed costs and the income statement's projection.
+        /// </summary>
+        private decimal[] TotaisExportacao()
+        {
+            decimal totalFaturamento = new UctEstimativaFaturamentoMensal(BaseForm.BaseForm.Cd_plano).retornaTotal();
+            decimal totalCustos = new UctApuracaoCustos().retornaTotal();
+            decimal impostos = Convert.ToDecimal(new UctEstimativaCustoComercializacao().retornaTotalImpostos());
+            decimal gastos = Convert.ToDecimal(new UctEstimativaCustoComercializacao().retornaTotalGastos());
+            decimal totalImpostoGastos = totalCustos + impostos + gastos;
+            return new decimal[] { totalFaturamento, totalCustos, impostos, gastos, totalImpostoGastos, totalFaturamento - totalImpostoGastos,
+                                   new UctEstimativaCustoFixoMensal(BaseForm.BaseForm.Cd_plano).retornaTotal(),
+                                   new UctDemonstrativoResultado().retornarProjecaoAnual() };
+        }
+
         void FecharProgressoExportacao()
         {
             if (pp != null)
@@ -312,6 +329,9 @@ namespace BRABEDOR.PlanoNegocio.UI
         {
             try
             {
+                decimal[] totais = TotaisExportacao();
+                new GerarPDF(BaseForm.BaseForm.Cd_plano, BaseForm.BaseForm.Cd_usuario, totais[0], totais[1], totais[2], totais[3],
+                             totais[4], totais[5], totais[6], totais[7]).CriarPDF(arquivo);
                 arquivoExportado = true;
             }
             catch (Exception)
@@ -373,6 +393,9 @@ namespace BRABEDOR.PlanoNegocio.UI
         {
             try
             {
+                decimal[] totais = TotaisExportacao();
+                new GerarDOC(BaseForm.BaseForm.Cd_plano, BaseForm.BaseForm.Cd_usuario, totais[0], totais[1], totais[2], totais[3],
+                             totais[4], totais[5], totais[6], totais[7]).CriarDOC(arquivo);
                 arquivoExportado = true;
             }
             catch (COMException)
@@ -583,7 +606,7 @@ namespace BRABEDOR.PlanoNegocio.UI
             }
         }
         /// <summary>
-        /// Sends the plan by SMTP on port 25 to a fixed address. The PDF, plan XML and user XML are
+        /// Sends the plan by SMTP (server and port in the settings) to a fixed address. The PDF, plan XML and user XML are
         /// always attached, and the image only when CaminhoImagem finds it. Only SmtpException is
         /// caught here. Other errors, such as a missing attachment file, leave enviouPlano
         /// unchanged and reach the caller.
@@ -604,7 +627,7 @@ namespace BRABEDOR.PlanoNegocio.UI
                 string destino = "analise@planos.example";
 
                 var msg = new System.Net.Mail.MailMessage(remetente, destino, new BR.PlanoNegocio.Plano().BuscaAssunto(BaseForm.BaseForm.Cd_plano), mensagem);
-                var client = new System.Net.Mail.SmtpClient("smtp.planos.example", 25);
+                var client = new System.Net.Mail.SmtpClient(Settings.Default.SmtpServidor, Settings.Default.SmtpPorta);
 
                 msg.From = new MailAddress(remetente);
 
@@ -688,6 +711,11 @@ namespace BRABEDOR.PlanoNegocio.UI
                 // For a plan file "plano1.xml" this gives
                 // StartupPath\PLANOS\<cpf>\plano1\plano1.xml.
                 String caminhoXMLPlano = Application.StartupPath + @"\PLANOS\" + BaseForm.BaseForm.Cpf_Usuario_Corrente + @"\" + nomePastaXML + @"\" + nomeArqXML;
+                // The plan's PDF is written beside the plan before it is attached.
+                decimal[] totais = TotaisExportacao();
+                obj = new GerarPDF(BaseForm.BaseForm.Cd_plano, BaseForm.BaseForm.Cd_usuario, totais[0], totais[1], totais[2], totais[3],
+                                   totais[4], totais[5], totais[6], totais[7]);
+                obj.CriarPDF();
                 String caminhoPDF = obj.CaminhoPDFGerado;
                 String caminhoImagem = CaminhoImagem();
 
@@ -1256,7 +1284,7 @@ namespace BRABEDOR.PlanoNegocio.UI
                             if (!arlCampoNaoPreenchidosTodos.Contains(o.ToString()))
                                 arlCampoNaoPreenchidosTodos.Add(o.ToString());
 
-                            if (dtColumn.Ordinal > 8)
+                            if (dtColumn.Ordinal > 7)
                             {
                                 // Long lists are cut off here. A "......." marker is appended and
                                 // the list is returned at once, so the message box stays short.

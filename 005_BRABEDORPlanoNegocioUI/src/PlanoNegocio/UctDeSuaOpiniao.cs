@@ -300,7 +300,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                     
                     MailMessage sendEmail = new MailMessage(from, to, subject, conteudoEmail);
 
-                    SmtpClient smtp = new SmtpClient("smtp.mail.example", 25);
+                    SmtpClient smtp = new SmtpClient(Properties.Settings.Default.SmtpServidor, Properties.Settings.Default.SmtpPorta);
                     sendEmail.From = new MailAddress(from);
                     sendEmail.IsBodyHtml = true;
                     smtp.Credentials = new NetworkCredential("SMTP_USER", "SMTP_PASSWORD");

@@ -15,5 +15,21 @@ namespace BRABEDOR.PlanoNegocio.UI.Properties {
         
         public Settings() {
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("smtp.planos.example")]
+        public string SmtpServidor {
+            get {
+                return ((string)(this["SmtpServidor"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("25")]
+        public int SmtpPorta {
+            get {
+                return ((int)(this["SmtpPorta"]));
+            }
+        }
     }
 }
