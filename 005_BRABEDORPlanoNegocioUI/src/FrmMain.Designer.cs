@@ -397,6 +397,7 @@ namespace BRABEDOR.PlanoNegocio.UI
             this.suaOpiniaoToolStripMenuItem.Name = "suaOpiniaoToolStripMenuItem";
             this.suaOpiniaoToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
             this.suaOpiniaoToolStripMenuItem.Text = "Sua opinião";
+            this.suaOpiniaoToolStripMenuItem.Click += new System.EventHandler(this.suaOpiniaoToolStripMenuItem_Click);
             // 
             // toolStripMenuItem1
             // 

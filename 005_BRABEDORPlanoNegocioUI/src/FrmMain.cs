@@ -179,6 +179,21 @@ namespace BRABEDOR.PlanoNegocio.UI
             enviarPSEBRAEToolStripMenuItem.Visible = new BR.PlanoNegocio.Plano().VerificaObjetivoEstadoPlano(BaseForm.BaseForm.Cd_plano);
         }
 
+        /// <summary>
+        /// The questionnaire opens in a window of its own, for the current user and plan.
+        /// </summary>
+        private void suaOpiniaoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UctDeSuaOpiniao opiniao = new UctDeSuaOpiniao(BaseForm.BaseForm.Cpf_Usuario_Corrente, BaseForm.BaseForm.Cd_plano, BaseForm.BaseForm.Cd_usuario);
+            BaseForm.BaseForm janela = new BaseForm.BaseForm();
+            janela.AutoScroll = true;
+            janela.ClientSize = opiniao.Size;
+            janela.StartPosition = FormStartPosition.CenterParent;
+            janela.Text = suaOpiniaoToolStripMenuItem.Text;
+            janela.Controls.Add(opiniao);
+            janela.ShowDialog(this);
+        }
+
         private void sobreToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new FrmSobre().ShowDialog(this);
