@@ -1503,7 +1503,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private int pageFimPasso2 = 0; //Variável que guarda o auxiliar pra ver o último registro da página
         #endregion
 
-        private System.Windows.Forms.VisualStyles.VisualStyleRenderer renderer = new System.Windows.Forms.VisualStyles.VisualStyleRenderer(System.Windows.Forms.VisualStyles.VisualStyleElement.Button.PushButton.Normal);
+        private System.Windows.Forms.VisualStyles.VisualStyleRenderer renderer = System.Windows.Forms.VisualStyles.VisualStyleRenderer.IsSupported ? new System.Windows.Forms.VisualStyles.VisualStyleRenderer(System.Windows.Forms.VisualStyles.VisualStyleElement.Button.PushButton.Normal) : null;
 
         private System.Windows.Forms.Panel pnlPasso1;
         private System.Windows.Forms.PictureBox pbxIndicadorPasso;

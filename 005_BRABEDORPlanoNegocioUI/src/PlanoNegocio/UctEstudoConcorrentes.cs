@@ -42,7 +42,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
                 }
 
                 bdsConcorrentes.Filter = "";
-                bdsConcorrentes.Sort = "numero DESC";
+                bdsConcorrentes.Sort = "Numero DESC";
 
                 totRegistros = totalizarRegistrosGrid();
 

@@ -1,0 +1,277 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
+using BRABEDOR.PlanoNegocio.UI.Formularios;
+using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
+using NumericBox;
+using Xunit;
+
+namespace BRABEDOR.PlanoNegocio.Tests
+{
+    /// <summary>
+    /// Edit dialogs opened by the screens: the screen opens the dialog, the dialog saves.
+    /// </summary>
+    public class DialogosTests : TesteBase
+    {
+        /// <summary>
+        /// Runs abrir, which shows a modal dialog of type T, and acts on that dialog once shown.
+        /// </summary>
+        private static void NoDialogo<T>(Action abrir, Action<T> agir) where T : Form
+        {
+            System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer();
+            relogio.Interval = 50;
+            relogio.Tick += delegate
+            {
+                foreach (Form aberta in Application.OpenForms)
+                {
+                    if (aberta is T && aberta.Visible)
+                    {
+                        relogio.Stop();
+                        agir((T)aberta);
+                        return;
+                    }
+                }
+            };
+            relogio.Start();
+            try
+            {
+                abrir();
+            }
+            finally
+            {
+                relogio.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A click on a grid cell (an image cell is also its content).
+        /// </summary>
+        private static void Clicar(DataGridView grade, int coluna, int linha)
+        {
+            foreach (string evento in new[] { "OnCellClick", "OnCellContentClick" })
+                typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
+        }
+
+        private static void Salvar(Form dialogo)
+        {
+            Campo<Button>(dialogo, "btnSalvar").PerformClick();
+        }
+
+        private static readonly string[] camposConcorrente = { "txtEmpresa", "txtQualidade", "txtPreco", "txtLocalizacao", "txtAtendimento", "txtCondicaoPagamento", "txtGarantias", "txtServico" };
+
+        [Fact]
+        public void ConcorrenteIncluidoChegaAoPlano()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            UctEstudoConcorrentes tela = new UctEstudoConcorrentes();
+            Mostrar(tela);
+
+            NoDialogo<FrmEstudoConcorrentes>(() => Campo<Button>(tela, "cctButtonIncluir").PerformClick(), dialogo =>
+            {
+                foreach (string campo in camposConcorrente)
+                    Campo<TextBox>(dialogo, campo).Text = "Mercado Sol";
+                Salvar(dialogo);
+            });
+
+            ReabrirPlano();
+            DataRow concorrente = Assert.Single(new EstudoConcorrentes().ListarConcorrentes().Select("ds_empresa='Mercado Sol'"));
+            Assert.Equal("Mercado Sol", concorrente["ds_garantias"]);
+            Assert.False((bool)concorrente["propriaEmpresa"]);
+        }
+
+        [Fact]
+        public void ConcorrenteComCampoVazioRecusado()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            FrmEstudoConcorrentes dialogo = new FrmEstudoConcorrentes(false);
+            dialogo.Propriedades = new Hashtable { { "dtGrid", new EstudoConcorrentes().ListarConcorrentes().Copy() }, { "IndiceGrid", 0 } };
+            dialogo.Show();
+            Campo<TextBox>(dialogo, "txtEmpresa").Text = "Mercado Sol";
+            Campo<TextBox>(dialogo, "txtPreco").Text = "   ";
+
+            string aviso = Mensagem(() => Salvar(dialogo));
+
+            Assert.Contains("obrigatório", aviso);
+            Assert.Contains("Preço", aviso);
+            Assert.DoesNotContain("Empresa", aviso);
+            Assert.True(dialogo.Visible);
+            Assert.Empty(new EstudoConcorrentes().ListarConcorrentes().Rows);
+            dialogo.Close();
+        }
+
+        [Fact]
+        public void InvestimentoEditadoMudaTotalDaTela()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            UctInvestimentosPreOperacionais tela = new UctInvestimentosPreOperacionais();
+            Mostrar(tela);
+
+            NoDialogo<FrmInvestimentosPreOperacionais>(() => Clicar(Campo<DataGridView>(tela, "dgv"), 4, 0), dialogo =>
+            {
+                Campo<MyTextBox>(dialogo, "txtValor").Text = "1.500,00";
+                Salvar(dialogo);
+            });
+
+            Assert.Equal("R$ 1.500,00", Campo<Label>(tela, "lblTotal").Text);
+            ReabrirPlano();
+            Assert.Equal(1500m, new InvestimentosPreOperacionais().GeraTotalGeral());
+        }
+
+        [Fact]
+        public void PrazoDeVendaMudaMediaDoCaixaMinimo()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            UctCapitalMinimo tela = new UctCapitalMinimo();
+            Mostrar(tela);
+
+            NoDialogo<FrmPrazoMedioVendas>(() => Campo<Button>(tela, "cctBtnPasso1").PerformClick(), dialogo =>
+            {
+                Campo<TextBox>(dialogo, "txtPrazo").Text = "30 dias";
+                Campo<MyTextBox>(dialogo, "txtPercentual").Text = "100";
+                Campo<TextBox>(dialogo, "txtDias").Text = "30";
+                Salvar(dialogo);
+            });
+
+            Assert.Equal("30 dias", Campo<Label>(tela, "lblDiasPasso1").Text);
+            ReabrirPlano();
+            Assert.Equal(30, new CapitalMinimo().GeraMediaPorConta(0));
+        }
+
+        /// <summary>
+        /// The percentages of one account may not pass 100%; the edited term and the other account
+        /// do not count.
+        /// </summary>
+        [Fact]
+        public void PrazosDaContaNaoPassamDe100PorCento()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            CapitalMinimo capital = new CapitalMinimo();
+            DataRow prazo = capital.ListarPrazo().NewRow();
+            prazo["cd_conta"] = 0;
+            prazo["ds_prazo"] = "À vista";
+            prazo["nm_percentual"] = 60m;
+            prazo["nm_dias"] = 0;
+            capital.CriarPrazo(prazo);
+
+            Func<FrmPrazoMedioVendas, string, string> salvar = (dialogo, percentual) =>
+            {
+                dialogo.Propriedades = new Hashtable { { "dtGrid", capital.BuscaTabelaPorConta(0) }, { "IndiceGrid", 0 } };
+                dialogo.Show();
+                Campo<TextBox>(dialogo, "txtPrazo").Text = "30 dias";
+                Campo<MyTextBox>(dialogo, "txtPercentual").Text = percentual;
+                Campo<TextBox>(dialogo, "txtDias").Text = "30";
+                string aviso = Mensagem(() => Salvar(dialogo));
+                if (dialogo.Visible)
+                    dialogo.Close();
+                return aviso;
+            };
+
+            Assert.Contains("100%", salvar(new FrmPrazoMedioVendas(false), "50"));
+            Assert.Null(salvar(new FrmPrazoMedioVendas(true), "100"));
+            Assert.Null(salvar(new FrmPrazoMedioCompras(false), "50"));
+
+            Assert.Equal(30, capital.GeraMediaPorConta(0));
+            Assert.Equal(15, capital.GeraMediaPorConta(1));
+            Assert.Equal(2, capital.ListarPrazo().Rows.Count);
+        }
+
+        [Fact]
+        public void ParticipacaoDosSociosNaoPassaDe100PorCento()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            DataTable socios = DA.PlanoNegocio.ManipulaXML.getDSPlanoNegocio().Empreendedor;
+            foreach (string nome in new[] { "Ana", "Bia" })
+            {
+                DataRow socio = socios.NewRow();
+                socio["ds_nome"] = nome;
+                socio["ds_percParticipacao"] = 40m;
+                socios.Rows.Add(socio);
+            }
+            UctCapitalSocial tela = new UctCapitalSocial(UctCapitalSocial.AreaTelaAtiva.CapitalSocial);
+            Mostrar(tela);
+            DataGridView grade = Campo<DataGridView>(tela, "dgvCapitalSocial");
+            string aviso = null;
+
+            foreach (string percentual in new[] { "70", "60" })
+                NoDialogo<FrmAlterarParticipacao>(() => Clicar(grade, 5, 0), dialogo =>
+                {
+                    Campo<MyTextBox>(dialogo, "txtParticipacao").Text = percentual;
+                    string texto = Mensagem(() => Salvar(dialogo));
+                    aviso = aviso ?? texto;
+                    if (dialogo.Visible)
+                        dialogo.Close();
+                });
+
+            Assert.Contains("100%", aviso);
+            Assert.Equal("100,00 %", Campo<Label>(tela, "lblPercTotal").Text);
+            ReabrirPlano();
+            Assert.Equal(60m, new DadosEmpreendedor().ListarEmpreendedores().Select("ds_nome='Ana'")[0]["ds_percParticipacao"]);
+        }
+
+        [Fact]
+        public void CustoUnitarioMudaCmdCmvDaApuracao()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            DataRow produto = new Produto().BuscaListaProdutos().NewRow();
+            produto["ds_produto"] = "Cesta";
+            produto["nm_quantidade"] = 100;
+            produto["nm_preco_venda"] = 10m;
+            produto["nm_preco_custo"] = 0m;
+            produto["cd_tipo"] = 'P';
+            new Produto().CriaProdutos(produto);
+            UctApuracaoCustos tela = new UctApuracaoCustos();
+            Mostrar(tela);
+
+            NoDialogo<FrmApuracaoCustos>(() => Clicar(Campo<DataGridView>(tela, "dgv"), 6, 0), dialogo =>
+            {
+                Campo<MyTextBox>(dialogo, "txtCusto").Text = "4,00";
+                Salvar(dialogo);
+            });
+
+            Assert.Equal("R$ 400,00", Campo<Label>(tela, "lblTotal").Text);
+            ReabrirPlano();
+            Assert.Equal("R$ 400,00", new Produto().TotalCMDCMV());
+        }
+
+        [Fact]
+        public void VidaUtilZeroRecusadaEOutraRecalculaDepreciacao()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            EstimativaInvestimentoFixo investimento = new EstimativaInvestimentoFixo();
+            DataRow bem = investimento.ListarBem().NewRow();
+            bem["nm_grupo_bem"] = 4;
+            bem["ds_descricao_bem"] = "Furgão";
+            bem["nm_quantidade"] = 1;
+            bem["nm_valor_unitario"] = 60000m;
+            investimento.CriarBem(bem);
+            UctEstimativaCustosDepreciacao tela = new UctEstimativaCustosDepreciacao();
+            Mostrar(tela);
+            string aviso = null;
+
+            NoDialogo<FrmEstimativaCustoDepreciacao>(() => Clicar(Campo<DataGridView>(tela, "dgvDepreciacao"), 6, 0), dialogo =>
+            {
+                TextBox vidaUtil = Campo<TextBox>(dialogo, "txtVidaUtil");
+                vidaUtil.Text = "0";
+                aviso = Mensagem(() => Salvar(dialogo));
+                vidaUtil.Text = "10";
+                Salvar(dialogo);
+            });
+
+            Assert.Contains("diferente de zero", aviso);
+            Assert.Equal("R$ 500,00", Campo<Label>(tela, "lblDepreMensal").Text);
+            ReabrirPlano();
+            Assert.Equal(500m, new EstimativaCustosDepreciacao().BuscaDepreciacaoMensaldoPlano());
+        }
+    }
+}
