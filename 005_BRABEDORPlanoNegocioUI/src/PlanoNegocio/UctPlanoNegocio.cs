@@ -501,10 +501,13 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 // The list form is hidden, not closed, while the plan window is open.
                 this.ParentForm.Hide();
 
-                //abrir frmPrincipal do plano e passar para o arquivo de mem
-                FrmPrincipal frm = new FrmPrincipal(this.Cpf_Usuario_Corrente, this.Cd_plano);
+                //abrir o plano na janela principal dada a FrmListarPlanoNegocio
+                BaseForm.BaseForm.Cpf_Usuario_Corrente = this.Cpf_Usuario_Corrente;
+                BaseForm.BaseForm.Cd_plano = this.Cd_plano;
+                BaseForm.BaseForm.Des_plano = this.Des_plano;
+                FrmMain frm = ((FrmListarPlanoNegocio)this.ParentForm).Main;
                 frm.msgDemontrativoResultado = true;
-                frm.Show();
+                frm.AbrirPlanoNegocio(this.Cd_plano);
             }
             catch (Exception e)
             {
