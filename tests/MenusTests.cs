@@ -1,0 +1,184 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
+using BRABEDOR.PlanoNegocio.UI.Formularios;
+using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
+using BRABEDOR.PlanoNegocio.UI.Properties;
+using Xunit;
+using BaseForm = BRABEDOR.PlanoNegocio.UI.BaseForm.BaseForm;
+
+namespace BRABEDOR.PlanoNegocio.Tests
+{
+    /// <summary>
+    /// The forms of the main window's menus, through their own buttons and grids.
+    /// </summary>
+    public class MenusTests : TesteBase
+    {
+        /// <summary>
+        /// Runs the action, answering its message boxes with resposta; the first T window it opens
+        /// is handed to naJanela, posted so that the boxes that window shows are answered too.
+        /// </summary>
+        private static void Responder<T>(Action acao, DialogResult resposta, Action<T> naJanela) where T : Form
+        {
+            bool atendida = naJanela == null;
+            Timer relogio = new Timer();
+            relogio.Interval = 50;
+            relogio.Tick += delegate
+            {
+                Form[] abertas = new Form[Application.OpenForms.Count];
+                ((System.Collections.ICollection)Application.OpenForms).CopyTo(abertas, 0);
+                foreach (Form aberta in abertas)
+                {
+                    if (aberta.GetType().Name == "MessageBoxForm")
+                    {
+                        aberta.DialogResult = resposta;
+                        aberta.Close();
+                    }
+                    else if (!atendida && aberta is T && aberta.Visible)
+                    {
+                        atendida = true;
+                        aberta.BeginInvoke(naJanela, aberta);
+                    }
+                }
+            };
+            relogio.Start();
+            try
+            {
+                acao();
+            }
+            finally
+            {
+                relogio.Dispose();
+            }
+        }
+
+        private static void Clicar(DataGridView grade, int coluna, int linha)
+        {
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
+        }
+
+        private static void Preencher(Form tela, string nome, string cpf, string email, string telefone)
+        {
+            Campo<TextBox>(tela, "txtNome").Text = nome;
+            Campo<TextBox>(tela, "txtCpf").Text = cpf;
+            Campo<TextBox>(tela, "txtEmail").Text = email;
+            Campo<TextBox>(tela, "txtTelefone").Text = telefone;
+        }
+
+        [Fact]
+        public void UsuarioCadastradoEncontradoEAlterado()
+        {
+            FrmCadastrarUsuario cadastro = new FrmCadastrarUsuario(false);
+            cadastro.Show();
+            Preencher(cadastro, "Bia Souza", "287.451.936-73", "bia@exemplo.com.br", "(61) 3333-4444");
+            Assert.Null(Mensagem(Campo<Button>(cadastro, "btnSalvar").PerformClick));
+
+            DataRow usuario = new Usuario().BuscaUsuario(28745193673L).Rows[0];
+            Assert.Equal("Bia Souza", usuario["ds_nome"]);
+            Assert.Equal(6133334444m, usuario["nm_telefone"]);
+            Assert.Equal(BaseForm.Cd_usuario, Convert.ToInt32(usuario["cd_usuario"]));
+
+            FrmCadastrarUsuario edicao = new FrmCadastrarUsuario(true);
+            edicao.Show();
+            Assert.Equal("287.451.936-73", Campo<TextBox>(edicao, "txtCpf").Text);
+            Campo<TextBox>(edicao, "txtEmail").Text = "bia@loja.com.br";
+            Campo<Button>(edicao, "btnSalvar").PerformClick();
+            Assert.Equal("bia@loja.com.br", new Usuario().BuscaUsuario(28745193673L).Rows[0]["ds_email"]);
+        }
+
+        [Fact]
+        public void CpfInvalidoOuJaCadastradoRecusado()
+        {
+            new Usuario().CriaUsuario("Caio", 63812057417m, "caio@exemplo.com.br", 6133335555m);
+            FrmCadastrarUsuario cadastro = new FrmCadastrarUsuario(false);
+            cadastro.Show();
+            Button salvar = Campo<Button>(cadastro, "btnSalvar");
+
+            Preencher(cadastro, "Davi", "123.456.789-00", "davi@exemplo.com.br", "6133336666");
+            Assert.Equal(Resources.cpfInvalido, Mensagem(salvar.PerformClick));
+            Campo<TextBox>(cadastro, "txtCpf").Text = "638.120.574-17";
+            Assert.Equal(Resources.mensagemCPFJaCadastrado, Mensagem(salvar.PerformClick));
+
+            Assert.Equal(-1, new Usuario().BuscaUsuarioLogin(12345678900m));
+            Assert.Equal("Caio", new Usuario().BuscaUsuario(63812057417L).Rows[0]["ds_nome"]);
+        }
+
+        [Fact]
+        public void SubstituicaoCriaNovoPlanoNoLugarDoEscolhido()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Plano 1", out cdPlano, out cdUsuario);
+            for (int i = 2; i <= 5; i++)
+                new Plano().CriaPlano(cdUsuario, "Plano " + i, "pn" + Guid.NewGuid().ToString("N") + ".xml", 1, 1, "DF");
+            BaseForm.Cd_usuario = cdUsuario;
+            BaseForm.Cpf_Usuario_Corrente = "100";
+            FrmCadastrarPlanoNegocio cadastro = new FrmCadastrarPlanoNegocio();
+            cadastro.Show();
+            Campo<TextBox>(cadastro, "txtNome").Text = "Plano novo";
+            foreach (string combo in new[] { "ddlEstado", "ddlPeriodoPlanejamento", "ddlObjetivo" })
+                Campo<ComboBox>(cadastro, combo).SelectedIndex = 1;
+
+            Responder<FrmListarPlanoNegocioSubstituicao>(Campo<Button>(cadastro, "btnEntrar").PerformClick, DialogResult.Yes, janela =>
+            {
+                Campo<DataGridView>(janela, "dgvPlanos").Rows[1].Selected = true;
+                Campo<Button>(janela, "btnSubstituir").PerformClick();
+            });
+
+            DataTable planos = new Plano().BuscaPlanos(cdUsuario);
+            Assert.Equal(5, planos.Rows.Count);
+            Assert.Empty(planos.Select("ds_nome = 'Plano 2'"));
+            Assert.Single(planos.Select("ds_nome = 'Plano novo'"));
+            Directory.Delete(Path.Combine(Application.StartupPath, "PLANOS", "100"), true);
+        }
+
+        [Fact]
+        public void RoteiroIncluidoListadoExcluidoEPdfGravado()
+        {
+            int cdPlano, cdUsuario;
+            string pasta = NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            FrmListarRoteiro lista = new FrmListarRoteiro(Secao.PlanoOperacional);
+            lista.Show();
+            DataGridView grade = Campo<DataGridView>(lista, "dgvRoteiro");
+
+            // "Incluir outro?" answered No: the item is saved and FrmRoteiro closes.
+            Responder<FrmRoteiro>(Campo<Button>(lista, "btnIncluir").PerformClick, DialogResult.No, roteiro =>
+            {
+                Campo<RichTextBox>(roteiro, "rtbOque").Text = "Comprar balcão";
+                Campo<RichTextBox>(roteiro, "rtbQuem").Text = "Ana";
+                Campo<Button>(roteiro, "btnSalvar").PerformClick();
+            });
+            Assert.Equal("Comprar balcão", grade.Rows[0].Cells["ds_atividade"].Value);
+            Assert.Equal("Ana", new Roteiro().BuscaListaRoteiro(3).Rows[0]["ds_responsavel"]);
+
+            Assert.Contains("Roteiro gravado", Mensagem(Campo<Button>(lista, "btnGerarPdf").PerformClick));
+            Assert.StartsWith("%PDF", File.ReadAllText(pasta + "Roteiro PlanoOperacional.pdf"));
+
+            Responder<Form>(() => Clicar(grade, 6, 0), DialogResult.Yes, null);
+            Assert.Equal(0, grade.Rows.Count);
+            Assert.Equal(0, new Roteiro().BuscaListaRoteiro(3).Rows.Count);
+        }
+
+        [Fact]
+        public void MenuAjudaMostraSuasPaginas()
+        {
+            FrmEnderecosBrabedor enderecos = new FrmEnderecosBrabedor();
+            enderecos.Show();
+            Application.DoEvents();
+            Assert.IsType<UctMapa>(Campo<Panel>(enderecos, "pnlContainerMapa").Controls[0]);
+
+            FrmCreditos creditos = new FrmCreditos();
+            creditos.Show();
+            Assert.Equal(Resources.textoSobreBrabedor.Replace("&", Environment.NewLine), Campo<Label>(creditos, "lblConteudoPanelAbas").Text);
+
+            Tutorial tutorial = new Tutorial();
+            tutorial.Show();
+            Campo<ListBox>(tutorial, "lstPaginas").SelectedIndex = 1;
+            Assert.NotNull(Campo<PictureBox>(tutorial, "pcbTela").Image);
+            Campo<ListBox>(tutorial, "lstPaginas").SelectedIndex = 0;
+            Assert.Equal(Resources.textoSumarioExecutivo, Campo<Label>(tutorial, "lblTexto").Text);
+        }
+    }
+}
