@@ -6382,7 +6382,8 @@ namespace BRABEDOR.PlanoNegocio.DA.ManipulaXML {
                 this.Constraints.Add(new System.Data.UniqueConstraint("Constraint1", new System.Data.DataColumn[] {
                                 this.columncd_investimento}, true));
                 this.columncd_investimento.AutoIncrement = true;
-                this.columncd_investimento.AutoIncrementSeed = 1;
+                this.columncd_investimento.AutoIncrementSeed = -1;
+                this.columncd_investimento.AutoIncrementStep = -1;
                 this.columncd_investimento.AllowDBNull = false;
                 this.columncd_investimento.Unique = true;
             }
