@@ -1,0 +1,604 @@
+namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
+{
+    partial class UctEstudoFornecedores
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.pnlHeader = new System.Windows.Forms.Panel();
+            this.pnlExemplo = new System.Windows.Forms.Panel();
+            this.pcbExemplo = new System.Windows.Forms.PictureBox();
+            this.pnlFiqueOlho = new System.Windows.Forms.Panel();
+            this.lblFiqueOlho = new System.Windows.Forms.Label();
+            this.pnlSubFiqueOlho = new System.Windows.Forms.Panel();
+            this.pcbFiqueOlho = new System.Windows.Forms.PictureBox();
+            this.pnlComoFazer = new System.Windows.Forms.Panel();
+            this.lblComoFazer = new System.Windows.Forms.Label();
+            this.pnlSubComoFazer = new System.Windows.Forms.Panel();
+            this.pcbComoFazer = new System.Windows.Forms.PictureBox();
+            this.pnlTitulo = new System.Windows.Forms.Panel();
+            this.lblTitulo = new System.Windows.Forms.Label();
+            this.pnlFooter = new System.Windows.Forms.Panel();
+            this.pcbAnotacoes = new System.Windows.Forms.PictureBox();
+            this.pcbOcultar = new System.Windows.Forms.PictureBox();
+            this.pnlTabPage = new System.Windows.Forms.Panel();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.lblItem = new System.Windows.Forms.Label();
+            this.txtItem = new System.Windows.Forms.TextBox();
+            this.lblNome = new System.Windows.Forms.Label();
+            this.txtNome = new System.Windows.Forms.TextBox();
+            this.lblPreco = new System.Windows.Forms.Label();
+            this.txtPreco = new System.Windows.Forms.TextBox();
+            this.lblCondicoes = new System.Windows.Forms.Label();
+            this.txtCondicoes = new System.Windows.Forms.TextBox();
+            this.lblPrazo = new System.Windows.Forms.Label();
+            this.txtPrazo = new System.Windows.Forms.TextBox();
+            this.lblLocalizacao = new System.Windows.Forms.Label();
+            this.txtLocalizacao = new System.Windows.Forms.TextBox();
+            this.btnIncluir = new System.Windows.Forms.Button();
+            this.dgvFornecedores = new System.Windows.Forms.DataGridView();
+            this.numero = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cd_fornecedor = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ds_descricao_item = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ds_nome_fornecedor = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ds_preco = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ds_condicao_pagamento = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ds_prazo_entrega = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ds_localizacao = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.editar = new System.Windows.Forms.DataGridViewImageColumn();
+            this.excluir = new System.Windows.Forms.DataGridViewImageColumn();
+            this.pnlPaginacao = new System.Windows.Forms.Panel();
+            this.cctBtnAnt = new BRABEDOR.PlanoNegocio.UI.Componentes.CctBtnAnt();
+            this.cctBtnProx = new BRABEDOR.PlanoNegocio.UI.Componentes.CctBtnProx();
+            this.cctLblPaginas = new BRABEDOR.PlanoNegocio.UI.Componentes.CctLblConteudo();
+            this.pcbBarra = new System.Windows.Forms.PictureBox();
+            this.bds = new System.Windows.Forms.BindingSource(this.components);
+            this.pnlHeader.SuspendLayout();
+            this.pnlFooter.SuspendLayout();
+            this.pnlTabPage.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFornecedores)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bds)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlHeader
+            // 
+            this.pnlHeader.AutoScroll = true;
+            this.pnlHeader.Controls.Add(this.pnlExemplo);
+            this.pnlHeader.Controls.Add(this.pnlFiqueOlho);
+            this.pnlHeader.Controls.Add(this.pnlSubFiqueOlho);
+            this.pnlHeader.Controls.Add(this.pnlComoFazer);
+            this.pnlHeader.Controls.Add(this.pnlSubComoFazer);
+            this.pnlHeader.Controls.Add(this.pnlTitulo);
+            this.pnlHeader.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlHeader.Margin = new System.Windows.Forms.Padding(0);
+            this.pnlHeader.Name = "pnlHeader";
+            this.pnlHeader.TabIndex = 1;
+            // 
+            // pnlExemplo
+            // 
+            this.pnlExemplo.AutoSize = true;
+            this.pnlExemplo.Controls.Add(this.pcbExemplo);
+            this.pnlExemplo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlExemplo.Name = "pnlExemplo";
+            this.pnlExemplo.Size = new System.Drawing.Size(758, 60);
+            this.pnlExemplo.TabIndex = 5;
+            // 
+            // pcbExemplo
+            // 
+            this.pcbExemplo.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources._2_3;
+            this.pcbExemplo.Location = new System.Drawing.Point(29, 14);
+            this.pcbExemplo.Name = "pcbExemplo";
+            this.pcbExemplo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pcbExemplo.TabStop = false;
+            // 
+            // pnlFiqueOlho
+            // 
+            this.pnlFiqueOlho.Controls.Add(this.lblFiqueOlho);
+            this.pnlFiqueOlho.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlFiqueOlho.Name = "pnlFiqueOlho";
+            this.pnlFiqueOlho.Size = new System.Drawing.Size(758, 50);
+            this.pnlFiqueOlho.TabIndex = 4;
+            // 
+            // lblFiqueOlho
+            // 
+            this.lblFiqueOlho.Font = new System.Drawing.Font("Arial", 9F);
+            this.lblFiqueOlho.Location = new System.Drawing.Point(54, 6);
+            this.lblFiqueOlho.Name = "lblFiqueOlho";
+            this.lblFiqueOlho.Size = new System.Drawing.Size(685, 40);
+            this.lblFiqueOlho.Text = "Tenha mais de um fornecedor para cada item importante. Compare preço, qualidade, prazo de entrega e condições de pagamento antes de escolher.";
+            // 
+            // pnlSubFiqueOlho
+            // 
+            this.pnlSubFiqueOlho.Controls.Add(this.pcbFiqueOlho);
+            this.pnlSubFiqueOlho.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlSubFiqueOlho.Name = "pnlSubFiqueOlho";
+            this.pnlSubFiqueOlho.Size = new System.Drawing.Size(758, 36);
+            this.pnlSubFiqueOlho.TabIndex = 3;
+            // 
+            // pcbFiqueOlho
+            // 
+            this.pcbFiqueOlho.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.fique_olho_cima_sem_botao;
+            this.pcbFiqueOlho.Location = new System.Drawing.Point(50, 3);
+            this.pcbFiqueOlho.Name = "pcbFiqueOlho";
+            this.pcbFiqueOlho.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pcbFiqueOlho.TabStop = false;
+            // 
+            // pnlComoFazer
+            // 
+            this.pnlComoFazer.Controls.Add(this.lblComoFazer);
+            this.pnlComoFazer.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlComoFazer.Name = "pnlComoFazer";
+            this.pnlComoFazer.Size = new System.Drawing.Size(758, 50);
+            this.pnlComoFazer.TabIndex = 2;
+            // 
+            // lblComoFazer
+            // 
+            this.lblComoFazer.Font = new System.Drawing.Font("Arial", 9F);
+            this.lblComoFazer.Location = new System.Drawing.Point(54, 6);
+            this.lblComoFazer.Name = "lblComoFazer";
+            this.lblComoFazer.Size = new System.Drawing.Size(685, 40);
+            this.lblComoFazer.Text = "Relacione os fornecedores de cada item que o negócio vai comprar (matérias-primas, insumos, mercadorias e serviços), com preço, condições de pagamento, prazo de entrega e localização.";
+            // 
+            // pnlSubComoFazer
+            // 
+            this.pnlSubComoFazer.Controls.Add(this.pcbComoFazer);
+            this.pnlSubComoFazer.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlSubComoFazer.Name = "pnlSubComoFazer";
+            this.pnlSubComoFazer.Size = new System.Drawing.Size(758, 36);
+            this.pnlSubComoFazer.TabIndex = 1;
+            // 
+            // pcbComoFazer
+            // 
+            this.pcbComoFazer.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.o_que_cima_sem_botao;
+            this.pcbComoFazer.Location = new System.Drawing.Point(50, 3);
+            this.pcbComoFazer.Name = "pcbComoFazer";
+            this.pcbComoFazer.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pcbComoFazer.TabStop = false;
+            // 
+            // pnlTitulo
+            // 
+            this.pnlTitulo.Controls.Add(this.lblTitulo);
+            this.pnlTitulo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlTitulo.Name = "pnlTitulo";
+            this.pnlTitulo.Size = new System.Drawing.Size(758, 26);
+            this.pnlTitulo.TabIndex = 0;
+            // 
+            // lblTitulo
+            // 
+            this.lblTitulo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblTitulo.Font = new System.Drawing.Font("Arial", 15.75F);
+            this.lblTitulo.ForeColor = System.Drawing.Color.FromArgb(128, 64, 64);
+            this.lblTitulo.Name = "lblTitulo";
+            this.lblTitulo.Text = "2.3 - Estudo dos fornecedores";
+            this.lblTitulo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // pnlFooter
+            // 
+            this.pnlFooter.Controls.Add(this.pcbAnotacoes);
+            this.pnlFooter.Controls.Add(this.pcbOcultar);
+            this.pnlFooter.Controls.Add(this.pnlTabPage);
+            this.pnlFooter.Controls.Add(this.pcbBarra);
+            this.pnlFooter.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlFooter.Margin = new System.Windows.Forms.Padding(0);
+            this.pnlFooter.Name = "pnlFooter";
+            this.pnlFooter.Size = new System.Drawing.Size(775, MAX_AREA_FOOTER);
+            this.pnlFooter.TabIndex = 0;
+            // 
+            // pcbAnotacoes
+            // 
+            this.pcbAnotacoes.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pcbAnotacoes.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.botao_anotacoes;
+            this.pcbAnotacoes.Location = new System.Drawing.Point(611, 14);
+            this.pcbAnotacoes.Name = "pcbAnotacoes";
+            this.pcbAnotacoes.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pcbAnotacoes.TabStop = false;
+            this.pcbAnotacoes.Click += new System.EventHandler(this.pcbAnotacoes_Click);
+            // 
+            // pcbOcultar
+            // 
+            this.pcbOcultar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pcbOcultar.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.ocultar;
+            this.pcbOcultar.Location = new System.Drawing.Point(346, 1);
+            this.pcbOcultar.Name = "pcbOcultar";
+            this.pcbOcultar.Size = new System.Drawing.Size(82, 23);
+            this.pcbOcultar.TabStop = false;
+            this.pcbOcultar.Click += new System.EventHandler(this.pcbBarra_Click);
+            // 
+            // pnlTabPage
+            // 
+            this.pnlTabPage.BackColor = System.Drawing.Color.White;
+            this.pnlTabPage.Controls.Add(this.groupBox1);
+            this.pnlTabPage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlTabPage.Name = "pnlTabPage";
+            this.pnlTabPage.TabIndex = 27;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.lblItem);
+            this.groupBox1.Controls.Add(this.txtItem);
+            this.groupBox1.Controls.Add(this.lblNome);
+            this.groupBox1.Controls.Add(this.txtNome);
+            this.groupBox1.Controls.Add(this.lblPreco);
+            this.groupBox1.Controls.Add(this.txtPreco);
+            this.groupBox1.Controls.Add(this.lblCondicoes);
+            this.groupBox1.Controls.Add(this.txtCondicoes);
+            this.groupBox1.Controls.Add(this.lblPrazo);
+            this.groupBox1.Controls.Add(this.txtPrazo);
+            this.groupBox1.Controls.Add(this.lblLocalizacao);
+            this.groupBox1.Controls.Add(this.txtLocalizacao);
+            this.groupBox1.Controls.Add(this.btnIncluir);
+            this.groupBox1.Controls.Add(this.dgvFornecedores);
+            this.groupBox1.Controls.Add(this.pnlPaginacao);
+            this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.groupBox1.Location = new System.Drawing.Point(22, 10);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(730, 380);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Fornecedores";
+            // 
+            // lblItem
+            // 
+            this.lblItem.AutoSize = true;
+            this.lblItem.Location = new System.Drawing.Point(15, 22);
+            this.lblItem.Name = "lblItem";
+            this.lblItem.Text = "Item (matéria-prima, insumo, mercadoria ou serviço)";
+            // 
+            // txtItem
+            // 
+            this.txtItem.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txtItem.Location = new System.Drawing.Point(15, 38);
+            this.txtItem.MaxLength = 100;
+            this.txtItem.Name = "txtItem";
+            this.txtItem.Size = new System.Drawing.Size(340, 20);
+            this.txtItem.TabIndex = 0;
+            // 
+            // lblNome
+            // 
+            this.lblNome.AutoSize = true;
+            this.lblNome.Location = new System.Drawing.Point(370, 22);
+            this.lblNome.Name = "lblNome";
+            this.lblNome.Text = "Nome do fornecedor";
+            // 
+            // txtNome
+            // 
+            this.txtNome.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txtNome.Location = new System.Drawing.Point(370, 38);
+            this.txtNome.MaxLength = 100;
+            this.txtNome.Name = "txtNome";
+            this.txtNome.Size = new System.Drawing.Size(345, 20);
+            this.txtNome.TabIndex = 1;
+            // 
+            // lblPreco
+            // 
+            this.lblPreco.AutoSize = true;
+            this.lblPreco.Location = new System.Drawing.Point(15, 64);
+            this.lblPreco.Name = "lblPreco";
+            this.lblPreco.Text = "Preço";
+            // 
+            // txtPreco
+            // 
+            this.txtPreco.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txtPreco.Location = new System.Drawing.Point(15, 80);
+            this.txtPreco.MaxLength = 100;
+            this.txtPreco.Name = "txtPreco";
+            this.txtPreco.Size = new System.Drawing.Size(160, 20);
+            this.txtPreco.TabIndex = 2;
+            // 
+            // lblCondicoes
+            // 
+            this.lblCondicoes.AutoSize = true;
+            this.lblCondicoes.Location = new System.Drawing.Point(185, 64);
+            this.lblCondicoes.Name = "lblCondicoes";
+            this.lblCondicoes.Text = "Condições de pagamento";
+            // 
+            // txtCondicoes
+            // 
+            this.txtCondicoes.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txtCondicoes.Location = new System.Drawing.Point(185, 80);
+            this.txtCondicoes.MaxLength = 100;
+            this.txtCondicoes.Name = "txtCondicoes";
+            this.txtCondicoes.Size = new System.Drawing.Size(170, 20);
+            this.txtCondicoes.TabIndex = 3;
+            // 
+            // lblPrazo
+            // 
+            this.lblPrazo.AutoSize = true;
+            this.lblPrazo.Location = new System.Drawing.Point(370, 64);
+            this.lblPrazo.Name = "lblPrazo";
+            this.lblPrazo.Text = "Prazo de entrega";
+            // 
+            // txtPrazo
+            // 
+            this.txtPrazo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txtPrazo.Location = new System.Drawing.Point(370, 80);
+            this.txtPrazo.MaxLength = 100;
+            this.txtPrazo.Name = "txtPrazo";
+            this.txtPrazo.Size = new System.Drawing.Size(160, 20);
+            this.txtPrazo.TabIndex = 4;
+            // 
+            // lblLocalizacao
+            // 
+            this.lblLocalizacao.AutoSize = true;
+            this.lblLocalizacao.Location = new System.Drawing.Point(540, 64);
+            this.lblLocalizacao.Name = "lblLocalizacao";
+            this.lblLocalizacao.Text = "Localização (estado e/ou município)";
+            // 
+            // txtLocalizacao
+            // 
+            this.txtLocalizacao.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txtLocalizacao.Location = new System.Drawing.Point(540, 80);
+            this.txtLocalizacao.MaxLength = 100;
+            this.txtLocalizacao.Name = "txtLocalizacao";
+            this.txtLocalizacao.Size = new System.Drawing.Size(175, 20);
+            this.txtLocalizacao.TabIndex = 5;
+            // 
+            // btnIncluir
+            // 
+            this.btnIncluir.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnIncluir.FlatAppearance.BorderSize = 0;
+            this.btnIncluir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnIncluir.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.botao_incluir;
+            this.btnIncluir.Location = new System.Drawing.Point(626, 108);
+            this.btnIncluir.Name = "btnIncluir";
+            this.btnIncluir.Size = new System.Drawing.Size(89, 23);
+            this.btnIncluir.TabIndex = 6;
+            this.btnIncluir.Click += new System.EventHandler(this.btnIncluir_Click);
+            // 
+            // dgvFornecedores
+            // 
+            this.dgvFornecedores.AllowUserToAddRows = false;
+            this.dgvFornecedores.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Gainsboro;
+            this.dgvFornecedores.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvFornecedores.BackgroundColor = System.Drawing.Color.White;
+            this.dgvFornecedores.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dgvFornecedores.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.numero,
+            this.cd_fornecedor,
+            this.ds_descricao_item,
+            this.ds_nome_fornecedor,
+            this.ds_preco,
+            this.ds_condicao_pagamento,
+            this.ds_prazo_entrega,
+            this.ds_localizacao,
+            this.editar,
+            this.excluir});
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(119, 65, 46);
+            this.dgvFornecedores.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvFornecedores.GridColor = System.Drawing.Color.WhiteSmoke;
+            this.dgvFornecedores.Location = new System.Drawing.Point(15, 137);
+            this.dgvFornecedores.MultiSelect = false;
+            this.dgvFornecedores.Name = "dgvFornecedores";
+            this.dgvFornecedores.ReadOnly = true;
+            this.dgvFornecedores.RowHeadersVisible = false;
+            this.dgvFornecedores.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvFornecedores.Size = new System.Drawing.Size(700, 200);
+            this.dgvFornecedores.TabIndex = 7;
+            this.dgvFornecedores.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvFornecedores_CellClick);
+            // 
+            // numero
+            // 
+            this.numero.DataPropertyName = "Numero";
+            this.numero.HeaderText = "Nº";
+            this.numero.Name = "numero";
+            this.numero.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.numero.Width = 40;
+            // 
+            // cd_fornecedor
+            // 
+            this.cd_fornecedor.DataPropertyName = "cd_fornecedor";
+            this.cd_fornecedor.Name = "cd_fornecedor";
+            this.cd_fornecedor.Visible = false;
+            // 
+            // ds_descricao_item
+            // 
+            this.ds_descricao_item.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.ds_descricao_item.DataPropertyName = "ds_descricao_item";
+            this.ds_descricao_item.HeaderText = "Item";
+            this.ds_descricao_item.Name = "ds_descricao_item";
+            this.ds_descricao_item.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // ds_nome_fornecedor
+            // 
+            this.ds_nome_fornecedor.DataPropertyName = "ds_nome_fornecedor";
+            this.ds_nome_fornecedor.HeaderText = "Fornecedor";
+            this.ds_nome_fornecedor.Name = "ds_nome_fornecedor";
+            this.ds_nome_fornecedor.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.ds_nome_fornecedor.Width = 130;
+            // 
+            // ds_preco
+            // 
+            this.ds_preco.DataPropertyName = "ds_preco";
+            this.ds_preco.HeaderText = "Preço";
+            this.ds_preco.Name = "ds_preco";
+            this.ds_preco.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.ds_preco.Width = 70;
+            // 
+            // ds_condicao_pagamento
+            // 
+            this.ds_condicao_pagamento.DataPropertyName = "ds_condicao_pagamento";
+            this.ds_condicao_pagamento.HeaderText = "Pagamento";
+            this.ds_condicao_pagamento.Name = "ds_condicao_pagamento";
+            this.ds_condicao_pagamento.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.ds_condicao_pagamento.Width = 90;
+            // 
+            // ds_prazo_entrega
+            // 
+            this.ds_prazo_entrega.DataPropertyName = "ds_prazo_entrega";
+            this.ds_prazo_entrega.HeaderText = "Prazo";
+            this.ds_prazo_entrega.Name = "ds_prazo_entrega";
+            this.ds_prazo_entrega.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.ds_prazo_entrega.Width = 70;
+            // 
+            // ds_localizacao
+            // 
+            this.ds_localizacao.DataPropertyName = "ds_localizacao";
+            this.ds_localizacao.HeaderText = "Localização";
+            this.ds_localizacao.Name = "ds_localizacao";
+            this.ds_localizacao.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.ds_localizacao.Width = 90;
+            // 
+            // editar
+            // 
+            this.editar.HeaderText = "";
+            this.editar.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.btn_edit_on;
+            this.editar.Name = "editar";
+            this.editar.ToolTipText = "Editar";
+            this.editar.Width = 22;
+            // 
+            // excluir
+            // 
+            this.excluir.HeaderText = "";
+            this.excluir.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.btn_excluir_on;
+            this.excluir.Name = "excluir";
+            this.excluir.ToolTipText = "Excluir";
+            this.excluir.Width = 22;
+            // 
+            // pnlPaginacao
+            // 
+            this.pnlPaginacao.BackColor = System.Drawing.Color.FromArgb(241, 241, 241);
+            this.pnlPaginacao.Controls.Add(this.cctBtnAnt);
+            this.pnlPaginacao.Controls.Add(this.cctBtnProx);
+            this.pnlPaginacao.Controls.Add(this.cctLblPaginas);
+            this.pnlPaginacao.Location = new System.Drawing.Point(603, 342);
+            this.pnlPaginacao.Name = "pnlPaginacao";
+            this.pnlPaginacao.Size = new System.Drawing.Size(112, 30);
+            this.pnlPaginacao.Visible = false;
+            this.pnlPaginacao.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlPaginacao_Paint);
+            // 
+            // cctBtnAnt
+            // 
+            this.cctBtnAnt.FlatAppearance.BorderSize = 0;
+            this.cctBtnAnt.Location = new System.Drawing.Point(49, 3);
+            this.cctBtnAnt.Name = "cctBtnAnt";
+            this.cctBtnAnt.Size = new System.Drawing.Size(24, 23);
+            this.cctBtnAnt.Click += new System.EventHandler(this.cctBtnAnt_Click);
+            // 
+            // cctBtnProx
+            // 
+            this.cctBtnProx.FlatAppearance.BorderSize = 0;
+            this.cctBtnProx.Location = new System.Drawing.Point(79, 3);
+            this.cctBtnProx.Name = "cctBtnProx";
+            this.cctBtnProx.Size = new System.Drawing.Size(24, 23);
+            this.cctBtnProx.Click += new System.EventHandler(this.cctBtnProx_Click);
+            // 
+            // cctLblPaginas
+            // 
+            this.cctLblPaginas.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.cctLblPaginas.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            this.cctLblPaginas.Location = new System.Drawing.Point(6, 8);
+            this.cctLblPaginas.Name = "cctLblPaginas";
+            this.cctLblPaginas.Size = new System.Drawing.Size(40, 15);
+            // 
+            // pcbBarra
+            // 
+            this.pcbBarra.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pcbBarra.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.barra_horadepraticar;
+            this.pcbBarra.Margin = new System.Windows.Forms.Padding(0);
+            this.pcbBarra.Name = "pcbBarra";
+            this.pcbBarra.Size = new System.Drawing.Size(775, MIN_AREA_FOOTER);
+            this.pcbBarra.TabStop = false;
+            // 
+            // UctEstudoFornecedores
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.Transparent;
+            this.Controls.Add(this.pnlHeader);
+            this.Controls.Add(this.pnlFooter);
+            this.Margin = new System.Windows.Forms.Padding(0);
+            this.Name = "UctEstudoFornecedores";
+            this.Size = new System.Drawing.Size(775, 735);
+            this.Leave += new System.EventHandler(this.UctEstudoFornecedores_Leave);
+            this.pnlHeader.ResumeLayout(false);
+            this.pnlHeader.PerformLayout();
+            this.pnlFooter.ResumeLayout(false);
+            this.pnlTabPage.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFornecedores)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bds)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel pnlHeader;
+        private System.Windows.Forms.Panel pnlExemplo;
+        private System.Windows.Forms.PictureBox pcbExemplo;
+        private System.Windows.Forms.Panel pnlFiqueOlho;
+        private System.Windows.Forms.Label lblFiqueOlho;
+        private System.Windows.Forms.Panel pnlSubFiqueOlho;
+        private System.Windows.Forms.PictureBox pcbFiqueOlho;
+        private System.Windows.Forms.Panel pnlComoFazer;
+        private System.Windows.Forms.Label lblComoFazer;
+        private System.Windows.Forms.Panel pnlSubComoFazer;
+        private System.Windows.Forms.PictureBox pcbComoFazer;
+        private System.Windows.Forms.Panel pnlTitulo;
+        private System.Windows.Forms.Label lblTitulo;
+        private System.Windows.Forms.Panel pnlFooter;
+        private System.Windows.Forms.PictureBox pcbAnotacoes;
+        private System.Windows.Forms.PictureBox pcbOcultar;
+        private System.Windows.Forms.Panel pnlTabPage;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label lblItem;
+        private System.Windows.Forms.TextBox txtItem;
+        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.TextBox txtNome;
+        private System.Windows.Forms.Label lblPreco;
+        private System.Windows.Forms.TextBox txtPreco;
+        private System.Windows.Forms.Label lblCondicoes;
+        private System.Windows.Forms.TextBox txtCondicoes;
+        private System.Windows.Forms.Label lblPrazo;
+        private System.Windows.Forms.TextBox txtPrazo;
+        private System.Windows.Forms.Label lblLocalizacao;
+        private System.Windows.Forms.TextBox txtLocalizacao;
+        private System.Windows.Forms.Button btnIncluir;
+        private System.Windows.Forms.DataGridView dgvFornecedores;
+        private System.Windows.Forms.DataGridViewTextBoxColumn numero;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cd_fornecedor;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ds_descricao_item;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ds_nome_fornecedor;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ds_preco;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ds_condicao_pagamento;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ds_prazo_entrega;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ds_localizacao;
+        private System.Windows.Forms.DataGridViewImageColumn editar;
+        private System.Windows.Forms.DataGridViewImageColumn excluir;
+        private System.Windows.Forms.Panel pnlPaginacao;
+        private BRABEDOR.PlanoNegocio.UI.Componentes.CctBtnAnt cctBtnAnt;
+        private BRABEDOR.PlanoNegocio.UI.Componentes.CctBtnProx cctBtnProx;
+        private BRABEDOR.PlanoNegocio.UI.Componentes.CctLblConteudo cctLblPaginas;
+        private System.Windows.Forms.PictureBox pcbBarra;
+        private System.Windows.Forms.BindingSource bds;
+    }
+}
