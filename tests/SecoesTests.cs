@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
+using BRABEDOR.PlanoNegocio.UI.Formularios;
 using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
 using Xunit;
 
@@ -40,6 +42,48 @@ namespace BRABEDOR.PlanoNegocio.Tests
             return Mensagem(() => Campo<Button>(tela, "btnIncluir").PerformClick());
         }
 
+        /// <summary>
+        /// Runs the action and fills the product dialog it opens with the description, as a
+        /// product, then presses its save button.
+        /// </summary>
+        private static void DialogoProduto(Action acao, string descricao)
+        {
+            Timer relogio = new Timer();
+            relogio.Interval = 50;
+            relogio.Tick += delegate
+            {
+                foreach (Form aberta in Application.OpenForms)
+                {
+                    if (aberta is FrmProdutoServico && aberta.Visible)
+                    {
+                        relogio.Stop();
+                        Campo<TextBox>(aberta, "txtDescricao").Text = descricao;
+                        Campo<RadioButton>(aberta, "rbtProduto").Checked = true;
+                        Campo<Button>(aberta, "cctBtnSalvar").PerformClick();
+                        return;
+                    }
+                }
+            };
+            relogio.Start();
+            try
+            {
+                acao();
+            }
+            finally
+            {
+                relogio.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A click on a grid cell, as the user's.
+        /// </summary>
+        private static void Clicar(DataGridView grade, int coluna, int linha)
+        {
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
+        }
+
         [Fact]
         public void EmpreendedoresIncluidosEGravados()
         {
@@ -57,6 +101,106 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.Equal("(61) 3333-4444", empreendedores.Rows[1]["nm_telefone1"]);
             Assert.Equal(2, Campo<DataGridView>(tela, "dgvEmpreendedores").Rows.Count);
             Assert.True(Preenchido("1.2 Dados dos empreendedores, experiência profissional e atribuições"));
+        }
+
+        [Fact]
+        public void FornecedoresIncluidosEGravados()
+        {
+            UserControl tela = NovaTela(() => new UctEstudoFornecedores());
+            Assert.Null(Incluir(tela, "txtItem", "Farinha", "txtNome", "Moinho Sul", "txtPreco", "R$ 3,00 o kg", "txtPrazo", "2 dias"));
+            Assert.Null(Incluir(tela, "txtItem", "Açúcar", "txtNome", "Usina Norte"));
+            Sair(tela);
+
+            ReabrirPlano();
+            DataTable fornecedores = new EstudoFornecedores().ListarEstudoFornecedores();
+            Assert.Equal(2, fornecedores.Rows.Count);
+            Assert.Equal("R$ 3,00 o kg", fornecedores.Rows[0]["ds_preco"]);
+            Assert.Equal("2 dias", fornecedores.Rows[0]["ds_prazo_entrega"]);
+            Assert.Equal("Usina Norte", fornecedores.Rows[1]["ds_nome_fornecedor"]);
+            Assert.Equal("", fornecedores.Rows[1]["ds_preco"]);
+            Assert.True(Preenchido("2.3 Estudo dos fornecedores"));
+        }
+
+        [Fact]
+        public void ProdutosIncluidosPeloDialogoEDescricaoGravada()
+        {
+            UserControl tela = NovaTela(() => new UctDescricaoProdutosServicos());
+            Button incluir = Campo<Button>(tela, "btnIncluir");
+            DialogoProduto(() => incluir.PerformClick(), "Pão francês");
+            DialogoProduto(() => incluir.PerformClick(), "Bolo");
+            Campo<RichTextBox>(tela, "rtbDescricao").Text = "Pães e bolos do dia";
+            Assert.Null(Mensagem(() => Sair(tela)));
+
+            ReabrirPlano();
+            DataTable produtos = new Produto().BuscaListaProdutos();
+            Assert.Equal(2, produtos.Rows.Count);
+            Assert.Equal("Bolo", produtos.Rows[1]["ds_produto"]);
+            Assert.Equal('P', produtos.Rows[1]["cd_tipo"]);
+            Assert.Equal("Produto", Campo<DataGridView>(tela, "dgvProdutos").Rows[1].Cells["cd_tipo"].FormattedValue);
+            Assert.Equal("Pães e bolos do dia", new PlanoMarketing().BuscaDescricaoPrincipaisProdutos());
+            Assert.True(Preenchido("3.1 Descrição dos principais produtos e serviços"));
+        }
+
+        [Fact]
+        public void PrecoGravadoAoSairDaTela()
+        {
+            UserControl tela = NovaTela(() => new UctPreco());
+            Campo<RichTextBox>(tela, "rtbPreco").Text = "Custo mais 40%";
+            Assert.Null(Mensagem(() => Sair(tela)));
+
+            ReabrirPlano();
+            Assert.Equal("Custo mais 40%", new PlanoMarketing().BuscaEstrategiaPrecificacao());
+            Assert.True(Preenchido("3.2 Preço"));
+        }
+
+        [Fact]
+        public void PessoalIncluidoEGravado()
+        {
+            UserControl tela = NovaTela(() => new UctNecessidadePessoal());
+            Assert.Null(Incluir(tela, "txtCargo", "Padeiro", "txtQualificacao", "Curso de panificação", "txtQuantidade", "2"));
+            Assert.Null(Incluir(tela, "txtCargo", "Caixa", "txtQuantidade", "1"));
+            Sair(tela);
+
+            ReabrirPlano();
+            DataTable pessoal = new NecessidadePessoal().ListarPessoal();
+            Assert.Equal(2, pessoal.Rows.Count);
+            Assert.Equal("Curso de panificação", pessoal.Rows[0]["ds_qualificacao"]);
+            Assert.Equal(2, pessoal.Rows[0]["nm_qtd_empregados"]);
+            Assert.Equal("Caixa", pessoal.Rows[1]["ds_cargo"]);
+            Assert.True(Preenchido("4.4 Necessidade de pessoal"));
+        }
+
+        /// <summary>
+        /// The data layer's AtualizarPessoal writes the role only: the number must still be saved.
+        /// </summary>
+        [Fact]
+        public void PessoalEditadoNaGradeGravaCargoENumero()
+        {
+            UserControl tela = NovaTela(() => new UctNecessidadePessoal());
+            Assert.Null(Incluir(tela, "txtCargo", "Padeiro", "txtQuantidade", "2"));
+
+            Clicar(Campo<DataGridView>(tela, "dgvPessoal"), 5, 0);
+            Assert.Equal("Padeiro", Campo<TextBox>(tela, "txtCargo").Text);
+            Assert.Null(Incluir(tela, "txtCargo", "Confeiteiro", "txtQuantidade", "3"));
+
+            ReabrirPlano();
+            DataTable pessoal = new NecessidadePessoal().ListarPessoal();
+            Assert.Equal(1, pessoal.Rows.Count);
+            Assert.Equal("Confeiteiro", pessoal.Rows[0]["ds_cargo"]);
+            Assert.Equal(3, pessoal.Rows[0]["nm_qtd_empregados"]);
+        }
+
+        [Fact]
+        public void CampoObrigatorioVazioRecusado()
+        {
+            UserControl fornecedores = NovaTela(() => new UctEstudoFornecedores());
+            string aviso = Incluir(fornecedores, "txtItem", "Farinha");
+            Assert.Contains("Nome do fornecedor", aviso);
+            Assert.Equal(0, new EstudoFornecedores().ListarEstudoFornecedores().Rows.Count);
+
+            UserControl preco = NovaTela(() => new UctPreco());
+            Assert.Contains("obrigatório", Mensagem(() => Sair(preco)));
+            Assert.False(Preenchido("3.2 Preço"));
         }
     }
 }
