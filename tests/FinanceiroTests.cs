@@ -1,0 +1,249 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BRABEDOR.PlanoNegocio.BR;
+using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
+using BRABEDOR.PlanoNegocio.UI.Formularios;
+using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
+using NumericBox;
+using Xunit;
+
+namespace BRABEDOR.PlanoNegocio.Tests
+{
+    /// <summary>
+    /// Financial screens 5.2, 5.4 to 5.7 compute their figures from what is entered.
+    /// </summary>
+    public class FinanceiroTests : TesteBase
+    {
+        private static bool Preenchido(string coluna)
+        {
+            return (bool)new Status_Preenchimento_tela().BuscarStatusPreenchimento().Rows[0][coluna];
+        }
+
+        /// <summary>
+        /// Runs the action and, once the dialog of type T is open, hands it to preencher, which
+        /// should close it (it is closed anyway afterwards).
+        /// </summary>
+        private static void Dialogo<T>(Action abrir, Action<T> preencher) where T : Form
+        {
+            Timer relogio = new Timer();
+            relogio.Interval = 50;
+            relogio.Tick += delegate
+            {
+                foreach (Form aberta in Application.OpenForms)
+                {
+                    if (aberta is T && aberta.Visible)
+                    {
+                        relogio.Stop();
+                        preencher((T)aberta);
+                        if (aberta.Visible)
+                            aberta.Close();
+                        return;
+                    }
+                }
+            };
+            relogio.Start();
+            try
+            {
+                abrir();
+            }
+            finally
+            {
+                relogio.Dispose();
+            }
+        }
+
+        private static void NovoProduto(string nome, int quantidade, decimal preco)
+        {
+            DataRow produto = new Produto().BuscaListaProdutos().NewRow();
+            produto["ds_produto"] = nome;
+            produto["nm_quantidade"] = quantidade;
+            produto["nm_preco_venda"] = preco;
+            produto["cd_tipo"] = 'P';
+            new Produto().CriaProdutos(produto);
+        }
+
+        [Fact]
+        public void CapitalDeGiroSomaEstoqueECaixaMinimo()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            DataRow material = new EstimativaEstoqueInicial().ListarMaterial().NewRow();
+            material["ds_material"] = "Farinha";
+            material["nm_quantidade"] = 3;
+            material["nm_valor_unitario"] = 12.50m;
+            new EstimativaEstoqueInicial().CriarMaterial(material);
+            DataRow custo = new EstimativaCustoFixoMensal().BuscarEstimativaCustoFixoMensal().NewRow();
+            custo["ds_descricao"] = "Aluguel";
+            custo["nm_valor"] = 3000m;
+            new EstimativaCustoFixoMensal().CriarEstimativaCustoFixoMensal(custo);
+            foreach (int[] contaDias in new[] { new[] { 0, 30 }, new[] { 1, 20 } })
+            {
+                DataRow prazo = new CapitalMinimo().ListarPrazo().NewRow();
+                prazo["cd_conta"] = contaDias[0];
+                prazo["ds_prazo"] = "A prazo";
+                prazo["nm_percentual"] = 100m;
+                prazo["nm_dias"] = contaDias[1];
+                new CapitalMinimo().CriarPrazo(prazo);
+            }
+            new CapitalMinimo().CriarEditarNecessidadeEstoque(10);
+
+            UctCapitalGiro tela = new UctCapitalGiro();
+            Mostrar(tela);
+
+            // 3.000 a month is 100 a day; 30 days to receive + 10 in stock - 20 to pay = 20 days.
+            Assert.Equal("R$ 37,50", Campo<Label>(tela, "lblEstoque").Text);
+            Assert.Equal("R$ 2.000,00", Campo<Label>(tela, "lblCaixa").Text);
+            Assert.Equal("R$ 2.037,50", Campo<Label>(tela, "lblTotal").Text);
+        }
+
+        [Fact]
+        public void FontesDeRecursosRepartemOInvestimentoTotal()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            DataRow bem = new EstimativaInvestimentoFixo().ListarBem().NewRow();
+            bem["nm_grupo_bem"] = 1;
+            bem["ds_descricao_bem"] = "Forno";
+            bem["nm_valor_unitario"] = 1000m;
+            bem["nm_quantidade"] = 2;
+            new EstimativaInvestimentoFixo().CriarBem(bem);
+            DataRow preOperacional = new InvestimentosPreOperacionais().ListarInvestimento().NewRow();
+            preOperacional["ds_investimento"] = "Reforma";
+            preOperacional["nm_valor"] = 500m;
+            new InvestimentosPreOperacionais().CriarInvestimento(preOperacional);
+            UctInvestimentoTotal tela = new UctInvestimentoTotal();
+            Mostrar(tela);
+
+            MyTextBox proprio = Campo<MyTextBox>(tela, "txtProprio");
+            MyTextBox terceiros = Campo<MyTextBox>(tela, "txtTerceiros");
+            proprio.Text = "60,00";
+            Sair(proprio);
+            terceiros.Text = "40,00";
+            Sair(terceiros);
+            Sair(tela);
+
+            // 2 × 1.000,00 + 500,00 = 2.500,00; 60% of it is 1.500,00.
+            DataGridView grade = Campo<DataGridView>(tela, "dgvInvestimentos");
+            Assert.Equal(2500m, grade.Rows[3].Cells["nm_valor"].Value);
+            Assert.Equal(80m, grade.Rows[0].Cells["nm_percentual"].Value);
+            Assert.Equal("R$ 1.500,00", Campo<Label>(tela, "lblValorProprio").Text);
+            Assert.Equal("R$ 2.500,00", Campo<Label>(tela, "lblValorFontes").Text);
+            ReabrirPlano();
+            Assert.Equal(60m, new InvestimentoTotal().BuscarFontesRecursos().Rows[0]["nm_proprio"]);
+            Assert.True(Preenchido("5.4 Investimento total (resumo)"));
+        }
+
+        [Fact]
+        public void FontesQueNaoSomamCemSaoAvisadas()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            UctInvestimentoTotal tela = new UctInvestimentoTotal();
+            Mostrar(tela);
+
+            Campo<MyTextBox>(tela, "txtProprio").Text = "50,00";
+            string aviso = Mensagem(() => Sair(tela));
+
+            Assert.Contains("100%", aviso);
+            Assert.False(Preenchido("5.4 Investimento total (resumo)"));
+        }
+
+        private static void IncluiProduto(Button incluir, string nome, string quantidade, string preco)
+        {
+            Dialogo<FrmEstimativaFaturamentoMensal>(incluir.PerformClick, dialogo =>
+            {
+                Campo<TextBox>(dialogo, "txtDescricao").Text = nome;
+                Campo<TextBox>(dialogo, "txtQuantidade").Text = quantidade;
+                Campo<MyTextBox>(dialogo, "txtPreco").Text = preco;
+                Campo<RadioButton>(dialogo, "rbtProduto").Checked = true;
+                Campo<Button>(dialogo, "cctBtnSalvar").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void FaturamentoMensalDosProdutosIncluidos()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            UctEstimativaFaturamentoMensal tela = new UctEstimativaFaturamentoMensal(cdPlano);
+            Mostrar(tela);
+            Button incluir = Campo<Button>(tela, "btnIncluir");
+
+            IncluiProduto(incluir, "Pão", "100", "1,50");
+            IncluiProduto(incluir, "Bolo", "20", "25,00");
+            Sair(tela);
+
+            // 100 × 1,50 + 20 × 25,00 = 650,00 a month; without growth the first year is 12 × 650,00.
+            Assert.Equal("R$ 650,00", Campo<Label>(tela, "lblTotal").Text);
+            Assert.Equal(7800m, new UctEstimativaFaturamentoMensal(cdPlano).retornaTotal());
+            Assert.True(Preenchido("5.5 Estimativa do faturamento mensal da empresa"));
+        }
+
+        [Fact]
+        public void CustoUnitarioSomaOsMateriaisDoProduto()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            NovoProduto("Pão", 100, 1.50m);
+            UctEstimativaCustosMatPrimaMatDiretosTerceirizacao tela = new UctEstimativaCustosMatPrimaMatDiretosTerceirizacao();
+            Mostrar(tela);
+
+            Campo<TextBox>(tela, "txtMaterial").Text = "Farinha";
+            Campo<MyTextBox>(tela, "txtQuantidade").Text = "2,00";
+            Campo<MyTextBox>(tela, "txtCusto").Text = "3,50";
+            Campo<Button>(tela, "btnSalvar").PerformClick();
+
+            // 2 × 3,50 = 7,00 for one unit of the product.
+            Assert.Equal("R$ 7,00", Campo<Label>(tela, "lblTotal").Text);
+            ReabrirPlano();
+            Assert.Equal(7m, new Produto().BuscaListaProdutos().Rows[0]["nm_preco_custo"]);
+            Assert.True(Preenchido("5.6 Estimativa do custo unitário de matéria prima, materiais diretos e terceirizações"));
+        }
+
+        [Fact]
+        public void MaterialSemDescricaoNaoEGravado()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            NovoProduto("Pão", 100, 1.50m);
+            UctEstimativaCustosMatPrimaMatDiretosTerceirizacao tela = new UctEstimativaCustosMatPrimaMatDiretosTerceirizacao();
+            Mostrar(tela);
+
+            Campo<MyTextBox>(tela, "txtQuantidade").Text = "2,00";
+            Campo<MyTextBox>(tela, "txtCusto").Text = "3,50";
+            string aviso = Mensagem(() => Campo<Button>(tela, "btnSalvar").PerformClick());
+
+            Assert.Contains("Material/Terceirização", aviso);
+            Assert.Equal(0, new EstimativaCustosMatPrimaMatDiretosTerceirizacao().ListarMaterial().Rows.Count);
+        }
+
+        [Fact]
+        public void CustosDeComercializacaoSobreOFaturamento()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            new Empreendimento().CriarEnquadramentoTributario("Federal", "Regime Normal");
+            NovoProduto("Pão", 1000, 1.00m);
+            // 5.5 makes the revenue projection, without growth.
+            new UctEstimativaFaturamentoMensal(cdPlano);
+            UctEstimativaCustoComercializacao tela = new UctEstimativaCustoComercializacao();
+            Mostrar(tela);
+
+            Dialogo<FrmEstimativaCustoComercializacaoNormal>(Campo<Button>(tela, "btnEditar").PerformClick, dialogo =>
+            {
+                Campo<MyTextBox>(dialogo, "txtIrpj").Text = "4,00";
+                Campo<MyTextBox>(dialogo, "txtComissoes").Text = "5,00";
+                Campo<Button>(dialogo, "btnSalvar").PerformClick();
+            });
+
+            // 4% and 5% of 1.000,00 a month; the first year is 12 such months.
+            Assert.Equal("R$ 40,00", Campo<Label>(tela, "lblTotalImpostos").Text);
+            Assert.Equal("R$ 50,00", Campo<Label>(tela, "lblTotalGastos").Text);
+            UctEstimativaCustoComercializacao exportacao = new UctEstimativaCustoComercializacao();
+            Assert.Equal(480m, exportacao.retornaTotalImpostos());
+            Assert.Equal(600m, exportacao.retornaTotalGastos());
+            Assert.Equal(90m, new ProjecaoReceitas().BuscaProjecaoCustosComercializacao().Rows[0]["Mes1"]);
+        }
+    }
+}
