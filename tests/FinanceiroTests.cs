@@ -181,6 +181,27 @@ namespace BRABEDOR.PlanoNegocio.Tests
         }
 
         [Fact]
+        public void FaturamentoCresceATaxaConstante()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            NovoProduto("Pão", 1000, 1.00m);
+            UctEstimativaFaturamentoMensal tela = new UctEstimativaFaturamentoMensal(cdPlano);
+            Mostrar(tela);
+
+            Campo<RadioButton>(tela, "rbtCrescimento").PerformClick();
+            Campo<MyTextBox>(tela, "txtCrescimento").Text = "10,00";
+            MyTextBox crescimentoAno = Campo<MyTextBox>(tela, "txtCrescimentoAno");
+            crescimentoAno.Text = "5,00";
+            Sair(crescimentoAno);
+
+            // 1.000,00 grows 10% a month: 1.100,00, then 1.210,00.
+            Assert.Equal("1.100,00", Campo<MyTextBox>(tela, "txtMes2").Text);
+            Assert.Equal("1.210,00", Campo<MyTextBox>(tela, "txtMes3").Text);
+            Assert.Equal("C", new ProjecaoReceitas().BuscaProjecaoReceitas().Rows[0]["modoProjecao"]);
+        }
+
+        [Fact]
         public void CustoUnitarioSomaOsMateriaisDoProduto()
         {
             int cdPlano, cdUsuario;
@@ -244,6 +265,29 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.Equal(480m, exportacao.retornaTotalImpostos());
             Assert.Equal(600m, exportacao.retornaTotalGastos());
             Assert.Equal(90m, new ProjecaoReceitas().BuscaProjecaoCustosComercializacao().Rows[0]["Mes1"]);
+        }
+
+        [Fact]
+        public void TaxaDoSimplesEditadaNaGrade()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            new Empreendimento().CriarEnquadramentoTributario("Federal", "Regime Simples");
+            NovoProduto("Pão", 1000, 1.00m);
+            new UctEstimativaFaturamentoMensal(cdPlano);
+            UctEstimativaCustoComercializacao tela = new UctEstimativaCustoComercializacao();
+            Mostrar(tela);
+
+            DataGridView grade = Campo<DataGridView>(tela, "dgvCustos");
+            grade.CurrentCell = grade.Rows[0].Cells["nm_percentual"];
+            grade.BeginEdit(true);
+            grade.EditingControl.Text = "6";
+            grade.EndEdit();
+
+            // SIMPLES at 6% of 1.000,00.
+            Assert.Equal("R$ 60,00", Campo<Label>(tela, "lblTotalImpostos").Text);
+            ReabrirPlano();
+            Assert.Equal(6m, new EstimativaCustoComercializacao().ListarCustos().Rows[0]["nm_percentual"]);
         }
     }
 }
