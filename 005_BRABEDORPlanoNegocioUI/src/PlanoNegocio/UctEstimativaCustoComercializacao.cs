@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.BR;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
@@ -129,9 +128,6 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             EstimativaCustoComercializacao custos = new EstimativaCustoComercializacao();
             DataTable dt = custos.ListarCustos(custos.VerificaAmbitoFederal());
-            // The dialog writes the typed rates ("1,65") into these rows; the plan's tables use
-            // the invariant culture, so the copy reads them with the user's one.
-            dt.Locale = CultureInfo.CurrentCulture;
 
             FrmEstimativaCustoComercializacaoNormal frm = new FrmEstimativaCustoComercializacaoNormal(
                 custos.BuscaFaturamentoTotal(String.Empty).ToString("#,##0.00"),

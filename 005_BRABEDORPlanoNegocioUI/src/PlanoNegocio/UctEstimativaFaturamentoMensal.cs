@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.BR;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
@@ -101,9 +100,6 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             try
             {
                 mDataTable = new Produto().BuscaListaProdutos();
-                // The edit dialog writes the typed text ("12,50") into these rows; the plan's
-                // tables use the invariant culture, so the copy reads it with the user's one.
-                mDataTable.Locale = CultureInfo.CurrentCulture;
                 mDataTable.Columns.Add("nm_total", typeof(decimal), "nm_quantidade * nm_preco_venda");
                 mDataTable = Util.criaIndice(mDataTable, "Numero");
 

@@ -166,7 +166,7 @@ namespace BRABEDOR.PlanoNegocio.DA.ManipulaXML {
             this.DataSetName = "DSCEPN2";
             this.Prefix = "";
             this.Namespace = "http://tempuri.org/DSCEPN2.xsd";
-            this.Locale = new System.Globalization.CultureInfo("");
+            this.Locale = System.Globalization.CultureInfo.CurrentCulture;
             this.CaseSensitive = false;
             this.EnforceConstraints = true;
             this.tablePlano = new PlanoDataTable();

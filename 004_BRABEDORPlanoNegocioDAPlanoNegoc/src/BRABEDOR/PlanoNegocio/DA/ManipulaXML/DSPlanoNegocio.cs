@@ -716,7 +716,7 @@ namespace BRABEDOR.PlanoNegocio.DA.ManipulaXML {
             this.DataSetName = "DSPlanoNegocio";
             this.Prefix = "";
             this.Namespace = "http://tempuri.org/DSPlanoNegocio.xsd";
-            this.Locale = new System.Globalization.CultureInfo("");
+            this.Locale = System.Globalization.CultureInfo.CurrentCulture;
             this.CaseSensitive = false;
             this.EnforceConstraints = true;
             this.tableAnalise_Mercado = new Analise_MercadoDataTable();
