@@ -16,45 +16,6 @@ namespace BRABEDOR.PlanoNegocio.Tests
     /// </summary>
     public class DialogosTests : TesteBase
     {
-        /// <summary>
-        /// Runs abrir, which shows a modal dialog of type T, and acts on that dialog once shown.
-        /// </summary>
-        private static void NoDialogo<T>(Action abrir, Action<T> agir) where T : Form
-        {
-            System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer();
-            relogio.Interval = 50;
-            relogio.Tick += delegate
-            {
-                foreach (Form aberta in Application.OpenForms)
-                {
-                    if (aberta is T && aberta.Visible)
-                    {
-                        relogio.Stop();
-                        agir((T)aberta);
-                        return;
-                    }
-                }
-            };
-            relogio.Start();
-            try
-            {
-                abrir();
-            }
-            finally
-            {
-                relogio.Dispose();
-            }
-        }
-
-        /// <summary>
-        /// A click on a grid cell (an image cell is also its content).
-        /// </summary>
-        private static void Clicar(DataGridView grade, int coluna, int linha)
-        {
-            foreach (string evento in new[] { "OnCellClick", "OnCellContentClick" })
-                typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
-        }
-
         private static void Salvar(Form dialogo)
         {
             Campo<Button>(dialogo, "btnSalvar").PerformClick();

@@ -15,44 +15,6 @@ namespace BRABEDOR.PlanoNegocio.Tests
     /// </summary>
     public class FinanceiroTests : TesteBase
     {
-        private static bool Preenchido(string coluna)
-        {
-            return (bool)new Status_Preenchimento_tela().BuscarStatusPreenchimento().Rows[0][coluna];
-        }
-
-        /// <summary>
-        /// Runs the action and, once the dialog of type T is open, hands it to preencher, which
-        /// should close it (it is closed anyway afterwards).
-        /// </summary>
-        private static void Dialogo<T>(Action abrir, Action<T> preencher) where T : Form
-        {
-            Timer relogio = new Timer();
-            relogio.Interval = 50;
-            relogio.Tick += delegate
-            {
-                foreach (Form aberta in Application.OpenForms)
-                {
-                    if (aberta is T && aberta.Visible)
-                    {
-                        relogio.Stop();
-                        preencher((T)aberta);
-                        if (aberta.Visible)
-                            aberta.Close();
-                        return;
-                    }
-                }
-            };
-            relogio.Start();
-            try
-            {
-                abrir();
-            }
-            finally
-            {
-                relogio.Dispose();
-            }
-        }
-
         private static void NovoProduto(string nome, int quantidade, decimal preco)
         {
             DataRow produto = new Produto().BuscaListaProdutos().NewRow();
@@ -151,7 +113,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
 
         private static void IncluiProduto(Button incluir, string nome, string quantidade, string preco)
         {
-            Dialogo<FrmEstimativaFaturamentoMensal>(incluir.PerformClick, dialogo =>
+            NoDialogo<FrmEstimativaFaturamentoMensal>(incluir.PerformClick, dialogo =>
             {
                 Campo<TextBox>(dialogo, "txtDescricao").Text = nome;
                 Campo<TextBox>(dialogo, "txtQuantidade").Text = quantidade;
@@ -251,7 +213,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
             UctEstimativaCustoComercializacao tela = new UctEstimativaCustoComercializacao();
             Mostrar(tela);
 
-            Dialogo<FrmEstimativaCustoComercializacaoNormal>(Campo<Button>(tela, "btnEditar").PerformClick, dialogo =>
+            NoDialogo<FrmEstimativaCustoComercializacaoNormal>(Campo<Button>(tela, "btnEditar").PerformClick, dialogo =>
             {
                 Campo<MyTextBox>(dialogo, "txtIrpj").Text = "4,00";
                 Campo<MyTextBox>(dialogo, "txtComissoes").Text = "5,00";

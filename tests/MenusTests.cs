@@ -55,11 +55,6 @@ namespace BRABEDOR.PlanoNegocio.Tests
             }
         }
 
-        private static void Clicar(DataGridView grade, int coluna, int linha)
-        {
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
-        }
-
         private static void Preencher(Form tela, string nome, string cpf, string email, string telefone)
         {
             Campo<TextBox>(tela, "txtNome").Text = nome;

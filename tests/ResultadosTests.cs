@@ -12,11 +12,6 @@ namespace BRABEDOR.PlanoNegocio.Tests
     /// </summary>
     public class ResultadosTests : TesteBase
     {
-        private static bool Preenchido(string coluna)
-        {
-            return (bool)new Status_Preenchimento_tela().BuscarStatusPreenchimento().Rows[0][coluna];
-        }
-
         /// <summary>
         /// Sells 100 a month at R$ 10 (cost R$ 4), with 5% tax and 2% commission: revenue 1.000,
         /// variable costs 400 + 50 + 20 = 470, margin 530, so the monthly result is 530 less the

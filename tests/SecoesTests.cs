@@ -14,11 +14,6 @@ namespace BRABEDOR.PlanoNegocio.Tests
     /// </summary>
     public class SecoesTests : TesteBase
     {
-        private static bool Preenchido(string coluna)
-        {
-            return (bool)new Status_Preenchimento_tela().BuscarStatusPreenchimento().Rows[0][coluna];
-        }
-
         /// <summary>
         /// Opens a new plan, then the screen, as FrmMain does.
         /// </summary>
@@ -48,40 +43,12 @@ namespace BRABEDOR.PlanoNegocio.Tests
         /// </summary>
         private static void DialogoProduto(Action acao, string descricao)
         {
-            Timer relogio = new Timer();
-            relogio.Interval = 50;
-            relogio.Tick += delegate
+            NoDialogo<FrmProdutoServico>(acao, dialogo =>
             {
-                foreach (Form aberta in Application.OpenForms)
-                {
-                    if (aberta is FrmProdutoServico && aberta.Visible)
-                    {
-                        relogio.Stop();
-                        Campo<TextBox>(aberta, "txtDescricao").Text = descricao;
-                        Campo<RadioButton>(aberta, "rbtProduto").Checked = true;
-                        Campo<Button>(aberta, "cctBtnSalvar").PerformClick();
-                        return;
-                    }
-                }
-            };
-            relogio.Start();
-            try
-            {
-                acao();
-            }
-            finally
-            {
-                relogio.Dispose();
-            }
-        }
-
-        /// <summary>
-        /// A click on a grid cell, as the user's.
-        /// </summary>
-        private static void Clicar(DataGridView grade, int coluna, int linha)
-        {
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
+                Campo<TextBox>(dialogo, "txtDescricao").Text = descricao;
+                Campo<RadioButton>(dialogo, "rbtProduto").Checked = true;
+                Campo<Button>(dialogo, "cctBtnSalvar").PerformClick();
+            });
         }
 
         [Fact]

@@ -12,11 +12,6 @@ namespace BRABEDOR.PlanoNegocio.Tests
     /// </summary>
     public class TelasTests : TesteBase
     {
-        private static bool Preenchido(string coluna)
-        {
-            return (bool)new Status_Preenchimento_tela().BuscarStatusPreenchimento().Rows[0][coluna];
-        }
-
         [Fact]
         public void ResumoGravadoAoSairDaTela()
         {

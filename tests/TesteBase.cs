@@ -96,6 +96,58 @@ namespace BRABEDOR.PlanoNegocio.Tests
         }
 
         /// <summary>
+        /// Runs abrir, which shows a modal window of type T, and hands that window to agir once
+        /// it is shown; the window is closed afterwards if agir left it open.
+        /// </summary>
+        protected static void NoDialogo<T>(Action abrir, Action<T> agir) where T : Form
+        {
+            System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer();
+            relogio.Interval = 50;
+            relogio.Tick += delegate
+            {
+                foreach (Form aberta in Application.OpenForms)
+                {
+                    if (aberta is T && aberta.Visible)
+                    {
+                        relogio.Stop();
+                        agir((T)aberta);
+                        if (aberta.Visible)
+                            aberta.Close();
+                        return;
+                    }
+                }
+            };
+            relogio.Start();
+            try
+            {
+                abrir();
+            }
+            finally
+            {
+                relogio.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A click on a grid cell, as the user's (an image cell is also its content).
+        /// </summary>
+        protected static void Clicar(DataGridView grade, int coluna, int linha)
+        {
+            // The content click is not raised once the first click removed the row.
+            foreach (string evento in new[] { "OnCellClick", "OnCellContentClick" })
+                if (linha < grade.Rows.Count)
+                    typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
+        }
+
+        /// <summary>
+        /// Whether the plan's status table marks the section (a tree node name) as filled.
+        /// </summary>
+        protected static bool Preenchido(string coluna)
+        {
+            return (bool)new Status_Preenchimento_tela().BuscarStatusPreenchimento().Rows[0][coluna];
+        }
+
+        /// <summary>
         /// The open plan is read again from its file.
         /// </summary>
         protected static void ReabrirPlano()
