@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Reflection;
@@ -53,6 +54,78 @@ namespace BRABEDOR.PlanoNegocio.Tests
             {
                 relogio.Dispose();
             }
+        }
+
+        /// <summary>
+        /// Runs the action, answering its file dialog (Mono's: a DialogForm holding the FileDialog)
+        /// with arquivo and its message boxes with Yes; returns the texts of those boxes.
+        /// </summary>
+        private static List<string> ComArquivo(Action acao, string arquivo)
+        {
+            BindingFlags privado = BindingFlags.Instance | BindingFlags.NonPublic;
+            List<string> textos = new List<string>();
+            Timer relogio = new Timer();
+            relogio.Interval = 50;
+            relogio.Tick += delegate
+            {
+                foreach (Form aberta in Application.OpenForms)
+                {
+                    if (aberta.GetType().Name == "MessageBoxForm")
+                    {
+                        textos.Add((string)aberta.GetType().GetField("msgbox_text", privado).GetValue(aberta));
+                        aberta.DialogResult = DialogResult.Yes;
+                        aberta.Close();
+                        return;
+                    }
+                    if (aberta.GetType().Name == "DialogForm" && aberta.Visible)
+                    {
+                        object dialogo = aberta.GetType().GetField("owner", privado).GetValue(aberta);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privado).GetValue(dialogo)).Text = arquivo;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", privado).GetValue(dialogo)).PerformClick();
+                        return;
+                    }
+                }
+            };
+            relogio.Start();
+            try
+            {
+                acao();
+            }
+            finally
+            {
+                relogio.Dispose();
+            }
+            return textos;
+        }
+
+        /// <summary>
+        /// A user, made the current one, and his plans as FrmCadastrarPlanoNegocio makes them,
+        /// beside the program: PLANOS\&lt;cpf&gt;\&lt;pasta&gt;\&lt;pasta&gt;.xml. Returns the folders.
+        /// </summary>
+        private static string[] Planos(string cpf, params string[] nomes)
+        {
+            new Usuario().CriaUsuario("Rui", Convert.ToDecimal(cpf), "rui@exemplo.com.br", 6133337777m);
+            BaseForm.Cd_usuario = new Usuario().BuscaUsuarioLogin(Convert.ToDecimal(cpf));
+            BaseForm.Cpf_Usuario_Corrente = cpf;
+            string[] pastas = new string[nomes.Length];
+            for (int i = 0; i < nomes.Length; i++)
+            {
+                pastas[i] = "pn" + Guid.NewGuid().ToString("N");
+                string caminho = Path.Combine(Application.StartupPath, "PLANOS", cpf, pastas[i]) + Path.DirectorySeparatorChar;
+                Directory.CreateDirectory(caminho);
+                ManipulaXML.CarregaCaminhoPlanoNegocio(caminho);
+                ManipulaXML.gravaDSPlanoNegocio(pastas[i] + ".xml");
+                new Plano().CriaPlano(BaseForm.Cd_usuario, nomes[i], pastas[i] + ".xml", 1, 1, "DF");
+            }
+            return pastas;
+        }
+
+        /// <summary>
+        /// A click on a control that is no button (a link label).
+        /// </summary>
+        private static void Clicar(Control controle)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(controle, new object[] { EventArgs.Empty });
         }
 
         private static void Preencher(Form tela, string nome, string cpf, string email, string telefone)
@@ -174,6 +247,59 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.NotNull(Campo<PictureBox>(tutorial, "pcbTela").Image);
             Campo<ListBox>(tutorial, "lstPaginas").SelectedIndex = 0;
             Assert.Equal(Resources.textoSumarioExecutivo, Campo<Label>(tutorial, "lblTexto").Text);
+        }
+
+        [Fact]
+        public void PlanoListadoExcluidoExportadoEImportado()
+        {
+            // The importer validates against ManipulaXML\DSPlanoNegocio.xsd beside the program,
+            // which is the test host here: the schema is copied there from the build output.
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "ManipulaXML"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManipulaXML", "DSPlanoNegocio.xsd"), Path.Combine(Application.StartupPath, "ManipulaXML", "DSPlanoNegocio.xsd"), true);
+            string padaria = Planos("90000000001", "Loja", "Padaria")[1];
+            new SumarioExecutivo().CriaMissaoEmpresa("Servir bem");
+            FrmListarPlanoNegocio lista = new FrmListarPlanoNegocio(null);
+            lista.Show();
+            DataGridView grade = Campo<DataGridView>(lista, "dgv");
+            Assert.Equal("Loja", grade.Rows[0].Cells["Nome"].Value);
+            Assert.Equal("Padaria", grade.Rows[1].Cells["Nome"].Value);
+
+            // A click on Loja's period does not choose it for the export; Padaria's box does.
+            grade.CurrentCell = grade[4, 0];
+            Clicar(grade, 4, 0);
+            grade.CurrentCell = grade[0, 1];
+            Clicar(grade, 0, 1);
+            string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
+            Assert.Equal(new[] { "Exportação realizada com sucesso!" }, ComArquivo(() => Clicar(Campo<Label>(lista, "lblExportarPlano")), zip));
+
+            Assert.Equal(new[] { "Você deseja excluir o Plano de Negócio Padaria?" }, ComArquivo(() => Clicar(grade, 8, 1), null));
+            Assert.Equal(1, grade.Rows.Count);
+            string pasta = Path.Combine(Application.StartupPath, "PLANOS", "90000000001", padaria);
+            Assert.False(Directory.Exists(pasta));
+
+            Assert.Equal(new[] { "Plano Padaria importado com sucesso" }, ComArquivo(() => Clicar(Campo<Label>(lista, "lblImportarPlano")), zip));
+            Assert.Equal("Padaria", grade.Rows[1].Cells["Nome"].Value);
+            ManipulaXML.CarregaCaminhoPlanoNegocio(pasta + Path.DirectorySeparatorChar);
+            ManipulaXML.CarregaDSPlanoNegocio(padaria + ".xml");
+            Assert.Equal("Servir bem", new SumarioExecutivo().BuscaMissaoEmpresa());
+            File.Delete(zip);
+            Directory.Delete(Path.Combine(Application.StartupPath, "PLANOS", "90000000001"), true);
+        }
+
+        [Fact]
+        public void PlanoAbertoNaJanelaPrincipalHabilitada()
+        {
+            string pasta = Planos("90000000002", "Oficina")[0];
+            UI.FrmMain principal = new UI.FrmMain("90000000002", 0);
+            principal.Show();
+
+            NoDialogo<FrmListarPlanoNegocio>(() => new FrmListarPlanoNegocio(principal).ShowDialog(principal), lista => Clicar(Campo<DataGridView>(lista, "dgv"), 3, 0));
+
+            Assert.True(principal.Enabled);
+            Assert.Equal("Oficina", BaseForm.Des_plano);
+            Assert.Equal(pasta + ".xml", DA.PlanoNegocio.ManipulaXML.NomeArquivoPlano);
+            principal.Hide();
+            Directory.Delete(Path.Combine(Application.StartupPath, "PLANOS", "90000000002"), true);
         }
     }
 }

@@ -498,8 +498,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
                 ManipulaXML.CarregaDSPlanoNegocio(nomeArquivoXML);
 
-                // The list form is hidden, not closed, while the plan window is open.
-                this.ParentForm.Hide();
+                // The list is a modal dialog: it closes, which also enables again the windows it
+                // disabled (a hidden one leaves them disabled under Mono).
+                this.ParentForm.Close();
 
                 //abrir o plano na janela principal dada a FrmListarPlanoNegocio
                 BaseForm.BaseForm.Cpf_Usuario_Corrente = this.Cpf_Usuario_Corrente;
@@ -737,7 +738,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         /// <param name="e"></param>
         private void dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-
+            // The other columns' text and images raise this event too.
+            if (e.RowIndex < 0 || e.ColumnIndex != this.Check.Index)
+                return;
 
             // Both the grid and the Check column are read-only, so the grid never toggles the box
             // itself. This handler flips the value and keeps planos and qtdChkSelecionado in step
