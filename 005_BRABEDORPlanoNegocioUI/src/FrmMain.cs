@@ -662,7 +662,10 @@ namespace BRABEDOR.PlanoNegocio.UI
                 }
 
                 client.Credentials = new System.Net.NetworkCredential("<smtp-user>", "<smtp-password>");
-                client.Send(msg);
+                // The attached files are closed once sent (Mono's MailMessage.Dispose leaves them
+                // open), so the plan and the user index can be written again.
+                using (msg.Attachments)
+                    client.Send(msg);
                 // enviouPlano becomes true only after Send returns.
                 enviouPlano = true;
             }
