@@ -222,6 +222,8 @@ namespace BRABEDOR.PlanoNegocio.UI
             this.toolStripMenuItem1});
             this.mnu.Location = new System.Drawing.Point(0, 0);
             this.mnu.Name = "mnu";
+            // No left padding: under Mono the wider text would push "Ajuda" off the strip.
+            this.mnu.Padding = new System.Windows.Forms.Padding(0, 2, 0, 2);
             this.mnu.Size = new System.Drawing.Size(238, 24);
             this.mnu.TabIndex = 1;
             // 

@@ -169,11 +169,13 @@ namespace BRABEDOR.PlanoNegocio.UI
 
         private void novoToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FecharTela();
             new FrmCadastrarPlanoNegocio(this).ShowDialog(this);
         }
 
         private void abrirToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FecharTela();
             new FrmListarPlanoNegocio(this).ShowDialog(this);
             // Recomputed after the dialog closes, because a different plan may now be open.
             enviarPSEBRAEToolStripMenuItem.Visible = new BR.PlanoNegocio.Plano().VerificaObjetivoEstadoPlano(BaseForm.BaseForm.Cd_plano);
@@ -239,6 +241,7 @@ namespace BRABEDOR.PlanoNegocio.UI
         /// </summary>
         private void fecharPlanoToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FecharTela();
             this.Visible = false;
         }
 
@@ -1189,6 +1192,17 @@ namespace BRABEDOR.PlanoNegocio.UI
                 this.Text = "BRABEDOR - Como Elaborar um plano de negócio - " + BaseForm.BaseForm.Des_plano.ToString();
         }
 
+        /// <summary>
+        /// Before another plan can be loaded: the open screen, which saves on Leave, saves into its
+        /// own plan and is dropped, so that it cannot save into the next one.
+        /// </summary>
+        private void FecharTela()
+        {
+            tlv.Focus();
+            tlv.SelectedNode = null;
+            RemoverUserControl();
+        }
+
         public void SelectedRootNode()
         {
             tlv.CollapseAll();
@@ -1206,7 +1220,11 @@ namespace BRABEDOR.PlanoNegocio.UI
             BR.PlanoNegocio.Plano _pPlano = new BR.PlanoNegocio.Plano();
             string _pXML = _pPlano.BuscaNomeArquivoPlano(CodigoPlano.Value, BaseForm.BaseForm.Cd_usuario);
             BR.PlanoNegocio.ManipulaXML.CarregaDSPlanoNegocio(_pXML);
-
+            // The title follows this plan; a window that was open before also reloads its status
+            // icons and menu (Load reads them on the first show).
+            RemoverUserControl();
+            if (Created)
+                FrmMain_Load(this, EventArgs.Empty);
             this.Visible = true;
         }
 

@@ -151,6 +151,13 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 ManipulaXML.gravaDSPlanoNegocio(NOME_ARQUIVO);
                 plano.CriaPlano(BaseForm.BaseForm.Cd_usuario, txtNome.Text, NOME_ARQUIVO, Convert.ToInt32(ddlPeriodoPlanejamento.SelectedValue),
                     Convert.ToInt32(ddlObjetivo.SelectedValue),ddlEstado.SelectedValue.ToString());
+                // Asked for by the main window: the new plan, where the data layer now points, opens there.
+                if (_parent is FrmMain)
+                {
+                    BaseForm.BaseForm.Cd_plano = Convert.ToInt32(plano.BuscaPlano(NOME_ARQUIVO).Rows[0]["cd_plano"]);
+                    BaseForm.BaseForm.Des_plano = txtNome.Text;
+                    ((FrmMain)_parent).AbrirPlanoNegocio(BaseForm.BaseForm.Cd_plano);
+                }
                 this.Close();    
             }
             catch

@@ -63,14 +63,15 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
         }
 
         /// <summary>
-        /// A user with no plan is asked to create one first; the list then opens the chosen plan
-        /// in the main window. Leaving the list with no plan open ends the program.
+        /// A user with no plan is asked to create one first, which then opens in the main window;
+        /// otherwise the list opens the chosen plan there. Leaving with no plan open ends the program.
         /// </summary>
         private void ListarPlanos()
         {
             if (new Plano().BuscaPlanos(BaseForm.Cd_usuario).Rows.Count == 0)
                 new FrmCadastrarPlanoNegocio(this.principal).ShowDialog(this);
-            new FrmListarPlanoNegocio(this.principal).ShowDialog(this);
+            if (!this.principal.Visible)
+                new FrmListarPlanoNegocio(this.principal).ShowDialog(this);
             if (!this.principal.Visible)
                 Application.Exit();
         }
