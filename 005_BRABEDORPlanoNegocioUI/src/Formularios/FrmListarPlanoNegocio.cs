@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
@@ -24,18 +23,6 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
         /// The main window where UctPlanoNegocio opens the chosen plan.
         /// </summary>
         public FrmMain Main { get; private set; }
-
-        /// <summary>
-        /// UctPlanoNegocio hides this window when it opens the chosen plan: the dialog closes there.
-        /// Mono's ShowDialog disables the other open windows and enables them again only when the
-        /// dialog closes, so a dialog that is only hidden would leave the main window disabled.
-        /// </summary>
-        protected override void OnVisibleChanged(EventArgs e)
-        {
-            base.OnVisibleChanged(e);
-            if (!Visible && Modal)
-                DialogResult = DialogResult.OK;
-        }
 
         private void InitializeComponent()
         {
