@@ -221,12 +221,14 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
             btnSalvar.ImageKey = "ico-salvar-on.gif";
             btnSalvar.Location = new Point(242, 23);
             btnSalvar.Name = "btnSalvar";
+            btnSalvar.Size = new Size(65, 30);
             btnSalvar.TabIndex = 5;
             btnSalvar.Text = "Salvar";
             btnSalvar.Click += new EventHandler(btnSalvar_Click);
             btnCancelar.ImageKey = "ico-cancelar-on.gif";
             btnCancelar.Location = new Point(322, 23);
             btnCancelar.Name = "btnCancelar";
+            btnCancelar.Size = new Size(78, 30);
             btnCancelar.TabIndex = 6;
             btnCancelar.Text = "Cancelar";
             btnCancelar.Click += new EventHandler(btnCancelar_Click);
