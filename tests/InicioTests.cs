@@ -77,6 +77,9 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Selecionar(main, "1.1 Resumo dos principais pontos do plano de negócio");
             Assert.Equal("Feira de orgânicos", Campo<TextBox>(painel.Controls[0], "rtbResumo").Text);
             Directory.Delete(Path.Combine(Application.StartupPath, "PLANOS", "74185296355"), true);
+            // This login no longer brings its list back when a later test hides windows.
+            main.VisibleChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), login, "principal_VisibleChanged");
+            main.Hide();
         }
 
         [Fact]
