@@ -273,8 +273,9 @@ namespace BRABEDOR.PlanoNegocio.UI
         {
             decimal totalFaturamento = new UctEstimativaFaturamentoMensal(BaseForm.BaseForm.Cd_plano).retornaTotal();
             decimal totalCustos = new UctApuracaoCustos().retornaTotal();
-            decimal impostos = Convert.ToDecimal(new UctEstimativaCustoComercializacao().retornaTotalImpostos());
-            decimal gastos = Convert.ToDecimal(new UctEstimativaCustoComercializacao().retornaTotalGastos());
+            UctEstimativaCustoComercializacao comercializacao = new UctEstimativaCustoComercializacao();
+            decimal impostos = Convert.ToDecimal(comercializacao.retornaTotalImpostos());
+            decimal gastos = Convert.ToDecimal(comercializacao.retornaTotalGastos());
             decimal totalImpostoGastos = totalCustos + impostos + gastos;
             return new decimal[] { totalFaturamento, totalCustos, impostos, gastos, totalImpostoGastos, totalFaturamento - totalImpostoGastos,
                                    new UctEstimativaCustoFixoMensal(BaseForm.BaseForm.Cd_plano).retornaTotal(),
