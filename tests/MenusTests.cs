@@ -264,6 +264,23 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.Equal("Loja", grade.Rows[0].Cells["Nome"].Value);
             Assert.Equal("Padaria", grade.Rows[1].Cells["Nome"].Value);
 
+            // Padaria's edit shows its period and objective, and saves them as edited.
+            object periodo = null, objetivo = null;
+            Responder<FrmCadastrarPlanoNegocio>(() => Clicar(grade, 7, 1), DialogResult.OK, cadastro =>
+            {
+                periodo = Campo<ComboBox>(cadastro, "ddlPeriodoPlanejamento").SelectedValue;
+                objetivo = Campo<ComboBox>(cadastro, "ddlObjetivo").SelectedValue;
+                Campo<ComboBox>(cadastro, "ddlObjetivo").SelectedValue = 3;
+                Campo<Button>(cadastro, "btnEntrar").PerformClick();
+                if (cadastro.Visible)
+                    cadastro.Close();
+            });
+            Assert.Equal(1, periodo);
+            Assert.Equal(1, objetivo);
+            DataRow editado = new Plano().BuscaPlanos(BaseForm.Cd_usuario).Select("ds_nome = 'Padaria'")[0];
+            Assert.Equal(1, editado["fk_periodo_planejamento"]);
+            Assert.Equal(3, editado["fk_objetivo_plano"]);
+
             // A click on Loja's period does not choose it for the export; Padaria's box does.
             grade.CurrentCell = grade[4, 0];
             Clicar(grade, 4, 0);

@@ -65,9 +65,9 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 // catch shows the error message and the fields stay empty.
                 dt = (DataTable)this.Propriedades["PLANOATUAL"];
                 txtNome.Text = dt.Rows[0]["ds_nome"].ToString();
-                ddlPeriodoPlanejamento.SelectedValue = dt.Rows[0]["fk_periodo_planejamento"].ToString();
+                ddlPeriodoPlanejamento.SelectedValue = Convert.ToInt32(dt.Rows[0]["fk_periodo_planejamento"]);
                 ddlEstado.SelectedValue = dt.Rows[0]["fk_sg_estado"].ToString();
-                ddlObjetivo.SelectedValue = dt.Rows[0]["fk_objetivo_plano"].ToString();
+                ddlObjetivo.SelectedValue = Convert.ToInt32(dt.Rows[0]["fk_objetivo_plano"]);
 
             }
             catch (Exception)
