@@ -169,12 +169,14 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
             btnSubstituir.ImageKey = "ico-salvar-on.gif";
             btnSubstituir.Location = new Point(360, 23);
             btnSubstituir.Name = "btnSubstituir";
+            btnSubstituir.Size = new Size(87, 30);
             btnSubstituir.TabIndex = 1;
             btnSubstituir.Text = "Substituir";
             btnSubstituir.Click += new EventHandler(btnSubstituir_Click);
             btnCancelar.ImageKey = "ico-cancelar-on.gif";
             btnCancelar.Location = new Point(462, 23);
             btnCancelar.Name = "btnCancelar";
+            btnCancelar.Size = new Size(78, 30);
             btnCancelar.TabIndex = 2;
             btnCancelar.Text = "Cancelar";
             btnCancelar.Click += new EventHandler(btnCancelar_Click);
