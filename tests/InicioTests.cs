@@ -75,10 +75,23 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.True(main.Visible && main.Enabled);
             Assert.Empty(painel.Controls);
             Selecionar(main, "1.1 Resumo dos principais pontos do plano de negócio");
-            Assert.Equal("Feira de orgânicos", Campo<TextBox>(painel.Controls[0], "rtbResumo").Text);
-            Directory.Delete(Path.Combine(Application.StartupPath, "PLANOS", "74185296355"), true);
+            resumo = Campo<TextBox>(painel.Controls[0], "rtbResumo");
+            Assert.Equal("Feira de orgânicos", resumo.Text);
             // This login no longer brings its list back when a later test hides windows.
             main.VisibleChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), login, "principal_VisibleChanged");
+
+            // "Sair": the screen saves before the program ends. The first open window refuses to
+            // close, which stops Application.Exit before it closes any (the test host goes on).
+            FormClosingEventHandler ficar = (s, e) => e.Cancel = true;
+            Form primeira = Application.OpenForms[0];
+            primeira.FormClosing += ficar;
+            resumo.Focus();
+            resumo.Text = "Feira de orgânicos e flores";
+            Menu(main, "sairToolStripMenuItem");
+            primeira.FormClosing -= ficar;
+            ReabrirPlano();
+            Assert.Equal("Feira de orgânicos e flores", new SumarioExecutivo().BuscaResumoPlanoNegocio());
+            Directory.Delete(Path.Combine(Application.StartupPath, "PLANOS", "74185296355"), true);
             main.Hide();
         }
 

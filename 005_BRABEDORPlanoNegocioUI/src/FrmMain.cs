@@ -228,6 +228,7 @@ namespace BRABEDOR.PlanoNegocio.UI
 
         private void sairToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FecharTela();
             Application.Exit();
         }
 
