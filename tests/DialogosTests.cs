@@ -234,5 +234,33 @@ namespace BRABEDOR.PlanoNegocio.Tests
             ReabrirPlano();
             Assert.Equal(500m, new EstimativaCustosDepreciacao().BuscaDepreciacaoMensaldoPlano());
         }
+
+        /// <summary>
+        /// Under Mono a dialog left to the GC after it showed a warning ends the program: its
+        /// finalizer lays it out with fonts already released. The screen disposes it once closed.
+        /// (The test host swallows errors of the finalizer thread, so the Disposed event tells.)
+        /// </summary>
+        [Fact]
+        public void DialogoQueRecusouEDescartadoAoFechar()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            UctEstudoConcorrentes tela = new UctEstudoConcorrentes();
+            Mostrar(tela);
+            string aviso = null;
+            bool descartado = false;
+
+            NoDialogo<FrmEstudoConcorrentes>(() => Campo<Button>(tela, "cctButtonIncluir").PerformClick(), dialogo =>
+            {
+                dialogo.Disposed += delegate { descartado = true; };
+                aviso = Mensagem(() => Salvar(dialogo));
+            });
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
+
+            Assert.Contains("obrigatório", aviso);
+            Assert.True(descartado);
+        }
     }
 }

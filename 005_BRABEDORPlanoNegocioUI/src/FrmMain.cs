@@ -154,7 +154,10 @@ namespace BRABEDOR.PlanoNegocio.UI
 
         private void anotaçõesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmAnotacoes().ShowDialog(this);
+            using (FrmAnotacoes anotacoes = new FrmAnotacoes())
+            {
+                anotacoes.ShowDialog(this);
+            }
         }
 
         private void brabeDorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -170,13 +173,19 @@ namespace BRABEDOR.PlanoNegocio.UI
         private void novoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FecharTela();
-            new FrmCadastrarPlanoNegocio(this).ShowDialog(this);
+            using (FrmCadastrarPlanoNegocio cadastro = new FrmCadastrarPlanoNegocio(this))
+            {
+                cadastro.ShowDialog(this);
+            }
         }
 
         private void abrirToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FecharTela();
-            new FrmListarPlanoNegocio(this).ShowDialog(this);
+            using (FrmListarPlanoNegocio lista = new FrmListarPlanoNegocio(this))
+            {
+                lista.ShowDialog(this);
+            }
             // Recomputed after the dialog closes, because a different plan may now be open.
             enviarPSEBRAEToolStripMenuItem.Visible = new BR.PlanoNegocio.Plano().VerificaObjetivoEstadoPlano(BaseForm.BaseForm.Cd_plano);
         }
@@ -187,43 +196,63 @@ namespace BRABEDOR.PlanoNegocio.UI
         private void suaOpiniaoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             UctDeSuaOpiniao opiniao = new UctDeSuaOpiniao(BaseForm.BaseForm.Cpf_Usuario_Corrente, BaseForm.BaseForm.Cd_plano, BaseForm.BaseForm.Cd_usuario);
-            BaseForm.BaseForm janela = new BaseForm.BaseForm();
-            janela.AutoScroll = true;
-            janela.ClientSize = opiniao.Size;
-            janela.StartPosition = FormStartPosition.CenterParent;
-            janela.Text = suaOpiniaoToolStripMenuItem.Text;
-            janela.Controls.Add(opiniao);
-            janela.ShowDialog(this);
+            using (BaseForm.BaseForm janela = new BaseForm.BaseForm())
+            {
+                janela.AutoScroll = true;
+                janela.ClientSize = opiniao.Size;
+                janela.StartPosition = FormStartPosition.CenterParent;
+                janela.Text = suaOpiniaoToolStripMenuItem.Text;
+                janela.Controls.Add(opiniao);
+                janela.ShowDialog(this);
+            }
         }
 
         private void sobreToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmSobre().ShowDialog(this);
+            using (FrmSobre sobre = new FrmSobre())
+            {
+                sobre.ShowDialog(this);
+            }
         }
 
         private void sumárioExecutivoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.SumarioExecutivo).ShowDialog(this);
+            using (FrmListarRoteiro roteiro = new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.SumarioExecutivo))
+            {
+                roteiro.ShowDialog(this);
+            }
         }
 
         private void análiseDeMercadoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.AnaliseMercado).ShowDialog(this);
+            using (FrmListarRoteiro roteiro = new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.AnaliseMercado))
+            {
+                roteiro.ShowDialog(this);
+            }
         }
 
         private void planoDeMarketingToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.PlanoMarketing).ShowDialog(this);
+            using (FrmListarRoteiro roteiro = new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.PlanoMarketing))
+            {
+                roteiro.ShowDialog(this);
+            }
         }
 
         private void planoOperacionalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.PlanoOperacional).ShowDialog(this);
+            using (FrmListarRoteiro roteiro = new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.PlanoOperacional))
+            {
+                roteiro.ShowDialog(this);
+            }
         }
 
         private void planoFinanceiroToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.PlanoFinanceiro).ShowDialog(this);
+            using (FrmListarRoteiro roteiro = new FrmListarRoteiro(BRABEDOR.PlanoNegocio.UI.Formularios.Secao.PlanoFinanceiro))
+            {
+                roteiro.ShowDialog(this);
+            }
         }
 
         private void sairToolStripMenuItem_Click(object sender, EventArgs e)
@@ -233,7 +262,10 @@ namespace BRABEDOR.PlanoNegocio.UI
 
         private void alterarDadosDoUsuárioToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmCadastrarUsuario(true).ShowDialog(this);
+            using (FrmCadastrarUsuario cadastro = new FrmCadastrarUsuario(true))
+            {
+                cadastro.ShowDialog(this);
+            }
         }
 
         /// <summary>

@@ -227,7 +227,10 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                             if (opcao == DialogResult.Yes)
                             {
                                 BaseForm.BaseForm.Des_plano_novo = txtNome.Text;                                
-                                new FrmListarPlanoNegocioSubstituicao().ShowDialog(this);
+                                using (FrmListarPlanoNegocioSubstituicao substituicao = new FrmListarPlanoNegocioSubstituicao())
+                                {
+                                    substituicao.ShowDialog(this);
+                                }
                             }
                             else
                             {

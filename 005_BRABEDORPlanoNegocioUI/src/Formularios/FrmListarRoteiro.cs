@@ -68,12 +68,14 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
         /// </summary>
         private void CadastraEditaRoteiro(bool edicao, int indice)
         {
-            FrmRoteiro frmRoteiro = new FrmRoteiro(secao, edicao);
-            Hashtable lst = new Hashtable();
-            lst.Add("dtGrid", dtRoteiro);
-            lst.Add("IndiceGrid", indice);
-            frmRoteiro.Propriedades = lst;
-            frmRoteiro.ShowDialog(this);
+            using (FrmRoteiro frmRoteiro = new FrmRoteiro(secao, edicao))
+            {
+                Hashtable lst = new Hashtable();
+                lst.Add("dtGrid", dtRoteiro);
+                lst.Add("IndiceGrid", indice);
+                frmRoteiro.Propriedades = lst;
+                frmRoteiro.ShowDialog(this);
+            }
             PreencheGrid();
         }
 
@@ -105,7 +107,10 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
         private void btnVisualizar_Click(object sender, EventArgs e)
         {
-            new FrmVisualizaImpressaoRoteiro(secao).ShowDialog(this);
+            using (FrmVisualizaImpressaoRoteiro visualizacao = new FrmVisualizaImpressaoRoteiro(secao))
+            {
+                visualizacao.ShowDialog(this);
+            }
         }
 
         /// <summary>

@@ -42,7 +42,10 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 if (cdUsuario < 0)
                 {
                     MessageBox.Show(this, Properties.Resources.usuarioNaoCadastrado, Properties.Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    new FrmCadastrarUsuario(false).ShowDialog(this);
+                    using (FrmCadastrarUsuario cadastro = new FrmCadastrarUsuario(false))
+                    {
+                        cadastro.ShowDialog(this);
+                    }
                     cdUsuario = new Usuario().BuscaUsuarioLogin(Convert.ToDecimal(cpf));
                     if (cdUsuario < 0)
                         return;
@@ -69,9 +72,15 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
         private void ListarPlanos()
         {
             if (new Plano().BuscaPlanos(BaseForm.Cd_usuario).Rows.Count == 0)
-                new FrmCadastrarPlanoNegocio(this.principal).ShowDialog(this);
+                using (FrmCadastrarPlanoNegocio cadastro = new FrmCadastrarPlanoNegocio(this.principal))
+                {
+                    cadastro.ShowDialog(this);
+                }
             if (!this.principal.Visible)
-                new FrmListarPlanoNegocio(this.principal).ShowDialog(this);
+                using (FrmListarPlanoNegocio lista = new FrmListarPlanoNegocio(this.principal))
+                {
+                    lista.ShowDialog(this);
+                }
             if (!this.principal.Visible)
                 Application.Exit();
         }

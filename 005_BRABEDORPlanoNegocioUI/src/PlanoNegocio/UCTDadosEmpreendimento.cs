@@ -116,8 +116,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            UI.Formularios.FrmAnotacoes anotacoes = new UI.Formularios.FrmAnotacoes();
-            anotacoes.ShowDialog();
+            using (UI.Formularios.FrmAnotacoes anotacoes = new UI.Formularios.FrmAnotacoes())
+            {
+                anotacoes.ShowDialog();
+            }
         }
 
         /// <summary>

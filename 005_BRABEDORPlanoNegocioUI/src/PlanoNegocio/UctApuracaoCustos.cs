@@ -79,8 +79,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio {
 
         private void pcbAnotacoes_Click(object sender, EventArgs e) 
         {
-            BRABEDOR.PlanoNegocio.UI.Formularios.FrmAnotacoes Frm = new BRABEDOR.PlanoNegocio.UI.Formularios.FrmAnotacoes();
-            Frm.ShowDialog();
+            using (BRABEDOR.PlanoNegocio.UI.Formularios.FrmAnotacoes Frm = new BRABEDOR.PlanoNegocio.UI.Formularios.FrmAnotacoes())
+            {
+                Frm.ShowDialog();
+            }
         }
 
 
@@ -228,7 +230,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio {
         private void pcbGrafico_Click(object sender, EventArgs e) 
         {
             if (dtProjecaoCustos != null && dtProjecaoCustos.Rows.Count > 0)
-                new BRABEDOR.PlanoNegocio.UI.Graficos.GrfEstimativaFaturamentoMensal(dtProjecaoCustos, periodo_plano).ShowDialog();
+                using (BRABEDOR.PlanoNegocio.UI.Graficos.GrfEstimativaFaturamentoMensal grafico = new BRABEDOR.PlanoNegocio.UI.Graficos.GrfEstimativaFaturamentoMensal(dtProjecaoCustos, periodo_plano))
+                {
+                    grafico.ShowDialog();
+                }
             else
                 MessageBox.Show("Não existem projeções lançadas para geração do gráfico!", Properties.Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -268,17 +273,19 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio {
         {
             
             //Instancia o formulário de edições de custos responsável pela interação do usuário com o programa
-            BRABEDOR.PlanoNegocio.UI.Formularios.FrmApuracaoCustos form = new BRABEDOR.PlanoNegocio.UI.Formularios.FrmApuracaoCustos(tipo);
-            //Cria uma hashtable para passarmos a dt para a nova tela
-            System.Collections.Hashtable hash = new System.Collections.Hashtable();
-            // The editor gets this same table under "dtGrid". Whatever table it puts back under
-            // that key replaces mDataTable.
-            hash.Add("dtGrid", this.mDataTable);
-            hash.Add("IndiceGrid", index);
-            form.Propriedades = hash;
-            form.ShowDialog(this);
-            //recupera novamente a hashtable
-            this.mDataTable = (System.Data.DataTable)form.Propriedades["dtGrid"];
+            using (BRABEDOR.PlanoNegocio.UI.Formularios.FrmApuracaoCustos form = new BRABEDOR.PlanoNegocio.UI.Formularios.FrmApuracaoCustos(tipo))
+            {
+                //Cria uma hashtable para passarmos a dt para a nova tela
+                System.Collections.Hashtable hash = new System.Collections.Hashtable();
+                // The editor gets this same table under "dtGrid". Whatever table it puts back under
+                // that key replaces mDataTable.
+                hash.Add("dtGrid", this.mDataTable);
+                hash.Add("IndiceGrid", index);
+                form.Propriedades = hash;
+                form.ShowDialog(this);
+                //recupera novamente a hashtable
+                this.mDataTable = (System.Data.DataTable)form.Propriedades["dtGrid"];
+            }
             this.bds.DataSource = this.mDataTable;
             this.dgv.DataSource = this.bds;
             //Chama o método que ira atualizar as DataTable e com base nelas recalculará todo o total do Cmd/Cmv do formulário

@@ -494,9 +494,11 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             // The matrix label text is passed as the help title, followed by the examples for
             // industry, agribusiness, commerce and services.
-            Formularios.FrmAjuda ajuda = new Formularios.FrmAjuda(BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoDicaAjuda7_1, lblMatriz.Text, BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploInd7_1_1, BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploAgro7_1_1, BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploCom7_1_1, BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploServ7_1_1);
-            // Modal with this control as owner, so the screen cannot be edited while help is open.
-            ajuda.ShowDialog(this);
+            using (Formularios.FrmAjuda ajuda = new Formularios.FrmAjuda(BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoDicaAjuda7_1, lblMatriz.Text, BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploInd7_1_1, BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploAgro7_1_1, BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploCom7_1_1, BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploServ7_1_1))
+            {
+                // Modal with this control as owner, so the screen cannot be edited while help is open.
+                ajuda.ShowDialog(this);
+            }
         }
 
         private void cctPbkAjudaAcoes_Click(object sender, EventArgs e)

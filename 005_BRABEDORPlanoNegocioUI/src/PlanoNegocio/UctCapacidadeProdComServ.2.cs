@@ -94,8 +94,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            Formularios.FrmAnotacoes frmAnotacoes = new Formularios.FrmAnotacoes();
-            frmAnotacoes.ShowDialog();
+            using (Formularios.FrmAnotacoes frmAnotacoes = new Formularios.FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         private void UctCapacidadeProdComServ_Leave(object sender, EventArgs e)

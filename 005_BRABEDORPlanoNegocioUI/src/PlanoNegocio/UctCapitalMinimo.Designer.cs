@@ -2119,18 +2119,22 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
             if (tab == TABPAGES.PASSO1)
             {
-                frmVendas = new BRABEDOR.PlanoNegocio.UI.Formularios.FrmPrazoMedioVendas(edicao);
-                frmVendas.Propriedades = htParametros;
-                frmVendas.ShowDialog(this);
-                dtAux = (DataTable)frmVendas.Propriedades["dtGrid"];
+                using (frmVendas = new BRABEDOR.PlanoNegocio.UI.Formularios.FrmPrazoMedioVendas(edicao))
+                {
+                    frmVendas.Propriedades = htParametros;
+                    frmVendas.ShowDialog(this);
+                    dtAux = (DataTable)frmVendas.Propriedades["dtGrid"];
+                }
                 PreencheDados(TABPAGES.PASSO1);
             }
             else if (tab == TABPAGES.PASSO2)
             {
-                frm = new BRABEDOR.PlanoNegocio.UI.Formularios.FrmPrazoMedioCompras(edicao);
-                frm.Propriedades = htParametros;
-                frm.ShowDialog(this);               
-                dtAux = (DataTable)frm.Propriedades["dtGrid"];
+                using (frm = new BRABEDOR.PlanoNegocio.UI.Formularios.FrmPrazoMedioCompras(edicao))
+                {
+                    frm.Propriedades = htParametros;
+                    frm.ShowDialog(this);               
+                    dtAux = (DataTable)frm.Propriedades["dtGrid"];
+                }
                 PreencheDados(TABPAGES.PASSO2);
             }
         }
@@ -2699,13 +2703,15 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void cctPbkAjuda_Click(object sender, EventArgs e)
         {
-            Formularios.FrmAjuda frmAjuda = new Formularios.FrmAjuda(Properties.Resources.textoDicaAjuda5_3,
+            using (Formularios.FrmAjuda frmAjuda = new Formularios.FrmAjuda(Properties.Resources.textoDicaAjuda5_3,
                                                                      cctLblTituloPagina.Text,
                                                                      Properties.Resources.exemploInd5_3,
                                                                      Properties.Resources.exemploAgro5_3,
                                                                      Properties.Resources.exemploCom5_3,
-                                                                     Properties.Resources.exemploServ5_3);
-            frmAjuda.ShowDialog(this);
+                                                                     Properties.Resources.exemploServ5_3))
+            {
+                frmAjuda.ShowDialog(this);
+            }
         }
     }
 }

@@ -218,8 +218,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes frmAnotacoes = new FrmAnotacoes();
-            frmAnotacoes.ShowDialog();
+            using (FrmAnotacoes frmAnotacoes = new FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         #endregion
@@ -279,15 +281,17 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 switch (e.ColumnIndex)
                 {
                     case COL_EDITAR:
-                        FrmAlterarParticipacao oFrmParticipacao = new FrmAlterarParticipacao();
-                        System.Collections.Hashtable prop = new System.Collections.Hashtable();
-                        // The dialog gets this DataTable instance and the grid row index. The
-                        // index selects the right row only while mDataTable rows follow the
-                        // displayed order, which dgvCapitalSocial_Sorted keeps.
-                        prop.Add("dtGrid", mDataTable);
-                        prop.Add("IndiceGrid", e.RowIndex);
-                        oFrmParticipacao.Propriedades = prop;
-                        oFrmParticipacao.ShowDialog(this);
+                        using (FrmAlterarParticipacao oFrmParticipacao = new FrmAlterarParticipacao())
+                        {
+                            System.Collections.Hashtable prop = new System.Collections.Hashtable();
+                            // The dialog gets this DataTable instance and the grid row index. The
+                            // index selects the right row only while mDataTable rows follow the
+                            // displayed order, which dgvCapitalSocial_Sorted keeps.
+                            prop.Add("dtGrid", mDataTable);
+                            prop.Add("IndiceGrid", e.RowIndex);
+                            oFrmParticipacao.Propriedades = prop;
+                            oFrmParticipacao.ShowDialog(this);
+                        }
 
                         // Rebinds and recomputes both totals after the dialog closes, whether or
                         // not anything changed.

@@ -707,8 +707,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private void cctPbkAjuda1_Click(object sender, EventArgs e)
         {
             // Opens the help dialog modally, titled with the group box text.
-            FrmAjuda frmAjuda = new FrmAjuda(Resources.textoDicaAjuda6_1, this.gbxCenarios.Text, Resources.exemploInd6_1, Resources.exemploAgro6_1, Resources.exemploCom6_1, Resources.exemploServ6_1);
-            frmAjuda.ShowDialog(this);
+            using (FrmAjuda frmAjuda = new FrmAjuda(Resources.textoDicaAjuda6_1, this.gbxCenarios.Text, Resources.exemploInd6_1, Resources.exemploAgro6_1, Resources.exemploCom6_1, Resources.exemploServ6_1))
+            {
+                frmAjuda.ShowDialog(this);
+            }
         }
 
     }

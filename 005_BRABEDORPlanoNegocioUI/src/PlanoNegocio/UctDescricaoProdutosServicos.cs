@@ -121,14 +121,16 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void CadastraEditaProduto(bool edicao, int index)
         {
-            FrmProdutoServico frm = new FrmProdutoServico(edicao);
-            Hashtable lst = new Hashtable();
-            // The view holds the page shown, in grid order, so the grid row index points at the
-            // same row in this copy.
-            lst.Add("dtGrid", mDataTable.DefaultView.ToTable());
-            lst.Add("IndiceGrid", index);
-            frm.Propriedades = lst;
-            frm.ShowDialog(this);
+            using (FrmProdutoServico frm = new FrmProdutoServico(edicao))
+            {
+                Hashtable lst = new Hashtable();
+                // The view holds the page shown, in grid order, so the grid row index points at the
+                // same row in this copy.
+                lst.Add("dtGrid", mDataTable.DefaultView.ToTable());
+                lst.Add("IndiceGrid", index);
+                frm.Propriedades = lst;
+                frm.ShowDialog(this);
+            }
 
             // The dialog has already saved through BR Produto; the list is read again from it.
             PreencheGrid();
@@ -150,7 +152,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            new FrmAnotacoes().ShowDialog();
+            using (FrmAnotacoes frmAnotacoes = new FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         #endregion

@@ -114,8 +114,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes pAnotacoes = new FrmAnotacoes();
-            pAnotacoes.ShowDialog();
+            using (FrmAnotacoes pAnotacoes = new FrmAnotacoes())
+            {
+                pAnotacoes.ShowDialog();
+            }
         }
 
         /// <summary>

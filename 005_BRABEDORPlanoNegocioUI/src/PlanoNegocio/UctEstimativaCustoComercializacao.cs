@@ -79,7 +79,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            new FrmAnotacoes().ShowDialog();
+            using (FrmAnotacoes frmAnotacoes = new FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         private void AtualizaTela()
@@ -129,14 +132,16 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             EstimativaCustoComercializacao custos = new EstimativaCustoComercializacao();
             DataTable dt = custos.ListarCustos(custos.VerificaAmbitoFederal());
 
-            FrmEstimativaCustoComercializacaoNormal frm = new FrmEstimativaCustoComercializacaoNormal(
+            using (FrmEstimativaCustoComercializacaoNormal frm = new FrmEstimativaCustoComercializacaoNormal(
                 custos.BuscaFaturamentoTotal(String.Empty).ToString("#,##0.00"),
                 custos.BuscaFaturamentoTotal("P").ToString("#,##0.00"),
-                custos.BuscaFaturamentoTotal("S").ToString("#,##0.00"));
-            Hashtable lst = new Hashtable();
-            lst.Add("dtGrid", dt);
-            frm.Propriedades = lst;
-            frm.ShowDialog(this);
+                custos.BuscaFaturamentoTotal("S").ToString("#,##0.00")))
+            {
+                Hashtable lst = new Hashtable();
+                lst.Add("dtGrid", dt);
+                frm.Propriedades = lst;
+                frm.ShowDialog(this);
+            }
 
             // The dialog saves through the business layer itself.
             AtualizaTela();
@@ -244,7 +249,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             DataTable dtProjecao = new ProjecaoReceitas().BuscaProjecaoCustosComercializacao();
             if (dtProjecao.Rows.Count > 0)
-                new GrfEstimativaFaturamentoMensal(dtProjecao, periodo_plano).ShowDialog(this);
+                using (GrfEstimativaFaturamentoMensal grafico = new GrfEstimativaFaturamentoMensal(dtProjecao, periodo_plano))
+                {
+                    grafico.ShowDialog(this);
+                }
             else
                 MessageBox.Show("Não existem projeções lançadas para geração do gráfico!", Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }

@@ -396,18 +396,20 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             try
             {
-                FrmEstimativaCustoFixoMensal vFrmEstimativaCustoFixoMensal = new FrmEstimativaCustoFixoMensal(edicao, ambitoFederalMEI);
-                Hashtable htParam = new Hashtable();
+                using (FrmEstimativaCustoFixoMensal vFrmEstimativaCustoFixoMensal = new FrmEstimativaCustoFixoMensal(edicao, ambitoFederalMEI))
+                {
+                    Hashtable htParam = new Hashtable();
 
-                // ToTable hands the dialog a copy of the table, not the bound one.
-                htParam.Add("dtGrid", mDataTable.DefaultView.ToTable());
-                htParam.Add("IndiceGrid", index);
-                vFrmEstimativaCustoFixoMensal.Propriedades = htParam;
+                    // ToTable hands the dialog a copy of the table, not the bound one.
+                    htParam.Add("dtGrid", mDataTable.DefaultView.ToTable());
+                    htParam.Add("IndiceGrid", index);
+                    vFrmEstimativaCustoFixoMensal.Propriedades = htParam;
 
-                vFrmEstimativaCustoFixoMensal.ShowDialog(this);
-                // The table is read back whatever button closed the dialog. PreencheGrid then
-                // reloads mDataTable from EstimativaCustoFixoMensal and replaces it.
-                mDataTable = (DataTable)vFrmEstimativaCustoFixoMensal.Propriedades["dtGrid"];
+                    vFrmEstimativaCustoFixoMensal.ShowDialog(this);
+                    // The table is read back whatever button closed the dialog. PreencheGrid then
+                    // reloads mDataTable from EstimativaCustoFixoMensal and replaces it.
+                    mDataTable = (DataTable)vFrmEstimativaCustoFixoMensal.Propriedades["dtGrid"];
+                }
                 bds.DataSource = mDataTable;
                 dgv.DataSource = bds;
                 CalculaTotal();
@@ -446,7 +448,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             InitProjecao();
 
             if (dtprojecao.Rows.Count > 0)
-                new GrfEstimativaFaturamentoMensal(dtprojecao, periodo_plano).ShowDialog();
+                using (GrfEstimativaFaturamentoMensal grafico = new GrfEstimativaFaturamentoMensal(dtprojecao, periodo_plano))
+                {
+                    grafico.ShowDialog();
+                }
             else
                 MessageBox.Show("Não existem projeções lançadas para geração do gráfico!", Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -1165,8 +1170,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void cctPbkAjuda2_Click(object sender, EventArgs e)
         {
-            var frmAjuda = new FrmAjuda(Resources.textoDicaAjuda5_12, cctLblConteudo1.Text, Resources.exemploInd5_12, Resources.exemploAgro5_12, Resources.exemploCom5_12, Resources.exemploServ5_12);
-            frmAjuda.ShowDialog(this);
+            using (var frmAjuda = new FrmAjuda(Resources.textoDicaAjuda5_12, cctLblConteudo1.Text, Resources.exemploInd5_12, Resources.exemploAgro5_12, Resources.exemploCom5_12, Resources.exemploServ5_12))
+            {
+                frmAjuda.ShowDialog(this);
+            }
 
         }
 

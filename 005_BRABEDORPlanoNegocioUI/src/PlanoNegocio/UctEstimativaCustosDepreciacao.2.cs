@@ -86,8 +86,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes frm = new FrmAnotacoes();
-            frm.ShowDialog();
+            using (FrmAnotacoes frm = new FrmAnotacoes())
+            {
+                frm.ShowDialog();
+            }
         }
         
         private void PreencheGrid()
@@ -108,18 +110,19 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 //Edicao de custos
                 if (e.ColumnIndex == COL_EDITAR)
                 {
-                    FrmEstimativaCustoDepreciacao frm = new FrmEstimativaCustoDepreciacao();
+                    using (FrmEstimativaCustoDepreciacao frm = new FrmEstimativaCustoDepreciacao())
+                    {
+                        Hashtable hash = new Hashtable();
+                        hash.Add("dtGrid", mDataTable);
+                        hash.Add("IndiceGrid", e.RowIndex);
+                        frm.Propriedades = hash;
 
-                    Hashtable hash = new Hashtable();
-                    hash.Add("dtGrid", mDataTable);
-                    hash.Add("IndiceGrid", e.RowIndex);
-                    frm.Propriedades = hash;
+                        frm.ShowDialog(this);
 
-                    frm.ShowDialog(this);
-
-                    // The dialog hands the table back under the same key, then the grid is rebound
-                    // and the totals recomputed.
-                    mDataTable = (DataTable)frm.Propriedades["dtGrid"];
+                        // The dialog hands the table back under the same key, then the grid is rebound
+                        // and the totals recomputed.
+                        mDataTable = (DataTable)frm.Propriedades["dtGrid"];
+                    }
 
                     AtualizaGrid();
                 }

@@ -243,15 +243,17 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void EditaRegistro(Boolean edicao, int index)
         {
-            FrmEstimativaCustosMaoDeObra frm = new FrmEstimativaCustosMaoDeObra();
-            Hashtable parTela = new Hashtable();
-            // The BindingSource views this table's DefaultView, so the copy holds the current page
-            // in displayed order. The grid row index then matches a row in the copy.
-            parTela.Add("dtGrid", mDataTable.DefaultView.ToTable());
-            parTela.Add("IndiceGrid", index);
-            frm.Propriedades = parTela;
-            frm.ShowDialog(this);
-            mDataTable = (DataTable)frm.Propriedades["dtGrid"];
+            using (FrmEstimativaCustosMaoDeObra frm = new FrmEstimativaCustosMaoDeObra())
+            {
+                Hashtable parTela = new Hashtable();
+                // The BindingSource views this table's DefaultView, so the copy holds the current page
+                // in displayed order. The grid row index then matches a row in the copy.
+                parTela.Add("dtGrid", mDataTable.DefaultView.ToTable());
+                parTela.Add("IndiceGrid", index);
+                frm.Propriedades = parTela;
+                frm.ShowDialog(this);
+                mDataTable = (DataTable)frm.Propriedades["dtGrid"];
+            }
             bdsEstimativaCustosMaoDeObra.DataSource = mDataTable;
             dgvEstimativaCustosMaoDeObra.DataSource = bdsEstimativaCustosMaoDeObra;
             // This reloads the data and reapplies paging and totals after the editor closes.
@@ -420,11 +422,13 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void cctPbkAjudaPublico_Click(object sender, EventArgs e)
         {
-            FrmAjuda frm = new FrmAjuda
+            using (FrmAjuda frm = new FrmAjuda
                 (Resources.textoDicaAjuda5_10, cctLblConteudo1.Text, 
                  Resources.exemploInd5_10, Resources.exemploAgro5_10, 
-                 Resources.exemploCom5_10, Resources.exemploServ5_10);
-            frm.ShowDialog(this);
+                 Resources.exemploCom5_10, Resources.exemploServ5_10))
+            {
+                frm.ShowDialog(this);
+            }
         }
     }
 }

@@ -70,9 +70,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes frmAnotacoes = new FrmAnotacoes();
-
-            frmAnotacoes.ShowDialog();
+            using (FrmAnotacoes frmAnotacoes = new FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         #region Manipulação do GRIDVIEW
@@ -241,19 +242,20 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private void CadastraEditaMaterial(Boolean edicao, int index)
         {
 
-            FrmEstimativaEstoqueInicial times = new FrmEstimativaEstoqueInicial(edicao);
+            using (FrmEstimativaEstoqueInicial times = new FrmEstimativaEstoqueInicial(edicao))
+            {
+                Hashtable lst = new Hashtable();
+                lst.Add("dtGrid", dtAux);
+                lst.Add("IndiceGrid", index);
 
-            Hashtable lst = new Hashtable();
-            lst.Add("dtGrid", dtAux);
-            lst.Add("IndiceGrid", index);
-
-            //Passando a lista com as informações ao método propriedades da janela chamada
-            times.Propriedades = lst;
-            times.ShowDialog(this);
+                //Passando a lista com as informações ao método propriedades da janela chamada
+                times.Propriedades = lst;
+                times.ShowDialog(this);
                                 
-            // The table is read back whatever the dialog result was, then re-indexed and the total
-            // recomputed.
-            dtAux = (DataTable)times.Propriedades["dtGrid"];
+                // The table is read back whatever the dialog result was, then re-indexed and the total
+                // recomputed.
+                dtAux = (DataTable)times.Propriedades["dtGrid"];
+            }
 
             AtualizaGrid();
         }

@@ -90,7 +90,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            new FrmAnotacoes().ShowDialog();
+            using (FrmAnotacoes frmAnotacoes = new FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         #region Manipulação do GRIDVIEW
@@ -188,14 +191,15 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void CadastraEditaProduto(bool edicao, int index)
         {
-            FrmEstimativaFaturamentoMensal frm = new FrmEstimativaFaturamentoMensal(edicao);
-
-            Hashtable lst = new Hashtable();
-            // The page shown, in its order, so the clicked row index is the row the dialog edits.
-            lst.Add("dtGrid", mDataTable.DefaultView.ToTable());
-            lst.Add("IndiceGrid", index);
-            frm.Propriedades = lst;
-            frm.ShowDialog(this);
+            using (FrmEstimativaFaturamentoMensal frm = new FrmEstimativaFaturamentoMensal(edicao))
+            {
+                Hashtable lst = new Hashtable();
+                // The page shown, in its order, so the clicked row index is the row the dialog edits.
+                lst.Add("dtGrid", mDataTable.DefaultView.ToTable());
+                lst.Add("IndiceGrid", index);
+                frm.Propriedades = lst;
+                frm.ShowDialog(this);
+            }
 
             // The dialog saves through the business layer itself; the list is read again.
             AtualizaTela();
@@ -371,7 +375,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             DataTable dtProjecao = new ProjecaoReceitas().BuscaProjecaoReceitas();
             if (dtProjecao.Rows.Count > 0)
-                new GrfEstimativaFaturamentoMensal(dtProjecao, periodo_plano).ShowDialog(this);
+                using (GrfEstimativaFaturamentoMensal grafico = new GrfEstimativaFaturamentoMensal(dtProjecao, periodo_plano))
+                {
+                    grafico.ShowDialog(this);
+                }
             else
                 MessageBox.Show("Não existem projeções lançadas para geração do gráfico!", Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }

@@ -110,8 +110,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         /// <param name="e"></param>
         private void pcbAnotacoes_Click(Object sender, EventArgs e)
         {
-            FrmAnotacoes frmAnotacoes = new FrmAnotacoes();
-            frmAnotacoes.ShowDialog();
+            using (FrmAnotacoes frmAnotacoes = new FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }        
 
         /// <summary>
@@ -528,20 +530,22 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         /// <param name="edicao">controla se é uma edição ou uma inserção False é inserção</param>
         public void CadastraEditaBem(bool edicao, int index, int grupoBem)
         {
-            FrmEstimativaInvestimentoFixo frmCadastroBem = new FrmEstimativaInvestimentoFixo(edicao, grupoBem);
-            // The form reads its input through these two keys and must return the table under
-            // "dtGrid".
-            Hashtable param = new Hashtable();
-            param.Add("dtGrid", dtAux);
-            param.Add("IndiceGrid", index);
+            using (FrmEstimativaInvestimentoFixo frmCadastroBem = new FrmEstimativaInvestimentoFixo(edicao, grupoBem))
+            {
+                // The form reads its input through these two keys and must return the table under
+                // "dtGrid".
+                Hashtable param = new Hashtable();
+                param.Add("dtGrid", dtAux);
+                param.Add("IndiceGrid", index);
 
-            frmCadastroBem.Propriedades = param;
-            // The dialog is modal, so the refresh below runs only after the form closes.
-            frmCadastroBem.ShowDialog(this);                        
+                frmCadastroBem.Propriedades = param;
+                // The dialog is modal, so the refresh below runs only after the form closes.
+                frmCadastroBem.ShowDialog(this);                        
 
-            // The table is read back from the same key because the form may return a different
-            // table object.
-            dtAux = (DataTable)frmCadastroBem.Propriedades["dtGrid"];
+                // The table is read back from the same key because the form may return a different
+                // table object.
+                dtAux = (DataTable)frmCadastroBem.Propriedades["dtGrid"];
+            }
             // Totals are refreshed for the selected tab. This matches grupoBem when the call comes
             // from the grid of the visible tab.
             GeraTotal(tbc.SelectedIndex);

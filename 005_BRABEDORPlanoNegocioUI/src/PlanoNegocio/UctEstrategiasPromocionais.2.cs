@@ -79,8 +79,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            Formularios.FrmAnotacoes frm = new Formularios.FrmAnotacoes();
-            frm.ShowDialog();
+            using (Formularios.FrmAnotacoes frm = new Formularios.FrmAnotacoes())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void rtbConclusoes_Leave(object sender, EventArgs e)

@@ -83,8 +83,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes formulario = new FrmAnotacoes();
-            formulario.ShowDialog();
+            using (FrmAnotacoes formulario = new FrmAnotacoes())
+            {
+                formulario.ShowDialog();
+            }
         }
 
         private void rtbFormas_Leave(object sender, EventArgs e)

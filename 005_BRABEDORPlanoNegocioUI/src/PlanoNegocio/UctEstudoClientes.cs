@@ -121,14 +121,16 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             // Opens the help modally over this control, with the field's label text followed by
             // the four example texts.
-            FrmAjuda frmAjuda = new FrmAjuda(
+            using (FrmAjuda frmAjuda = new FrmAjuda(
                 Resources.textoDicaAjuda2_1_1,
                 lblPublicoAlvo.Text,
                 Resources.textoExemploInd2_1_1,
                 Resources.textoExemploAgro2_1_1,
                 Resources.textoExemploCom2_1_1,
-                Resources.textoExemploServ2_1_1);
-            frmAjuda.ShowDialog(this);
+                Resources.textoExemploServ2_1_1))
+            {
+                frmAjuda.ShowDialog(this);
+            }
         }
         /**
          * 
@@ -137,15 +139,16 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
          * */
         private void cctPbkAjudaComportamento_Click(object sender, EventArgs e)
         {
-            FrmAjuda frmAjuda = new FrmAjuda(
+            using (FrmAjuda frmAjuda = new FrmAjuda(
                 Resources.textoDicaAjuda2_1_2,
                 lblComportamento.Text,
                 Resources.textoExemploInd2_1_2,
                 Resources.textoExemploAgro2_1_2,
                 Resources.textoExemploCom2_1_2,
-                Resources.textoExemploServ2_1_2);
-
-            frmAjuda.ShowDialog(this);
+                Resources.textoExemploServ2_1_2))
+            {
+                frmAjuda.ShowDialog(this);
+            }
         }
         /**
          * 
@@ -154,15 +157,16 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
          * */
         private void cctPbkAjudaAbrangencia_Click(object sender, EventArgs e)
         {
-            FrmAjuda frmAjuda = new FrmAjuda(
+            using (FrmAjuda frmAjuda = new FrmAjuda(
                 Resources.textoDicaAjuda2_1_3,
                 lblAreaAbrangencia.Text,
                 Resources.textoExemploInd2_1_3,
                 Resources.textoExemploAgro2_1_3,
                 Resources.textoExemploCom2_1_3,
-                Resources.textoExemploServ2_1_3);
-
-            frmAjuda.ShowDialog(this);
+                Resources.textoExemploServ2_1_3))
+            {
+                frmAjuda.ShowDialog(this);
+            }
         }
         /**
          * 
@@ -173,8 +177,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             // The page-level help uses the two-argument form: tip and page title only, no
             // examples.
-            FrmAjuda frmAjuda = new FrmAjuda(Resources.textoDicaAjuda2_1_4, lblTitulo.Text);
-            frmAjuda.ShowDialog(this);
+            using (FrmAjuda frmAjuda = new FrmAjuda(Resources.textoDicaAjuda2_1_4, lblTitulo.Text))
+            {
+                frmAjuda.ShowDialog(this);
+            }
         }
 
     }

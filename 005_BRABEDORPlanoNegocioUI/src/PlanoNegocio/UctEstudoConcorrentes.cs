@@ -145,17 +145,18 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
         }
 
         private void CadastraEditaRegistro(bool edicao, int index){
-            FrmEstudoConcorrentes mFormConcorrentes = new FrmEstudoConcorrentes(edicao);
-            Hashtable _hashConcorrentes = new Hashtable();
-            // bdsConcorrentes filters and sorts the table's DefaultView, so this copy holds only
-            // the visible page in grid order. That keeps the grid row index pointing at the same
-            // row in the copy.
-            _hashConcorrentes.Add("dtGrid", mDataTable.DefaultView.ToTable());
-            _hashConcorrentes.Add("IndiceGrid", index);
-            mFormConcorrentes.Propriedades = _hashConcorrentes;
-            mFormConcorrentes.ShowDialog(this);
-            // The dialog hands back the whole table, which replaces mDataTable.
-            this.mDataTable = (DataTable)mFormConcorrentes.Propriedades["dtGrid"];
+            using (FrmEstudoConcorrentes mFormConcorrentes = new FrmEstudoConcorrentes(edicao)){
+                Hashtable _hashConcorrentes = new Hashtable();
+                // bdsConcorrentes filters and sorts the table's DefaultView, so this copy holds only
+                // the visible page in grid order. That keeps the grid row index pointing at the same
+                // row in the copy.
+                _hashConcorrentes.Add("dtGrid", mDataTable.DefaultView.ToTable());
+                _hashConcorrentes.Add("IndiceGrid", index);
+                mFormConcorrentes.Propriedades = _hashConcorrentes;
+                mFormConcorrentes.ShowDialog(this);
+                // The dialog hands back the whole table, which replaces mDataTable.
+                this.mDataTable = (DataTable)mFormConcorrentes.Propriedades["dtGrid"];
+            }
             // Set after the dialog closes, so the next binding on page 1 reloads the grid through
             // verificaInclusao.
             incluir = 1;
@@ -378,10 +379,11 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
         }
 
         private void cctPbkAjudaConcorrentes_Click(object sender, EventArgs e){
-            FrmAjuda _mostraAjuda = new FrmAjuda(Properties.Resources.textoDicaAjuda2_2, lblConcorrentes.Text,
+            using (FrmAjuda _mostraAjuda = new FrmAjuda(Properties.Resources.textoDicaAjuda2_2, lblConcorrentes.Text,
                 Properties.Resources.exemploInd2_2_1, Properties.Resources.exemploAgro2_2_1,
-                Properties.Resources.exemploCom2_2_1, Properties.Resources.exemploServ2_2_1);
-            _mostraAjuda.ShowDialog(this);
+                Properties.Resources.exemploCom2_2_1, Properties.Resources.exemploServ2_2_1)){
+                _mostraAjuda.ShowDialog(this);
+            }
         }
 
     }

@@ -68,14 +68,15 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void cctPbkAjuda_Click(object sender, EventArgs e)
         {
-            FrmAjuda frmAjuda = new FrmAjuda(Resources.textoDicaAjuda1_8,
+            using (FrmAjuda frmAjuda = new FrmAjuda(Resources.textoDicaAjuda1_8,
                 this.cctLblConteudo.Text,
                 Resources.textoExemploInd1_8,
                 Resources.textoExemploAgro1_8,
                 Resources.textoExemploCom1_8,
-                Resources.textoExemploServ1_8);
-
-            frmAjuda.ShowDialog(this);
+                Resources.textoExemploServ1_8))
+            {
+                frmAjuda.ShowDialog(this);
+            }
         }
     }
 }

@@ -80,8 +80,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            Formularios.FrmAnotacoes frmAnotacoes = new Formularios.FrmAnotacoes();
-            frmAnotacoes.ShowDialog();
+            using (Formularios.FrmAnotacoes frmAnotacoes = new Formularios.FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         /// <summary>

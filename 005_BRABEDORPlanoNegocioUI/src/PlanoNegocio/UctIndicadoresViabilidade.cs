@@ -73,8 +73,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes frmAnotacoes = new FrmAnotacoes();
-            frmAnotacoes.ShowDialog();
+            using (FrmAnotacoes frmAnotacoes = new FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         #endregion

@@ -68,7 +68,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            new FrmAnotacoes().ShowDialog();
+            using (FrmAnotacoes frmAnotacoes = new FrmAnotacoes())
+            {
+                frmAnotacoes.ShowDialog();
+            }
         }
 
         private void PreencheGrid()
@@ -159,7 +162,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             // The chart reads the stored sources, so the typed ones are saved first.
             GravaFontes();
-            new GrfInvestimentoTotal().ShowDialog(this);
+            using (GrfInvestimentoTotal grafico = new GrfInvestimentoTotal())
+            {
+                grafico.ShowDialog(this);
+            }
         }
 
         private void UctInvestimentoTotal_Leave(object sender, EventArgs e)

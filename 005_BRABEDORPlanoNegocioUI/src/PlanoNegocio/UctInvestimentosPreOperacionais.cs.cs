@@ -279,19 +279,20 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         //cadastra ou edita um investimento
         private void CadastraEditaInvestimento(bool edicao, int index)
         {
-            UI.Formularios.FrmInvestimentosPreOperacionais frmInvestimentosPreOperacionais = new UI.Formularios.FrmInvestimentosPreOperacionais(edicao);
+            using (UI.Formularios.FrmInvestimentosPreOperacionais frmInvestimentosPreOperacionais = new UI.Formularios.FrmInvestimentosPreOperacionais(edicao))
+            {
+                Hashtable hashParameter = new Hashtable();
+                // bds filters and sorts mDataTable's DefaultView. This copy therefore holds the rows
+                // in on-screen order, and index matches the clicked row.
+                hashParameter.Add("dtGrid", mDataTable.DefaultView.ToTable());
+                hashParameter.Add("IndiceGrid", index);
 
-            Hashtable hashParameter = new Hashtable();
-            // bds filters and sorts mDataTable's DefaultView. This copy therefore holds the rows
-            // in on-screen order, and index matches the clicked row.
-            hashParameter.Add("dtGrid", mDataTable.DefaultView.ToTable());
-            hashParameter.Add("IndiceGrid", index);
+                frmInvestimentosPreOperacionais.Propriedades = hashParameter;
+                frmInvestimentosPreOperacionais.ShowDialog(this);
 
-            frmInvestimentosPreOperacionais.Propriedades = hashParameter;
-            frmInvestimentosPreOperacionais.ShowDialog(this);
-
-            // The cast throws unless the dialog leaves a DataTable or null under "dtGrid".
-            mDataTable = (DataTable)(frmInvestimentosPreOperacionais.Propriedades["dtGrid"]);
+                // The cast throws unless the dialog leaves a DataTable or null under "dtGrid".
+                mDataTable = (DataTable)(frmInvestimentosPreOperacionais.Propriedades["dtGrid"]);
+            }
             PreencheGrid();
 
             incluir = 1;
@@ -454,12 +455,14 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void cctPbkAjuda1_Click(object sender, EventArgs e)
         {
-            UI.Formularios.FrmAjuda frmAjuda = new UI.Formularios.FrmAjuda(BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoDicaAjuda5_4, cctLblConteudo1.Text
+            using (UI.Formularios.FrmAjuda frmAjuda = new UI.Formularios.FrmAjuda(BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoDicaAjuda5_4, cctLblConteudo1.Text
                                                                             , BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploInd5_4
                                                                             , BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploAgro5_4
                                                                             , BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploCom5_4
-                                                                            , BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploServ5_4);
-            frmAjuda.ShowDialog(this);
+                                                                            , BRABEDOR.PlanoNegocio.UI.Properties.Resources.exemploServ5_4))
+            {
+                frmAjuda.ShowDialog(this);
+            }
         }
 
     }

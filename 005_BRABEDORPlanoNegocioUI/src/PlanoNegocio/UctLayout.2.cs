@@ -297,8 +297,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes FrmAnotacoes = new FrmAnotacoes();
-            FrmAnotacoes.ShowDialog();
+            using (FrmAnotacoes FrmAnotacoes = new FrmAnotacoes())
+            {
+                FrmAnotacoes.ShowDialog();
+            }
         }
 
         private void pcbIncluir_Click(object sender, EventArgs e)

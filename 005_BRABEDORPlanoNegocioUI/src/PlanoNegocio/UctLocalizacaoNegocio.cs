@@ -165,8 +165,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes anotacoes = new FrmAnotacoes();
-            anotacoes.ShowDialog();
+            using (FrmAnotacoes anotacoes = new FrmAnotacoes())
+            {
+                anotacoes.ShowDialog();
+            }
         }
 
         #endregion

@@ -523,18 +523,19 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private void CadastraEditaRegistro(Boolean edicao, int cod_plano)
         {
             // abrir formCadastro
-            FrmCadastrarPlanoNegocio CadastrarPlanoNegocio = new FrmCadastrarPlanoNegocio(edicao);
+            using (FrmCadastrarPlanoNegocio CadastrarPlanoNegocio = new FrmCadastrarPlanoNegocio(edicao))
+            {
+                Hashtable parametro = new Hashtable();
+                // The edit form receives the plan data and its code through this table. A new plan
+                // uses code 0.
+                parametro.Add("PLANOATUAL", this.PLANOATUAL);
+                parametro.Add("cd_plano", cod_plano);
 
-            Hashtable parametro = new Hashtable();
-            // The edit form receives the plan data and its code through this table. A new plan
-            // uses code 0.
-            parametro.Add("PLANOATUAL", this.PLANOATUAL);
-            parametro.Add("cd_plano", cod_plano);
 
+                CadastrarPlanoNegocio.Propriedades = parametro;
 
-            CadastrarPlanoNegocio.Propriedades = parametro;
-
-            CadastrarPlanoNegocio.ShowDialog();
+                CadastrarPlanoNegocio.ShowDialog();
+            }
             //recarregar a gride
             this.PreencheGrid();
 

@@ -56,13 +56,15 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void cctPbkAjuda_Click(object sender, EventArgs e)
         {
-            FrmAjuda f = new FrmAjuda(BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoDicaAjuda4_3,
+            using (FrmAjuda f = new FrmAjuda(BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoDicaAjuda4_3,
                                       cctLblConteudo1.Text,
                                       BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoExemploInd4_3,
                                       BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoExemploAgro4_3,
                                       BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoExemploCom4_3,
-                                      BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoExemploServ4_3);
-            f.ShowDialog(this);
+                                      BRABEDOR.PlanoNegocio.UI.Properties.Resources.textoExemploServ4_3))
+            {
+                f.ShowDialog(this);
+            }
         }
     }
 }

@@ -95,10 +95,12 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void cctPbkAjuda_Click(object sender, EventArgs e)
         {
-            FrmAjuda ajuda = new FrmAjuda(Resources.textoDicaAjuda1_1, lblConteudo.Text, Resources.textoExemploInd1_1,
-                Resources.textoExemploAgro1_1, Resources.textoExemploCom1_1, Resources.textoExemploServ1_1);
-            // The help form opens modally with this control as owner.
-            ajuda.ShowDialog(this);
+            using (FrmAjuda ajuda = new FrmAjuda(Resources.textoDicaAjuda1_1, lblConteudo.Text, Resources.textoExemploInd1_1,
+                Resources.textoExemploAgro1_1, Resources.textoExemploCom1_1, Resources.textoExemploServ1_1))
+            {
+                // The help form opens modally with this control as owner.
+                ajuda.ShowDialog(this);
+            }
         }
     }
 }

@@ -71,8 +71,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
     private void cctPbkAjuda_Click(object sender, EventArgs e)
     {
-      FrmAjuda frmAjuda = new FrmAjuda(Resources.textoDicaAjuda1_3, lblConteudo.Text, Resources.textoExemploInd1_3, Resources.textoExemploAgro1_3, Resources.textoExemploCom1_3, Resources.textoExemploServ1_3);
-      frmAjuda.ShowDialog(this);
+      using (FrmAjuda frmAjuda = new FrmAjuda(Resources.textoDicaAjuda1_3, lblConteudo.Text, Resources.textoExemploInd1_3, Resources.textoExemploAgro1_3, Resources.textoExemploCom1_3, Resources.textoExemploServ1_3))
+      {
+        frmAjuda.ShowDialog(this);
+      }
     }
   }
 }

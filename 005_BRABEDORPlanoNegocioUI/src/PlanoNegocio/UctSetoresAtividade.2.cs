@@ -1005,8 +1005,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void pcbAnotacoes_Click(object sender, EventArgs e)
         {
-            FrmAnotacoes tela = new FrmAnotacoes();
-            tela.ShowDialog();
+            using (FrmAnotacoes tela = new FrmAnotacoes())
+            {
+                tela.ShowDialog();
+            }
         }
 
         private bool verificaChecados()
