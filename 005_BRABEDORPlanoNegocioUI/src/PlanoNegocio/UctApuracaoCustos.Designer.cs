@@ -872,7 +872,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio {
             // 
             // estimativa
             // 
-            this.estimativa.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            // None (was ColumnHeader) keeps the header's width: Mono's Fill leaves ColumnHeader columns
+            // out of the width it shares, and the columns after them went past the grid's edge.
+            this.estimativa.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.estimativa.DataPropertyName = "estimativa";
             this.estimativa.HeaderText = "Estimativa de vendas";
             this.estimativa.Name = "estimativa";

@@ -551,7 +551,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // nm_percentual0
             // 
-            this.nm_percentual0.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            // None (was ColumnHeader) keeps the header's width: Mono's Fill leaves ColumnHeader columns
+            // out of the width it shares, and the columns after them went past the grid's edge.
+            this.nm_percentual0.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.nm_percentual0.DataPropertyName = "nm_percentual";
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle7.Format = "N2";
@@ -564,7 +566,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // nm_dias0
             // 
-            this.nm_dias0.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.nm_dias0.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.nm_dias0.DataPropertyName = "nm_dias";
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.nm_dias0.DefaultCellStyle = dataGridViewCellStyle8;
@@ -575,7 +577,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // nm_media0
             // 
-            this.nm_media0.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.nm_media0.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.nm_media0.DataPropertyName = "nm_media";
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle9.Format = "N2";
@@ -902,7 +904,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // nm_percentual1
             // 
-            this.nm_percentual1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            // None, as the columns above (Mono's Fill).
+            this.nm_percentual1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.nm_percentual1.DataPropertyName = "nm_percentual";
             dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle16.Format = "N2";
@@ -915,7 +918,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // nm_dias1
             // 
-            this.nm_dias1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.nm_dias1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.nm_dias1.DataPropertyName = "nm_dias";
             dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.nm_dias1.DefaultCellStyle = dataGridViewCellStyle17;
@@ -926,7 +929,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // nm_media1
             // 
-            this.nm_media1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.nm_media1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.nm_media1.DataPropertyName = "nm_media";
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle18.Format = "N2";
@@ -1262,7 +1265,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // dias
             // 
-            this.dias.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            // None, as the columns above (Mono's Fill).
+            this.dias.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.dias.DefaultCellStyle = dataGridViewCellStyle25;
             this.dias.FillWeight = 101.5228F;
@@ -1355,7 +1359,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // numDias
             // 
-            this.numDias.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.numDias.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle32.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.numDias.DefaultCellStyle = dataGridViewCellStyle32;
             this.numDias.FillWeight = 101.5228F;

@@ -504,7 +504,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // valorUnitario
             // 
-            this.valorUnitario.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            // None (was ColumnHeader) keeps the header's width: Mono's Fill leaves ColumnHeader columns
+            // out of the width it shares, and the columns after them went past the grid's edge.
+            this.valorUnitario.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.valorUnitario.DataPropertyName = "nm_valor_unitario";
             dataGridViewCellStyle7.Format = "C2";
             dataGridViewCellStyle7.NullValue = null;
@@ -518,7 +520,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // nm_total
             // 
-            this.nm_total.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.nm_total.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.nm_total.DataPropertyName = "nm_total";
             dataGridViewCellStyle8.Format = "C2";
             dataGridViewCellStyle8.NullValue = null;
@@ -538,7 +540,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             this.editar.Name = "editar";
             this.editar.ReadOnly = true;
             this.editar.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.editar.Width = 5;
+            // The width of its image: Mono does not size this column to its cells.
+            this.editar.Width = 22;
             // 
             // excluir
             // 
@@ -547,7 +550,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             this.excluir.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.delete_small;
             this.excluir.Name = "excluir";
             this.excluir.ReadOnly = true;
-            this.excluir.Width = 5;
+            this.excluir.Width = 22;
             // 
             // panel2
             // 

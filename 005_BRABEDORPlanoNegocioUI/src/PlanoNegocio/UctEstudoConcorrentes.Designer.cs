@@ -335,7 +335,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // ColLocalizacao
             // 
-            this.ColLocalizacao.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            // None (was ColumnHeader) keeps the header's width: Mono's Fill leaves ColumnHeader columns
+            // out of the width it shares, and the columns after them went past the grid's edge.
+            this.ColLocalizacao.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ColLocalizacao.DataPropertyName = "ds_localizacao";
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.Padding = new System.Windows.Forms.Padding(1, 1, 1, 1);
@@ -360,7 +362,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // ColAtendimento
             // 
-            this.ColAtendimento.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.ColAtendimento.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ColAtendimento.DataPropertyName = "ds_atendimento";
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.ColAtendimento.DefaultCellStyle = dataGridViewCellStyle10;
