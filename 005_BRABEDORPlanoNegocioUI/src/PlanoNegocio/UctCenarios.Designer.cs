@@ -138,8 +138,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             this.gbxCenarios.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
             this.gbxCenarios.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
             this.gbxCenarios.Location = new System.Drawing.Point(18, 55);
-            this.gbxCenarios.MaximumSize = new System.Drawing.Size(757, 465);
-            this.gbxCenarios.MinimumSize = new System.Drawing.Size(757, 465);
+            // No fixed maximum/minimum size: Mono scales the boxes and results inside to its wider
+            // font, but not these limits, which cut them off.
             this.gbxCenarios.Name = "gbxCenarios";
             this.gbxCenarios.Size = new System.Drawing.Size(757, 465);
             this.gbxCenarios.TabIndex = 2;
@@ -328,7 +328,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // cenProValor
             // 
-            this.cenProValor.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            // None (was ColumnHeader) keeps the header's width: Mono's Fill leaves ColumnHeader columns
+            // out of the width it shares, and the columns after them went past the grid's edge.
+            this.cenProValor.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cenProValor.DefaultCellStyle = dataGridViewCellStyle7;
             this.cenProValor.HeaderText = "Valor (R$)";
@@ -338,7 +340,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // cenProPercentual
             // 
-            this.cenProPercentual.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.cenProPercentual.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cenProPercentual.DefaultCellStyle = dataGridViewCellStyle8;
             this.cenProPercentual.HeaderText = "(%)";
@@ -348,7 +350,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // cenPesValor
             // 
-            this.cenPesValor.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.cenPesValor.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cenPesValor.DefaultCellStyle = dataGridViewCellStyle9;
             this.cenPesValor.HeaderText = "Valor (R$)";
@@ -358,7 +360,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // cenPesPercentual
             // 
-            this.cenPesPercentual.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.cenPesPercentual.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cenPesPercentual.DefaultCellStyle = dataGridViewCellStyle10;
             this.cenPesPercentual.HeaderText = "(%)";
@@ -368,7 +370,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // cenOtiValor
             // 
-            this.cenOtiValor.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.cenOtiValor.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cenOtiValor.DefaultCellStyle = dataGridViewCellStyle11;
             this.cenOtiValor.HeaderText = "Valor (R$)";
@@ -378,7 +380,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // 
             // cenOtiPercentual
             // 
-            this.cenOtiPercentual.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.cenOtiPercentual.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cenOtiPercentual.DefaultCellStyle = dataGridViewCellStyle12;
             this.cenOtiPercentual.HeaderText = "(%)";
