@@ -52,12 +52,19 @@ namespace BRABEDOR.PlanoNegocio.Tests
         }
 
         /// <summary>
-        /// A summary, the company, a product and its revenue projection (750 a month) entered.
+        /// A summary and the company entered; 5.5 lists no products.
         /// </summary>
         private static void Preencher()
         {
             new SumarioExecutivo().CriaResumoPlanoNegocio("Fornada de madrugada");
             new Empreendimento().CriaEmpreendimento("Padaria Aurora Ltda", "12345678000199");
+        }
+
+        /// <summary>
+        /// A product and its revenue projection (750 a month) entered.
+        /// </summary>
+        private static void Vender()
+        {
             System.Data.DataRow produto = new Produto().BuscaListaProdutos().NewRow();
             produto["ds_produto"] = "Brioche";
             produto["nm_quantidade"] = 300;
@@ -167,6 +174,12 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Directory.CreateDirectory(pasta);
             FieldInfo arquivo = typeof(FrmMain).GetField("arquivo", BindingFlags.Instance | BindingFlags.NonPublic);
 
+            // With no products, the month boxes of 5.8 are empty.
+            arquivo.SetValue(main, Path.Combine(pasta, "plano.doc"));
+            Assert.Equal(Resources.exportarPlanoNegocio, Executar(main, "backGerarDOC"));
+            Assert.Contains("Padaria Aurora", File.ReadAllText(Path.Combine(pasta, "plano.doc"), Encoding.GetEncoding(1252)));
+
+            Vender();
             arquivo.SetValue(main, Path.Combine(pasta, "plano.pdf"));
             Assert.Equal(Resources.exportarPlanoNegocio, Executar(main, "backGerarPDF"));
             string texto = TextoPdf(Path.Combine(pasta, "plano.pdf"));
@@ -174,10 +187,6 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.Contains("Fornada de madrugada", texto);
             // The year's revenue, computed by screen 5.5.
             Assert.Contains("R$ 9.000,00", texto);
-
-            arquivo.SetValue(main, Path.Combine(pasta, "plano.doc"));
-            Assert.Equal(Resources.exportarPlanoNegocio, Executar(main, "backGerarDOC"));
-            Assert.Contains("Padaria Aurora", File.ReadAllText(Path.Combine(pasta, "plano.doc"), Encoding.GetEncoding(1252)));
             main.Hide();
         }
 

@@ -531,21 +531,20 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio {
 
       public decimal retornaTotal() 
       {
-         // Sums the twelve months only, not years 2 to 5. Every month box must hold a number, even
-         // when hidden, or the conversion throws.
+         // Sums the twelve months only, not years 2 to 5. An empty box (no products in 5.5) counts as 0.
          decimal total =
-               Convert.ToDecimal(this.txtMes1.Text) +
-               Convert.ToDecimal(this.txtMes2.Text) +
-               Convert.ToDecimal(this.txtMes3.Text) +
-               Convert.ToDecimal(this.txtMes4.Text) +
-               Convert.ToDecimal(this.txtMes5.Text) +
-               Convert.ToDecimal(this.txtMes6.Text) +
-               Convert.ToDecimal(this.txtMes7.Text) +
-               Convert.ToDecimal(this.txtMes8.Text) +
-               Convert.ToDecimal(this.txtMes9.Text) +
-               Convert.ToDecimal(this.txtMes10.Text) +
-               Convert.ToDecimal(this.txtMes11.Text) +
-               Convert.ToDecimal(this.txtMes12.Text);
+               (string.IsNullOrEmpty(this.txtMes1.Text) ? 0 : Convert.ToDecimal(this.txtMes1.Text)) +
+               (string.IsNullOrEmpty(this.txtMes2.Text) ? 0 : Convert.ToDecimal(this.txtMes2.Text)) +
+               (string.IsNullOrEmpty(this.txtMes3.Text) ? 0 : Convert.ToDecimal(this.txtMes3.Text)) +
+               (string.IsNullOrEmpty(this.txtMes4.Text) ? 0 : Convert.ToDecimal(this.txtMes4.Text)) +
+               (string.IsNullOrEmpty(this.txtMes5.Text) ? 0 : Convert.ToDecimal(this.txtMes5.Text)) +
+               (string.IsNullOrEmpty(this.txtMes6.Text) ? 0 : Convert.ToDecimal(this.txtMes6.Text)) +
+               (string.IsNullOrEmpty(this.txtMes7.Text) ? 0 : Convert.ToDecimal(this.txtMes7.Text)) +
+               (string.IsNullOrEmpty(this.txtMes8.Text) ? 0 : Convert.ToDecimal(this.txtMes8.Text)) +
+               (string.IsNullOrEmpty(this.txtMes9.Text) ? 0 : Convert.ToDecimal(this.txtMes9.Text)) +
+               (string.IsNullOrEmpty(this.txtMes10.Text) ? 0 : Convert.ToDecimal(this.txtMes10.Text)) +
+               (string.IsNullOrEmpty(this.txtMes11.Text) ? 0 : Convert.ToDecimal(this.txtMes11.Text)) +
+               (string.IsNullOrEmpty(this.txtMes12.Text) ? 0 : Convert.ToDecimal(this.txtMes12.Text));
          return total;
       }
       #endregion
