@@ -100,6 +100,8 @@ namespace BRABEDOR.PlanoNegocio.Tests
             new Roteiro().CriarRoteiro(item);
 
             new GerarPDFRoteiro(3, arquivo).CriarPDF();
+            // "Gerar PDF" again replaces the file.
+            new GerarPDFRoteiro(3, arquivo).CriarPDF();
 
             string texto = TextoPdf(arquivo);
             Assert.Contains("Plano Operacional", texto);

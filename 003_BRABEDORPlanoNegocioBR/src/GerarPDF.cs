@@ -90,8 +90,10 @@ namespace BRABEDOR.PlanoNegocio.BR
                 // Two writers share one document. Whichever writer is not paused receives the
                 // content. The first one holds the body, the second holds the cover and index.
                 // ConcatPDF later stitches them into caminhoPDFGerado with the second file first.
-                writer = PdfWriter.GetInstance(document, new FileStream(caminhoPDFGerado + "1.tmp", FileMode.Create));
-                writer2 = PdfWriter.GetInstance(document, new FileStream(caminhoPDFGerado + "2.tmp", FileMode.Create));
+                FileStream stream1 = new FileStream(caminhoPDFGerado + "1.tmp", FileMode.Create);
+                FileStream stream2 = new FileStream(caminhoPDFGerado + "2.tmp", FileMode.Create);
+                writer = PdfWriter.GetInstance(document, stream1);
+                writer2 = PdfWriter.GetInstance(document, stream2);
 
                 writer.ViewerPreferences = 256;
                 writer2.ViewerPreferences = 256;
@@ -164,7 +166,10 @@ namespace BRABEDOR.PlanoNegocio.BR
                 writer.Resume();
                 writer2.Pause();
 
+                // The library leaves both streams open when the document is closed.
                 document.Close();
+                stream1.Close();
+                stream2.Close();
 
                 // Order is destination, index file, body file. ConcatPDF treats args[0] as output
                 // and copies the others in turn.

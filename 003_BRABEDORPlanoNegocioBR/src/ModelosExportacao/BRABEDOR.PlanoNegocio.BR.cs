@@ -133,7 +133,8 @@ namespace BRABEDOR.PlanoNegocio.BR
             // The page is turned to landscape before Open, so every page, including the first, is
             // landscape.
             document.SetPageSize(PageSize.A4.Rotate());
-            writer = PdfWriter.GetInstance(document, new FileStream(arquivo, FileMode.Create));
+            FileStream stream = new FileStream(arquivo, FileMode.Create);
+            writer = PdfWriter.GetInstance(document, stream);
             document.Open();
 
             #region Cabeçalho
@@ -192,8 +193,9 @@ namespace BRABEDOR.PlanoNegocio.BR
             #endregion
 
             // Closing the document writes the PDF to the stream, so the file is not complete until
-            // this runs.
+            // this runs. The library leaves the stream open: it is closed here.
             document.Close();
+            stream.Close();
         }
 
         private void GerarDados(){
