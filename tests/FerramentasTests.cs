@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.BR;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.UI;
+using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.UI.Properties;
 using iTextSharp.text.pdf;
 using Xunit;
@@ -215,12 +216,19 @@ namespace BRABEDOR.PlanoNegocio.Tests
         }
 
         [Fact]
-        public void VerificacaoListaResumoVazio()
+        public void VerificacaoListaResumoVazioEEnvioOEmpreendimentoVazio()
         {
             FrmMain main = PlanoAberto("Padaria Aurora");
             MethodInfo verificar = typeof(FrmMain).GetMethod("verificarPlanoToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic);
             string texto = Mensagem(() => verificar.Invoke(main, new object[] { null, EventArgs.Empty }));
             Assert.Contains("1.1 Resumo dos principais pontos do plano de negócio", texto);
+
+            // 1.1 filled on its screen: 1.3 is still empty, and "Enviar" says so.
+            UctResumo resumo = new UctResumo();
+            Mostrar(resumo);
+            Campo<TextBox>(resumo, "rtbResumo").Text = "Fornada de madrugada";
+            Sair(resumo);
+            Assert.Contains(Resources.nodo1_3, Executar(main, "backEnviarPlano"));
             main.Hide();
         }
 

@@ -84,7 +84,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
 
             string aviso = Mensagem(() => Sair(tela));
 
-            Assert.Contains("obrigatório", aviso);
+            Assert.Equal("O campo \"Faça um resumo dos principais pontos do seu plano\" é de preenchimento obrigatório.", aviso);
             Assert.False(Preenchido("1.1 Resumo dos principais pontos do plano de negócio"));
         }
     }

@@ -61,20 +61,16 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 if (rtbResumo.Text.Equals(""))
                 {
                     //Avisa que o campo é obrigatório
-                    MessageBox.Show(Util.msgCampoObrigatorio(rtbResumo.Text), Resources.preenchimentoObrigatorioCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Util.msgCampoObrigatorio(lblConteudo.Text), Resources.preenchimentoObrigatorioCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                     //Atualiza status preenchimento
                     Status_Preenchimento_tela status_prenchimento = new Status_Preenchimento_tela();
-                    // The empty case resets only nodo1_1; nodo1_3 keeps whatever status it had.
                     status_prenchimento.CriarAtualizarStatusPreenchimento(Resources.nodo1_1, false, Resources.raizSumario);
                 }
                 else
                 {
                     Status_Preenchimento_tela status_prenchimento = new Status_Preenchimento_tela();
                     status_prenchimento.CriarAtualizarStatusPreenchimento(Resources.nodo1_1, true, Resources.raizSumario);
-                    // A filled summary also marks nodo1_3 complete, so this screen updates both
-                    // entries under raizSumario.
-                    status_prenchimento.CriarAtualizarStatusPreenchimento(Resources.nodo1_3, true, Resources.raizSumario);
                 }
                 // This runs in both branches, so an empty summary is still saved after the
                 // warning.
