@@ -123,7 +123,11 @@ namespace BRABEDOR.PlanoNegocio.BR
             grafico.AxisChange();
 
             //Carrega a imagem do gráfico pronta.
-            return grafico.GetImage();
+            System.Drawing.Image imagem = grafico.GetImage();
+            // The control is made on the caller's thread (an export's worker); left undisposed,
+            // Mono paints it later in that thread's message boxes, which then never show.
+            grafico.Dispose();
+            return imagem;
         }
 
         private static Double GetMaxGrafico(Double[] valores)
@@ -223,7 +227,9 @@ namespace BRABEDOR.PlanoNegocio.BR
             myPane.Border.Color = System.Drawing.Color.FromArgb(224, 224, 224);
             grafico.AxisChange();
             grafico.Left = 0;
-            return grafico.GetImage();
+            System.Drawing.Image imagem = grafico.GetImage();
+            grafico.Dispose();
+            return imagem;
         }
 
         private static System.Drawing.Color veriricaCorPizza(int indiceCor, String TituloGrafico)
