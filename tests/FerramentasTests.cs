@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.BR;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.UI;
+using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.UI.Properties;
 using iTextSharp.text.pdf;
 using Xunit;
@@ -52,12 +53,19 @@ namespace BRABEDOR.PlanoNegocio.Tests
         }
 
         /// <summary>
-        /// A summary, the company, a product and its revenue projection (750 a month) entered.
+        /// A summary and the company entered; 5.5 lists no products.
         /// </summary>
         private static void Preencher()
         {
             new SumarioExecutivo().CriaResumoPlanoNegocio("Fornada de madrugada");
             new Empreendimento().CriaEmpreendimento("Padaria Aurora Ltda", "12345678000199");
+        }
+
+        /// <summary>
+        /// A product and its revenue projection (750 a month) entered.
+        /// </summary>
+        private static void Vender()
+        {
             System.Data.DataRow produto = new Produto().BuscaListaProdutos().NewRow();
             produto["ds_produto"] = "Brioche";
             produto["nm_quantidade"] = 300;
@@ -167,6 +175,12 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Directory.CreateDirectory(pasta);
             FieldInfo arquivo = typeof(FrmMain).GetField("arquivo", BindingFlags.Instance | BindingFlags.NonPublic);
 
+            // With no products, the month boxes of 5.8 are empty.
+            arquivo.SetValue(main, Path.Combine(pasta, "plano.doc"));
+            Assert.Equal(Resources.exportarPlanoNegocio, Executar(main, "backGerarDOC"));
+            Assert.Contains("Padaria Aurora", File.ReadAllText(Path.Combine(pasta, "plano.doc"), Encoding.GetEncoding(1252)));
+
+            Vender();
             arquivo.SetValue(main, Path.Combine(pasta, "plano.pdf"));
             Assert.Equal(Resources.exportarPlanoNegocio, Executar(main, "backGerarPDF"));
             string texto = TextoPdf(Path.Combine(pasta, "plano.pdf"));
@@ -174,10 +188,6 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.Contains("Fornada de madrugada", texto);
             // The year's revenue, computed by screen 5.5.
             Assert.Contains("R$ 9.000,00", texto);
-
-            arquivo.SetValue(main, Path.Combine(pasta, "plano.doc"));
-            Assert.Equal(Resources.exportarPlanoNegocio, Executar(main, "backGerarDOC"));
-            Assert.Contains("Padaria Aurora", File.ReadAllText(Path.Combine(pasta, "plano.doc"), Encoding.GetEncoding(1252)));
             main.Hide();
         }
 
@@ -206,12 +216,19 @@ namespace BRABEDOR.PlanoNegocio.Tests
         }
 
         [Fact]
-        public void VerificacaoListaResumoVazio()
+        public void VerificacaoListaResumoVazioEEnvioOEmpreendimentoVazio()
         {
             FrmMain main = PlanoAberto("Padaria Aurora");
             MethodInfo verificar = typeof(FrmMain).GetMethod("verificarPlanoToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic);
             string texto = Mensagem(() => verificar.Invoke(main, new object[] { null, EventArgs.Empty }));
             Assert.Contains("1.1 Resumo dos principais pontos do plano de negócio", texto);
+
+            // 1.1 filled on its screen: 1.3 is still empty, and "Enviar" says so.
+            UctResumo resumo = new UctResumo();
+            Mostrar(resumo);
+            Campo<TextBox>(resumo, "rtbResumo").Text = "Fornada de madrugada";
+            Sair(resumo);
+            Assert.Contains(Resources.nodo1_3, Executar(main, "backEnviarPlano"));
             main.Hide();
         }
 
