@@ -157,9 +157,14 @@ namespace BRABEDOR.PlanoNegocio.Tests
                 socio["ds_percParticipacao"] = 40m;
                 socios.Rows.Add(socio);
             }
-            UctCapitalSocial tela = new UctCapitalSocial(UctCapitalSocial.AreaTelaAtiva.CapitalSocial);
-            Mostrar(tela);
+            // 1.8 opened from the main window's tree, as the user opens it.
+            UI.FrmMain main = new UI.FrmMain("100", cdPlano);
+            main.Show();
+            TreeView arvore = Campo<TreeView>(main, "tlv");
+            arvore.SelectedNode = arvore.Nodes.Find("1.8 Capital Social", true)[0];
+            Control tela = Campo<Panel>(main, "pnlMain").Controls[0];
             DataGridView grade = Campo<DataGridView>(tela, "dgvCapitalSocial");
+            Assert.Equal(2, grade.Rows.Count);
             string aviso = null;
 
             foreach (string percentual in new[] { "70", "60" })
@@ -174,8 +179,11 @@ namespace BRABEDOR.PlanoNegocio.Tests
 
             Assert.Contains("100%", aviso);
             Assert.Equal("100,00 %", Campo<Label>(tela, "lblPercTotal").Text);
+            Assert.Null(Mensagem(() => Sair(tela)));
+            main.Hide();
             ReabrirPlano();
             Assert.Equal(60m, new DadosEmpreendedor().ListarEmpreendedores().Select("ds_nome='Ana'")[0]["ds_percParticipacao"]);
+            Assert.True(Preenchido("1.8 Capital Social"));
         }
 
         [Fact]

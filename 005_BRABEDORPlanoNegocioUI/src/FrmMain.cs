@@ -821,7 +821,7 @@ namespace BRABEDOR.PlanoNegocio.UI
                         TrocarUserControl(new UctEnquadramentoTributario(UctEnquadramentoTributario.TipoTributo.Municipal));
                         break;
                     case "1.8 Capital Social":
-                        TrocarUserControl(new UctCapitalSocial());
+                        TrocarUserControl(new UctCapitalSocial(UctCapitalSocial.AreaTelaAtiva.CapitalSocial));
                         break;
                     case "1.9 Fonte de recursos":
                         TrocarUserControl(new UctFontesRecursos());
