@@ -38,6 +38,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
                 Salvar(dialogo);
             });
 
+            Assert.Equal("Mercado Sol", Campo<DataGridView>(tela, "dgvConcorrentes").Rows[0].Cells["ColEmpresa"].Value);
             ReabrirPlano();
             DataRow concorrente = Assert.Single(new EstudoConcorrentes().ListarConcorrentes().Select("ds_empresa='Mercado Sol'"));
             Assert.Equal("Mercado Sol", concorrente["ds_garantias"]);

@@ -156,9 +156,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
             mFormConcorrentes.ShowDialog(this);
             // The dialog hands back the whole table, which replaces mDataTable.
             this.mDataTable = (DataTable)mFormConcorrentes.Propriedades["dtGrid"];
-            // Set after the dialog closes, so the next binding on page 1 reloads the grid through
-            // verificaInclusao.
-            incluir = 1;
+            // The grid is loaded again from the plan at once, so the saved row shows.
+            atualizaRegInclusao();
         }
 
         private void AtualizaGrid(){
@@ -260,8 +259,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
         }
 
         private void cctButtonIncluir_Click(object sender, EventArgs e) {
-            // Editing sets this to 0 and CadastraEditaRegistro sets it back to 1 after the dialog.
-            // The value decides whether the next binding reloads the grid.
+            // Editing sets this to 0. The value decides whether the next binding reloads the grid.
             incluir = 1;
             CadastraEditaRegistro(false, 0);
             pageCorrente = 1;
