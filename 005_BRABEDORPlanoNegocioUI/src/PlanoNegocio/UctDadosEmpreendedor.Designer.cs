@@ -450,8 +450,11 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             this.ds_cidade,
             this.editar,
             this.excluir});
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(119, 65, 46);
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             this.dgvEmpreendedores.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgvEmpreendedores.GridColor = System.Drawing.Color.WhiteSmoke;
             this.dgvEmpreendedores.Location = new System.Drawing.Point(15, 207);
