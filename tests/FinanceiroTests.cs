@@ -229,6 +229,53 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.Equal(90m, new ProjecaoReceitas().BuscaProjecaoCustosComercializacao().Rows[0]["Mes1"]);
         }
 
+        /// <summary>
+        /// Two bakers at 1.000,00 plus 50% in charges (5.9) and a van of 60.000,00 over 5 years
+        /// (5.10) are fixed costs of 3.000,00 and 1.000,00 a month from the first opening of 5.11.
+        /// </summary>
+        [Fact]
+        public void CustoFixoSomaSalariosEDepreciacaoECustoIncluidoRenomeado()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Padaria", out cdPlano, out cdUsuario);
+            DataRow pessoal = new NecessidadePessoal().ListarPessoal().NewRow();
+            pessoal["ds_cargo"] = "Padeiro";
+            pessoal["ds_qualificacao"] = "";
+            pessoal["nm_qtd_empregados"] = 2;
+            pessoal["nm_salario_mensal"] = 1000m;
+            pessoal["nm_vlr_encargos_sociais"] = 50m;
+            new NecessidadePessoal().CriarPessoal(pessoal);
+            DataRow bem = new EstimativaInvestimentoFixo().ListarBem().NewRow();
+            bem["nm_grupo_bem"] = 4;
+            bem["ds_descricao_bem"] = "Furgão";
+            bem["nm_quantidade"] = 1;
+            bem["nm_valor_unitario"] = 60000m;
+            new EstimativaInvestimentoFixo().CriarBem(bem);
+            UctEstimativaCustoFixoMensal tela = new UctEstimativaCustoFixoMensal(cdPlano);
+            Mostrar(tela);
+            Assert.Equal("R$ 4.000,00", Campo<Label>(tela, "lblTotal").Text);
+
+            NoDialogo<FrmEstimativaCustoFixoMensal>(Campo<Button>(tela, "btnIncluir").PerformClick, dialogo =>
+            {
+                Campo<TextBox>(dialogo, "txtDescricao").Text = "Internet";
+                Campo<MyTextBox>(dialogo, "txtValor").Text = "100,00";
+                Campo<Button>(dialogo, "btnSalvar").PerformClick();
+            });
+            bool renomeavel = false;
+            NoDialogo<FrmEstimativaCustoFixoMensal>(() => Clicar(Campo<DataGridView>(tela, "dgv"), 3, 0), dialogo =>
+            {
+                TextBox descricao = Campo<TextBox>(dialogo, "txtDescricao");
+                renomeavel = descricao.Enabled;
+                descricao.Text = "Internet fibra";
+                Campo<Button>(dialogo, "btnSalvar").PerformClick();
+            });
+
+            Assert.True(renomeavel);
+            Assert.Equal("R$ 4.100,00", Campo<Label>(tela, "lblTotal").Text);
+            ReabrirPlano();
+            Assert.Equal("Internet fibra", new EstimativaCustoFixoMensal().BuscarEstimativaCustoFixoMensal().Select("cd_custo = -17")[0]["ds_descricao"]);
+        }
+
         [Fact]
         public void TaxaDoSimplesEditadaNaGrade()
         {

@@ -252,9 +252,9 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
         /// </summary>
         private void BloquearEdicaoCustosPadroes()
         {
-            // A cd_custo of 16 or less marks a standard cost. Its description stays locked, and
-            // the value gets tab order 1 and the focus.
-            if (int.Parse(dt.Rows[indexEdicao]["cd_custo"].ToString()) <= 16)
+            // A cd_custo from -16 to -1 marks a standard cost (added ones are -17, -18, ...). Its
+            // description stays locked, and the value gets tab order 1 and the focus.
+            if (int.Parse(dt.Rows[indexEdicao]["cd_custo"].ToString()) >= -16)
             {
                 txtDescricao.Enabled = false;
                 txtDescricao.TabStop = false;

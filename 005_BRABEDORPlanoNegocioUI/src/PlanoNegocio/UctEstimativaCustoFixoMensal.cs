@@ -178,15 +178,14 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 PopulaDataSetCustoPadrao(Convert.ToDecimal("0,00"));
 
                 mDataTable = new EstimativaCustoFixoMensal().BuscarEstimativaCustoFixoMensal();
-                // The total is computed here, before rows 8 and 13 are overwritten, so lblTotal
-                // shows the values as read.
-                CalculaTotal();
 
                 dgv.AutoGenerateColumns = false;
                 // The paging filters below depend on the numero column set here.
                 mDataTable = Util.criaIndice(mDataTable, "numero");
 
                 RecuperaTotalSalariosEncargosDepreciacao();
+                // The total is computed once rows 8 and 13 hold the salaries and the depreciation.
+                CalculaTotal();
 
                 bds.DataSource = mDataTable;
                 dgv.DataSource = bds;
