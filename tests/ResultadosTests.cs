@@ -58,9 +58,10 @@ namespace BRABEDOR.PlanoNegocio.Tests
         {
             PlanoComVendas(265m);
             Projecao("R", 1000m);
-            Projecao("A", 400m);
-            Projecao("C", 70m);
-            Projecao("F", 265m);
+            // Saved by 5.8, 5.7 and 5.11 before the costs changed: the screen brings them up to date.
+            Projecao("A", 300m);
+            Projecao("C", 50m);
+            Projecao("F", 200m);
             UctDemonstrativoResultado tela = new UctDemonstrativoResultado();
             Mostrar(tela);
             Sair(tela);
@@ -81,9 +82,10 @@ namespace BRABEDOR.PlanoNegocio.Tests
         {
             PlanoComVendas(265m);
             Projecao("R", 1000m);
-            Projecao("A", 400m);
-            Projecao("C", 70m);
-            Projecao("F", 265m);
+            // Saved by 5.8, 5.7 and 5.11 before the costs changed: the screen brings them up to date.
+            Projecao("A", 300m);
+            Projecao("C", 50m);
+            Projecao("F", 200m);
             DataRow investimento = new InvestimentosPreOperacionais().ListarInvestimento().NewRow();
             investimento["ds_investimento"] = "Reforma";
             investimento["nm_valor"] = 6360m;

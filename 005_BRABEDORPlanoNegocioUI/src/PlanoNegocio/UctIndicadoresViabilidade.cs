@@ -32,6 +32,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         public UctIndicadoresViabilidade(string titulo)
         {
             InitializeComponent();
+            // The statement brings the projections of 5.7, 5.8 and 5.11 up to date.
+            new UctDemonstrativoResultado();
             PreencheIndicadores();
             MostraIndicador(Math.Max(0, Array.IndexOf(titulos, titulo)));
         }
