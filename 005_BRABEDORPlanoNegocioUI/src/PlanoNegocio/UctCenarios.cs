@@ -153,6 +153,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         /// </summary>
         private void PreencherGrid()
         {
+            // Rows 1 to 7 are written anew under the revenue row, each once.
+            while (dgvCenarios.Rows.Count > 1) dgvCenarios.Rows.RemoveAt(1);
+
             //Custos variáveis totais.
             dgvCenarios.Rows.Insert(1, "2. Custos variáveis totais", "", "", "", "", "", "");
 
@@ -212,15 +215,15 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         }
 
         /// <summary>
-        /// Inserts a revenue row at index 0; existing rows are not removed. An empty percentage is
-        /// taken as 1, so revenue 10.000,00 gives 9.900,00 pessimista and 10.100,00 otimista.
+        /// Writes the revenue row (index 0) again. An empty percentage is taken as 1, so revenue
+        /// 10.000,00 gives 9.900,00 pessimista and 10.100,00 otimista.
         /// </summary>
         private void atualizaPrimeiraLinhaGrid()
         {
             if (percPessimista == "") percPessimista = "1";
             if (percOtimista == "") percOtimista = "1";
 
-            dgvCenarios.Rows.Insert(0, "1. Receita total com vendas",
+            dgvCenarios.Rows[0].SetValues("1. Receita total com vendas",
                                                 this.recValorProv,
                                                 "100,00",
                                                 (Convert.ToDecimal(this.recValorProv.Substring(2)) - Convert.ToDecimal(this.recValorProv.Substring(2)) * Convert.ToDecimal(this.percPessimista) / 100).ToString("n2"),
@@ -540,8 +543,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                         InitResultadoOtimista();
                         break;
                 }
-                // Cost rows are inserted at indexes 1 to 7 first, and the revenue row then goes in
-                // at index 0 above them.
+                // Cost rows 1 to 7 are written again first, then the revenue row 0 above them.
                 PreencherGrid();
                 atualizaPrimeiraLinhaGrid();
 
