@@ -156,8 +156,11 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
             mFormConcorrentes.ShowDialog(this);
             // The dialog hands back the whole table, which replaces mDataTable.
             this.mDataTable = (DataTable)mFormConcorrentes.Propriedades["dtGrid"];
-            // The grid is loaded again from the plan at once, so the saved row shows.
+            // The grid is loaded again from the plan and laid out at once, so the saved row shows
+            // (under Mono no DataBindingComplete follows the reload).
+            incluir = 0;
             atualizaRegInclusao();
+            dgvConcorrentes_DataBindingComplete(dgvConcorrentes, null);
         }
 
         private void AtualizaGrid(){
