@@ -136,9 +136,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 // folder.
                 if (arquivoLayout.Exists)
                 {
-                    // Image.FromFile keeps the file locked until the image is disposed.
-                    // ExcluiImagem disposes it before deleting for this reason.
-                    this.pcbAnexo.Image = Image.FromFile(arquivoLayout.ToString());
+                    // Read through .NET, as it is saved: Image.FromFile hands the path to GDI+ as
+                    // it is, and under Mono the backslashes then do not lead into ANEXO.
+                    this.pcbAnexo.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(arquivoLayout.ToString())));
 
                     //Validação
                     new Status_Preenchimento_tela().CriarAtualizarStatusPreenchimento(Properties.Resources.nodo4_1, true, Properties.Resources.nomeRaizPlanoOperacional);
@@ -190,12 +190,15 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                             ExcluiImagem();
 
                             // ExcluiImagem has already released and deleted the old file, so the
-                            // save below can write to the same path. Image.Save without a format
-                            // keeps the picked image's own format, even under the ".jpg" name.
+                            // save below can write to the same path. RawFormat keeps the picked
+                            // image's own format, even under the ".jpg" name.
                             pcbAnexo.Image = Image.FromFile(imagemAnexo.FileName);
 
                             //Salva o arquivo na pasta designada
-                            pcbAnexo.Image.Save(this.CAMINHO_PASTA_BRABEDOR + this.NOME_ARQUIVO_LAYOUT);
+                            // Through a FileStream: Image.Save with a path hands it to GDI+ as it
+                            // is, and under Mono the backslashes then become part of a file name.
+                            using (FileStream arquivo = new FileStream(this.CAMINHO_PASTA_BRABEDOR + this.NOME_ARQUIVO_LAYOUT, FileMode.Create))
+                                pcbAnexo.Image.Save(arquivo, pcbAnexo.Image.RawFormat);
 
                             //Validação
                             new Status_Preenchimento_tela().CriarAtualizarStatusPreenchimento(Properties.Resources.nodo4_1, true, Properties.Resources.nomeRaizPlanoOperacional);
