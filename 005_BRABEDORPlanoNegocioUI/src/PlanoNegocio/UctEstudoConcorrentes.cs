@@ -157,9 +157,11 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
                 // The dialog hands back the whole table, which replaces mDataTable.
                 this.mDataTable = (DataTable)mFormConcorrentes.Propriedades["dtGrid"];
             }
-            // Set after the dialog closes, so the next binding on page 1 reloads the grid through
-            // verificaInclusao.
-            incluir = 1;
+            // The grid is loaded again from the plan and laid out at once, so the saved row shows
+            // (under Mono no DataBindingComplete follows the reload).
+            incluir = 0;
+            atualizaRegInclusao();
+            dgvConcorrentes_DataBindingComplete(dgvConcorrentes, null);
         }
 
         private void AtualizaGrid(){
@@ -261,8 +263,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
         }
 
         private void cctButtonIncluir_Click(object sender, EventArgs e) {
-            // Editing sets this to 0 and CadastraEditaRegistro sets it back to 1 after the dialog.
-            // The value decides whether the next binding reloads the grid.
+            // Editing sets this to 0. The value decides whether the next binding reloads the grid.
             incluir = 1;
             CadastraEditaRegistro(false, 0);
             pageCorrente = 1;
