@@ -23,7 +23,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             InitializeComponent();
             // 5.7, 5.8 and 5.11 save their projections when created: so they are up to date here.
-            new UctEstimativaCustoComercializacao(); new UctApuracaoCustos(); new UctEstimativaCustoFixoMensal(BaseForm.BaseForm.Cd_plano);
+            new UctEstimativaCustoComercializacao();
+            new UctApuracaoCustos();
+            new UctEstimativaCustoFixoMensal(BaseForm.BaseForm.Cd_plano);
             PreencheDemonstrativo();
             PreencheResultadoPeriodos();
         }
