@@ -180,6 +180,10 @@ namespace BRABEDOR.PlanoNegocio.Tests
 
             Assert.Contains("100%", aviso);
             Assert.Equal("100,00 %", Campo<Label>(tela, "lblPercTotal").Text);
+            // A click on an edit cell makes it the current cell: the grid keeps its Nº column in view.
+            grade.CurrentCell = grade.Rows[1].Cells[5];
+            Application.DoEvents();
+            Assert.True(grade.Columns["NumSequecial"].Displayed);
             Assert.Null(Mensagem(() => Sair(tela)));
             main.Hide();
             ReabrirPlano();

@@ -304,6 +304,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             this.cd_empreendedor.Name = "cd_empreendedor";
             this.cd_empreendedor.ReadOnly = true;
             this.cd_empreendedor.Visible = false;
+            // Narrow although hidden: Mono counts hidden columns' widths when it scrolls a clicked
+            // cell into view, and with the default width a click on Editar scrolled Nº out of sight.
+            this.cd_empreendedor.Width = 5;
             // 
             // NumSequecial
             // 
