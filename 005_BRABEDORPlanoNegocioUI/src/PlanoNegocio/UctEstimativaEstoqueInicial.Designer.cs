@@ -537,10 +537,12 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             this.editar.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCellsExceptHeader;
             this.editar.HeaderText = "";
             this.editar.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.edit_small;
+            // At least the width of its image: Mono sizes this column to the rows shown when it lays
+            // the grid out (5 pixels with none), and rows added later left it so.
+            this.editar.MinimumWidth = 22;
             this.editar.Name = "editar";
             this.editar.ReadOnly = true;
             this.editar.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            // The width of its image: Mono does not size this column to its cells.
             this.editar.Width = 22;
             // 
             // excluir
@@ -548,6 +550,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             this.excluir.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCellsExceptHeader;
             this.excluir.HeaderText = "";
             this.excluir.Image = global::BRABEDOR.PlanoNegocio.UI.Properties.Resources.delete_small;
+            this.excluir.MinimumWidth = 22;
             this.excluir.Name = "excluir";
             this.excluir.ReadOnly = true;
             this.excluir.Width = 22;
