@@ -101,6 +101,9 @@ namespace BRABEDOR.PlanoNegocio.Tests
                 Salvar(dialogo);
             });
 
+            // The added term shows at once, above the total bar.
+            DataGridView grade = Campo<DataGridView>(tela, "dgvPasso1");
+            Assert.True(Campo<Label>(tela, "lblTotalPasso1").Top >= grade.Top + grade.ColumnHeadersHeight + grade.Rows[0].Height);
             Assert.Equal("30 dias", Campo<Label>(tela, "lblDiasPasso1").Text);
             ReabrirPlano();
             Assert.Equal(30, new CapitalMinimo().GeraMediaPorConta(0));

@@ -2177,7 +2177,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                     lblDiasPasso1.Text = totalContasReceber + " dias";
                     lblPercentualPasso1.Text = SomatorioPercentual(0) + " %";
                     LiberarPasso2();
-                    OcultarRodapePasso1();
+                    // Lays the grid and its footer out for the rows just bound (under Mono no
+                    // DataBindingComplete follows this reload, so an added term hid under the total).
+                    dgvPasso1_DataBindingComplete(dgvPasso1, null);
                     break;
 
                 case TABPAGES.PASSO2:
@@ -2192,7 +2194,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                     lblDiasPasso2.Text = totalContasPagar + " dias";
                     lblPercentualPasso2.Text = SomatorioPercentual(1) + " %";
                     LiberarPasso3();
-                    OcultarRodapePasso2();
+                    dgvPasso2_DataBindingComplete(dgvPasso2, null);
                     break;
 
                 case TABPAGES.PASSO3:
