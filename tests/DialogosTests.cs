@@ -101,6 +101,9 @@ namespace BRABEDOR.PlanoNegocio.Tests
                 Salvar(dialogo);
             });
 
+            // The added term shows at once, above the total bar.
+            DataGridView grade = Campo<DataGridView>(tela, "dgvPasso1");
+            Assert.True(Campo<Label>(tela, "lblTotalPasso1").Top >= grade.Top + grade.ColumnHeadersHeight + grade.Rows[0].Height);
             Assert.Equal("30 dias", Campo<Label>(tela, "lblDiasPasso1").Text);
             ReabrirPlano();
             Assert.Equal(30, new CapitalMinimo().GeraMediaPorConta(0));
@@ -180,6 +183,10 @@ namespace BRABEDOR.PlanoNegocio.Tests
 
             Assert.Contains("100%", aviso);
             Assert.Equal("100,00 %", Campo<Label>(tela, "lblPercTotal").Text);
+            // A click on an edit cell makes it the current cell: the grid keeps its Nº column in view.
+            grade.CurrentCell = grade.Rows[1].Cells[5];
+            Application.DoEvents();
+            Assert.True(grade.Columns["NumSequecial"].Displayed);
             Assert.Null(Mensagem(() => Sair(tela)));
             main.Hide();
             ReabrirPlano();
