@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.UI.Formularios;
@@ -271,9 +272,12 @@ namespace BRABEDOR.PlanoNegocio.Tests
                 dialogo.Disposed += delegate { descartado = true; };
                 aviso = Mensagem(() => Salvar(dialogo));
             });
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
-            GC.Collect();
+            // The collection runs on another thread while this one dispatches messages, so that a
+            // finalizer that waits for the window's thread can't hold the test.
+            Thread coleta = new Thread(() => { GC.Collect(); GC.WaitForPendingFinalizers(); GC.Collect(); });
+            coleta.Start();
+            while (coleta.IsAlive)
+                Application.DoEvents();
 
             Assert.Contains("obrigatório", aviso);
             Assert.True(descartado);

@@ -377,6 +377,10 @@ namespace BRABEDOR.PlanoNegocio.UI
             }
         }
 
+        /// <summary>
+        /// The workers show their messages on the window's thread (Invoke): under Mono a message
+        /// box shown from the worker's thread can stay hidden and hold the worker.
+        /// </summary>
         private void backGerarPDF_DoWork(object sender, DoWorkEventArgs e)
         {
             try
@@ -390,7 +394,7 @@ namespace BRABEDOR.PlanoNegocio.UI
             {
                 FecharProgressoExportacao();
                 arquivoExportado = false;
-                MessageBox.Show(Resources.erroExportarPlanoNegocio, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                Invoke((MethodInvoker)(() => MessageBox.Show(Resources.erroExportarPlanoNegocio, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand)));
             }
         }
 
@@ -456,13 +460,13 @@ namespace BRABEDOR.PlanoNegocio.UI
                 arquivoExportado = false;
                 // A COMException gets its own message, Resources.fecharWord, separate from the
                 // general export error.
-                MessageBox.Show(Resources.fecharWord, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                Invoke((MethodInvoker)(() => MessageBox.Show(Resources.fecharWord, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand)));
             }
             catch (Exception)
             {
                 FecharProgressoExportacao();
                 arquivoExportado = false;
-                MessageBox.Show(Resources.erroExportarPlanoNegocio, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                Invoke((MethodInvoker)(() => MessageBox.Show(Resources.erroExportarPlanoNegocio, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand)));
             }
         }
         #endregion
@@ -709,7 +713,7 @@ namespace BRABEDOR.PlanoNegocio.UI
             catch (System.Net.Mail.SmtpException erroSmtp)
             {
                 enviouPlano = false;
-                MessageBox.Show("Falha ao enviar o plano de negócio por E-mail! " + erroSmtp.Message, Properties.Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                Invoke((MethodInvoker)(() => MessageBox.Show("Falha ao enviar o plano de negócio por E-mail! " + erroSmtp.Message, Properties.Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Hand)));
             }
         }
 
@@ -746,8 +750,8 @@ namespace BRABEDOR.PlanoNegocio.UI
             ArrayList arlCampo = VerificarPlanoNegocio();
             if (arlCampo.Capacity > 0)
             {
-                MessageBox.Show("O Plano de negócio a ser enviado apresentou campo(s) obrigatórios(s) sem preenchimento.\n" +
-                                Util.msgCampoObrigatorio(arlCampo), Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                Invoke((MethodInvoker)(() => MessageBox.Show("O Plano de negócio a ser enviado apresentou campo(s) obrigatórios(s) sem preenchimento.\n" +
+                                Util.msgCampoObrigatorio(arlCampo), Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Asterisk)));
             }
             else
             {
