@@ -291,6 +291,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
 
             Assert.Equal(new[] { "Você deseja excluir o Plano de Negócio Padaria?" }, ComArquivo(() => Clicar(grade, 8, 1), null));
             Assert.Equal(1, grade.Rows.Count);
+            Assert.Equal(grade.Top + grade.ColumnHeadersHeight + grade.Rows[0].Height + 5, Campo<Button>(lista, "btnCriarPlano").Top);
             string pasta = Path.Combine(Application.StartupPath, "PLANOS", "90000000001", padaria);
             Assert.False(Directory.Exists(pasta));
 

@@ -467,6 +467,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // Columns are defined by hand, so only fields named in DataPropertyName are shown.
             this.dgv.AutoGenerateColumns = false;
             this.dgv.DataSource = this.bds;
+            // Under Mono no DataBindingComplete follows a reload (after a delete or an import), so
+            // the buttons are placed below the last row here too.
+            dgv_DataBindingComplete(dgv, null);
 
             //Adiciona checkbox ao cabeçalho
             this.ckBox.Size = new Size(20, 27);
