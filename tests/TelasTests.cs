@@ -87,5 +87,25 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.Equal("O campo \"Faça um resumo dos principais pontos do seu plano\" é de preenchimento obrigatório.", aviso);
             Assert.False(Preenchido("1.1 Resumo dos principais pontos do plano de negócio"));
         }
+
+        [Fact]
+        public void LocalizacaoCorrigidaMarcadaAoSairDeNovo()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            UctLocalizacaoNegocio tela = new UctLocalizacaoNegocio();
+            Mostrar(tela);
+            Campo<System.Windows.Forms.TextBox>(tela, "txtEndereco").Text = "Rua A, 10";
+            Campo<System.Windows.Forms.TextBox>(tela, "txtCidade").Text = "Brasília";
+            Campo<System.Windows.Forms.ComboBox>(tela, "cmbEstado").SelectedItem = "DF";
+            Campo<System.Windows.Forms.MaskedTextBox>(tela, "txtTel1").Text = "6133334444";
+            Campo<System.Windows.Forms.RichTextBox>(tela, "rtbConsideracoes").Text = "Perto do metrô";
+
+            Assert.NotNull(Mensagem(() => Sair(tela)));
+            Campo<System.Windows.Forms.TextBox>(tela, "txtBairro").Text = "Asa Sul";
+            Assert.Null(Mensagem(() => Sair(tela)));
+
+            Assert.True(Preenchido("3.5 Localização do negócio"));
+        }
     }
 }

@@ -185,6 +185,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
             //Verificando se os campos obrigatórios não estão vazios
             ArrayList lista = verificaCamposObrigatorios();
+            finalizado = true;
 
             // An ArrayList built with the parameterless constructor has Capacity 0 and only grows
             // on its first Add, so this test is true only when at least one required field was
