@@ -1179,6 +1179,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // lblLinkSite
             // 
             this.lblLinkSite.ActiveLinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(38)))), ((int)(((byte)(152)))), ((int)(((byte)(182)))));
+            this.lblLinkSite.AutoSize = true;
             this.lblLinkSite.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLinkSite.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.lblLinkSite.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(38)))), ((int)(((byte)(152)))), ((int)(((byte)(182)))));
@@ -1192,7 +1193,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // UctMapa
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.lblLinkSite);
             this.Controls.Add(this.lblDF);
             this.Controls.Add(this.lblMA5);
