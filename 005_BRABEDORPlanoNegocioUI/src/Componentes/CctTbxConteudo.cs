@@ -36,6 +36,17 @@ namespace BRABEDOR.PlanoNegocio.UI.Componentes
     }
 
     /// <summary>
+    /// Under Mono, text set before the handle exists stays wrapped at the default width; raising
+    /// SizeChanged once the handle exists makes TextBoxBase wrap it again at the box's width.
+    /// </summary>
+    /// <param name="e">Dados do evento.</param>
+    protected override void OnHandleCreated(System.EventArgs e)
+    {
+      base.OnHandleCreated(e);
+      this.OnSizeChanged(e);
+    }
+
+    /// <summary>
     /// Configura a aparência padrão do componente.
     /// </summary>
     private void InitializeComponent()

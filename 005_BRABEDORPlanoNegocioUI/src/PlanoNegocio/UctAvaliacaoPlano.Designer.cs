@@ -49,7 +49,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             this.pcbOcultar = new System.Windows.Forms.PictureBox();
             this.pnlTabPage = new System.Windows.Forms.Panel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.rtbAvaliacao = new System.Windows.Forms.TextBox();
+            this.rtbAvaliacao = new BRABEDOR.PlanoNegocio.UI.Componentes.CctTbxConteudo();
             this.pcbBarra = new System.Windows.Forms.PictureBox();
             this.pnlHeader.SuspendLayout();
             this.pnlExemplo.SuspendLayout();
@@ -270,6 +270,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // rtbAvaliacao
             // 
             this.rtbAvaliacao.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rtbAvaliacao.ForeColor = System.Drawing.SystemColors.WindowText;
             this.rtbAvaliacao.Location = new System.Drawing.Point(15, 22);
             this.rtbAvaliacao.MaxLength = 0;
             this.rtbAvaliacao.Multiline = true;
@@ -347,6 +348,6 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private System.Windows.Forms.PictureBox pcbBarra;
         private System.Windows.Forms.Panel pnlTabPage;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.TextBox rtbAvaliacao;
+        private BRABEDOR.PlanoNegocio.UI.Componentes.CctTbxConteudo rtbAvaliacao;
     }
 }
