@@ -31,8 +31,8 @@ namespace ValroNix
                 GraphicsUnit g = GraphicsUnit.Display;
                 RectangleF boundsF = Image.GetBounds(ref g);
 
-                // The whole image is stretched into the clip rectangle, not the client area.
-                pe.Graphics.DrawImage(Image, pe.ClipRectangle, boundsF.Left, boundsF.Top, boundsF.Width, boundsF.Height, g, imageAtts);
+                // The whole image is stretched into the client area.
+                pe.Graphics.DrawImage(Image, ClientRectangle, boundsF.Left, boundsF.Top, boundsF.Width, boundsF.Height, g, imageAtts);
             }
         }
     }
