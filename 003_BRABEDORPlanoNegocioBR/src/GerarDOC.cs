@@ -64,6 +64,7 @@ namespace BRABEDOR.PlanoNegocio.BR
         {
             //O caminho do arquivo servirá para a gravação do mesmo
             caminhoDOCGerado = caminhoArquivo;
+            bool concluido = false;
 
             try
             {
@@ -107,6 +108,7 @@ namespace BRABEDOR.PlanoNegocio.BR
 
                 CriarTermoAceitacao();
 
+                concluido = true;
             }
             catch (System.Runtime.InteropServices.COMException)
             {
@@ -121,22 +123,40 @@ namespace BRABEDOR.PlanoNegocio.BR
                 // This runs in finally, so the document is saved to the chosen path even when a
                 // section throws, holding whatever had been written up to that point; the
                 // exception then still reaches the caller.
-                docWord.SaveAs(caminhoArquivo, 
-                           Missing.Value,Missing.Value,Missing.Value,Missing.Value,
-                           Missing.Value,Missing.Value,Missing.Value,Missing.Value,
-                           Missing.Value,Missing.Value,Missing.Value,Missing.Value,
-                           Missing.Value,Missing.Value,Missing.Value);
-                // Quit, dropping the references and the two collect/finalizer passes release the
-                // COM wrappers, so the Word process can exit instead of staying alive in the
-                // background.
-                msWord.Quit(ref objMiss, ref objMiss, ref objMiss);
+                try
+                {
+                    if (docWord != null)
+                    {
+                        docWord.SaveAs(caminhoArquivo, 
+                               Missing.Value,Missing.Value,Missing.Value,Missing.Value,
+                               Missing.Value,Missing.Value,Missing.Value,Missing.Value,
+                               Missing.Value,Missing.Value,Missing.Value,Missing.Value,
+                               Missing.Value,Missing.Value,Missing.Value);
+                    }
+                }
+                catch (Exception)
+                {
+                    // A save error is raised only when no earlier error is already on its way
+                    // to the caller.
+                    if (concluido)
+                    {
+                        throw;
+                    }
+                }
+                finally
+                {
+                    // Quit, dropping the references and the two collect/finalizer passes release the
+                    // COM wrappers, so the Word process can exit instead of staying alive in the
+                    // background.
+                    msWord.Quit(ref objMiss, ref objMiss, ref objMiss);
 
-                docWord = null;
-                msWord = null;
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
+                    docWord = null;
+                    msWord = null;
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                }
             }
         }
 
