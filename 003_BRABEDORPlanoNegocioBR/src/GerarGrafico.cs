@@ -8,8 +8,8 @@ namespace BRABEDOR.PlanoNegocio.BR
     public class GerarGrafico
     {
         /// <summary>
-        /// Three slice shades per palette; veriricaCorPizza indexes these arrays, so a pie with
-        /// more than three positive slices throws IndexOutOfRangeException.
+        /// Three slice shades per palette; veriricaCorPizza indexes these arrays, repeating the
+        /// shades when a pie has more than three positive slices.
         /// </summary>
         private static System.Drawing.Color[] colorsVermelho = new System.Drawing.Color[3]{
             System.Drawing.Color.FromArgb(247,99,83),
@@ -239,11 +239,11 @@ namespace BRABEDOR.PlanoNegocio.BR
             // blue.
             if (TituloGrafico == "DESCRIÇÃO DOS INVESTIMENTOS")
             {
-                cor = colorsVermelho[indiceCor];
+                cor = colorsVermelho[indiceCor % colorsVermelho.Length];
             }
             else
             {
-                cor = colorsAzul[indiceCor];
+                cor = colorsAzul[indiceCor % colorsAzul.Length];
             }
             return cor;
         }        
