@@ -2235,9 +2235,9 @@ namespace BRABEDOR.PlanoNegocio.BR
 
 
 
-            // This reads the last row before the count check, so an empty table throws here. That
-            // last row is printed as one merged cell across the year columns.
-            DataRow drPBEAanoEsperado = dt.Rows[dt.Rows.Count - 1];
+            // With no rows there is no last row, and only the header is returned. That last row is
+            // printed as one merged cell across the year columns.
+            DataRow drPBEAanoEsperado = dt.Rows.Count > 0 ? dt.Rows[dt.Rows.Count - 1] : null;
 
             if (dt.Rows.Count > 0)
             {
@@ -2955,8 +2955,7 @@ namespace BRABEDOR.PlanoNegocio.BR
         #region TRATAMENTO PAGINAS
         /// <summary>
         /// args[0] is the output and args[1..] are the input files. Page sizes and rotations are
-        /// kept. Any exception is swallowed, so a failed concatenation leaves no file and raises no
-        /// error.
+        /// kept. Any exception is rethrown to the caller.
         /// </summary>
         public void ConcatPDF(String[] args)
         {
@@ -3011,6 +3010,7 @@ namespace BRABEDOR.PlanoNegocio.BR
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
