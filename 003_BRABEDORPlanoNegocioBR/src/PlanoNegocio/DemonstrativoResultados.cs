@@ -43,6 +43,10 @@ namespace BRABEDOR.PlanoNegocio.BR.PlanoNegocio
                     // Columns are added inside the loop, before their first assignment, so
                     // endTable can be created from the still-empty table.
                     demonstrativo.Columns.Add(str);
+                    // A period left blank in any projection stays blank in the result.
+                    if (string.IsNullOrEmpty(temp.Rows[0][str].ToString()) || string.IsNullOrEmpty(temp2.Rows[0][str].ToString())
+                        || string.IsNullOrEmpty(temp3.Rows[0][str].ToString()) || string.IsNullOrEmpty(temp4.Rows[0][str].ToString()))
+                        continue;
                     endTable[str] = Convert.ToDecimal(temp.Rows[0][str]) -
                         (Convert.ToDecimal(temp2.Rows[0][str]) + (Convert.ToDecimal(temp3.Rows[0][str])))
                         - Convert.ToDecimal(temp4.Rows[0][str]);
