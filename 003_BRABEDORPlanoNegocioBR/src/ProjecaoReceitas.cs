@@ -149,11 +149,11 @@ namespace BRABEDOR.PlanoNegocio.BR
                 // Year 2 is the year-1 sum grown by the yearly percentage, so 12000 at 10 gives
                 // 13200, and year 3 is then 14520.
                 if (!String.IsNullOrEmpty(dr["Ano2"].ToString())) dr["Ano2"] = (dValorComCrescimento + (dValorComCrescimento * (decimal)dr["taxaCrescimentoAno"] / 100));
-                // Each year compounds from the previous column; an empty year is skipped and the
-                // next one is computed from whatever is in the column it reads.
-                if(!String.IsNullOrEmpty(dr["Ano3"].ToString())) dr["Ano3"] = ((decimal)dr["Ano2"] + ((decimal)dr["Ano2"] * (decimal)dr["taxaCrescimentoAno"] / 100));
-                if(!String.IsNullOrEmpty(dr["Ano4"].ToString())) dr["Ano4"] = ((decimal)dr["Ano3"] + ((decimal)dr["Ano3"] * (decimal)dr["taxaCrescimentoAno"] / 100));
-                if(!String.IsNullOrEmpty(dr["Ano5"].ToString())) dr["Ano5"] = ((decimal)dr["Ano4"] + ((decimal)dr["Ano4"] * (decimal)dr["taxaCrescimentoAno"] / 100));
+                // Each year compounds from the previous column; an empty year is skipped, and so is
+                // a year whose previous column is empty.
+                if(!String.IsNullOrEmpty(dr["Ano3"].ToString()) && !String.IsNullOrEmpty(dr["Ano2"].ToString())) dr["Ano3"] = ((decimal)dr["Ano2"] + ((decimal)dr["Ano2"] * (decimal)dr["taxaCrescimentoAno"] / 100));
+                if(!String.IsNullOrEmpty(dr["Ano4"].ToString()) && !String.IsNullOrEmpty(dr["Ano3"].ToString())) dr["Ano4"] = ((decimal)dr["Ano3"] + ((decimal)dr["Ano3"] * (decimal)dr["taxaCrescimentoAno"] / 100));
+                if(!String.IsNullOrEmpty(dr["Ano5"].ToString()) && !String.IsNullOrEmpty(dr["Ano4"].ToString())) dr["Ano5"] = ((decimal)dr["Ano4"] + ((decimal)dr["Ano4"] * (decimal)dr["taxaCrescimentoAno"] / 100));
             }
 
             // The row is saved after the derived columns are written, so the stored values are the
@@ -229,21 +229,21 @@ namespace BRABEDOR.PlanoNegocio.BR
                 // ArgumentOutOfRangeException, and any column whose name starts with "Mes" is
                 // added to the year-1 sum.
                 if (coluna.ColumnName.Substring(0, 3).Equals("Mes"))
-                    ValorTotalAno += Convert.ToDouble(projecoes.Rows[0][coluna.ColumnName].ToString());
+                    ValorTotalAno += ConverteValor(projecoes.Rows[0][coluna.ColumnName]);
             }
 
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 1", Convert.ToDouble(projecoes.Rows[0]["Mes1"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 2", Convert.ToDouble(projecoes.Rows[0]["Mes2"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 3", Convert.ToDouble(projecoes.Rows[0]["Mes3"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 4", Convert.ToDouble(projecoes.Rows[0]["Mes4"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 5", Convert.ToDouble(projecoes.Rows[0]["Mes5"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 6", Convert.ToDouble(projecoes.Rows[0]["Mes6"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 7", Convert.ToDouble(projecoes.Rows[0]["Mes7"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 8", Convert.ToDouble(projecoes.Rows[0]["Mes8"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 9", Convert.ToDouble(projecoes.Rows[0]["Mes9"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 10", Convert.ToDouble(projecoes.Rows[0]["Mes10"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 11", Convert.ToDouble(projecoes.Rows[0]["Mes11"].ToString())));
-            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 12", Convert.ToDouble(projecoes.Rows[0]["Mes12"].ToString())));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 1", ConverteValor(projecoes.Rows[0]["Mes1"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 2", ConverteValor(projecoes.Rows[0]["Mes2"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 3", ConverteValor(projecoes.Rows[0]["Mes3"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 4", ConverteValor(projecoes.Rows[0]["Mes4"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 5", ConverteValor(projecoes.Rows[0]["Mes5"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 6", ConverteValor(projecoes.Rows[0]["Mes6"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 7", ConverteValor(projecoes.Rows[0]["Mes7"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 8", ConverteValor(projecoes.Rows[0]["Mes8"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 9", ConverteValor(projecoes.Rows[0]["Mes9"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 10", ConverteValor(projecoes.Rows[0]["Mes10"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 11", ConverteValor(projecoes.Rows[0]["Mes11"])));
+            listaValores.Add(new GerarGrafico.DadosGrafico("Mês 12", ConverteValor(projecoes.Rows[0]["Mes12"])));
             // Year 1 is the sum of the month columns, shown after the twelve month bars, so 12
             // months of 1000 give 12000.
             listaValores.Add(new GerarGrafico.DadosGrafico("Ano 1", ValorTotalAno));
@@ -279,6 +279,12 @@ namespace BRABEDOR.PlanoNegocio.BR
                 return GerarGrafico.GerarGraficoBarra("APURAÇÃO DE CUSTOS", String.Empty, String.Empty, listaValores);
             else
                 return null;
+        }
+
+        private static double ConverteValor(object valor)
+        {
+            string texto = valor.ToString();
+            return String.IsNullOrEmpty(texto) ? 0 : Convert.ToDouble(texto);
         }
     }
 }
