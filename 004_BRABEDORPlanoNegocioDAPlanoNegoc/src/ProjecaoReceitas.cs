@@ -222,7 +222,7 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
                     else if (c.Name.Substring(3) == "Mes1")
                     {
                         dt.Columns.Add("Mes1", System.Type.GetType("System.Decimal"));
-                        newDr[c.Name.Substring(3)] = Convert.ToDecimal(c.Text);
+                        newDr[c.Name.Substring(3)] = string.IsNullOrEmpty(c.Text) ? 0 : Convert.ToDecimal(c.Text);
                     }
                 }
                 dt.Columns.Add("tipoProjecao", System.Type.GetType("System.String"));
