@@ -12,14 +12,15 @@ namespace BRABEDOR.PlanoNegocio.DA.PlanoNegocio
 	public class Status_Preenchimento_tela
 	{
 		/// <summary>
-		/// Collects the child node names of the requested root. It is never cleared, so on a reused
-		/// instance the names accumulate across calls.
+		/// Collects the child node names of the requested root. It is cleared before each root is
+		/// loaded, so names do not carry over between calls.
 		/// </summary>
 		private ArrayList nodos = new ArrayList();
 		///<summary> Seta os nodos de cada nodo-raiz da arvore de navegação
 		///</summary>
 		private void CriarArrayList(string nomeRaiz)
 		{
+			nodos.Clear();
 			switch (nomeRaiz)
 			{
 				case "1. Sumário Executivo":
