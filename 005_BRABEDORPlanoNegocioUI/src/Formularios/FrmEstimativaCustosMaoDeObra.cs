@@ -246,7 +246,8 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
     {
       // An empty box counts as 0 here, so a missing percentage is reported by the required-field
       // check rather than by this limit.
-      decimal porcentagemDigitada = txtEncargosSociais.Text == "" ? 0 : Convert.ToDecimal(txtEncargosSociais.Text);
+      decimal porcentagemDigitada;
+      if (txtEncargosSociais.Text == "" || !decimal.TryParse(txtEncargosSociais.Text, out porcentagemDigitada)) porcentagemDigitada = 0;
       decimal cemPorcento = 100;
 
       // Exactly 100 is accepted; only values strictly above 100 are rejected.
