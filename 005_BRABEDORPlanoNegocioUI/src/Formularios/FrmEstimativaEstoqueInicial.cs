@@ -28,6 +28,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
         private Button btnCancelar;
         private IContainer components = null;
         private int indexEdicao = 0;
+        private bool materialAtualizado;
         /// <summary>
         /// True edits the existing rows of dtGrid, while false inserts new ones.
         /// </summary>
@@ -111,6 +112,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
         private void AtualizaMaterialNaPaginacao()
         {
+            this.materialAtualizado = false;
             ArrayList array = this.verificaCamposObrigatorios();
             if (array.Capacity == 0)
             {
@@ -123,6 +125,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                     // dtGrid is assigned again because dt may have been replaced by the table
                     // returned from criaIndice.
                     this.Propriedades["dtGrid"] = this.dt;
+                    this.materialAtualizado = true;
                 }
                 catch (Exception ex)
                 {
@@ -152,7 +155,17 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                     }
                     else
                     {
-                        int material = Convert.ToInt32(estimativaEstoqueInicial.CriarMaterial(this.criaDataRowParaGravarNoXML())["cd_material"]);
+                        DataRow novaLinha = this.criaDataRowParaGravarNoXML();
+                        int material;
+                        try
+                        {
+                            material = Convert.ToInt32(estimativaEstoqueInicial.CriarMaterial(novaLinha)["cd_material"]);
+                        }
+                        catch
+                        {
+                            this.dt.Rows.Remove(novaLinha);
+                            throw;
+                        }
                         // In insert mode criaDataRowParaGravarNoXML has just appended the new row,
                         // so the last row is the one that receives the key returned by
                         // CriarMaterial.
@@ -220,6 +233,10 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 // The current row is saved before the index moves, because
                 // criaDataRowParaGravarNoXML writes into Rows[indexEdicao].
                 AtualizaMaterialNaPaginacao();
+                if (!this.materialAtualizado)
+                {
+                    return;
+                }
                 indexEdicao--;
                 IniciaEdicao(indexEdicao);
             }
@@ -230,6 +247,10 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
             if (indexEdicao != this.dt.Rows.Count - 1)
             {
                 AtualizaMaterialNaPaginacao();
+                if (!this.materialAtualizado)
+                {
+                    return;
+                }
                 indexEdicao++;
                 IniciaEdicao(indexEdicao);
             }
