@@ -522,6 +522,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 			ArrayList retorno = this.verificaCamposObrigatorios();
 			if (retorno.Count == 0)
 			{
+				object[] valoresAnteriores = this.TIPOEDICAO ? this.dt.Rows[this.indexEdicao].ItemArray : null;
 				try
 				{
 					EstimativaInvestimentoFixo investimentoFixo = new EstimativaInvestimentoFixo();
@@ -534,7 +535,17 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 					}
 					else
 					{
-						int codigoValor = Convert.ToInt32(investimentoFixo.CriarBem(this.criaDataRowParaGravarNoXML())["cd_bem"]);
+						DataRow novaLinha = this.criaDataRowParaGravarNoXML();
+						int codigoValor;
+						try
+						{
+							codigoValor = Convert.ToInt32(investimentoFixo.CriarBem(novaLinha)["cd_bem"]);
+						}
+						catch
+						{
+							this.dt.Rows.Remove(novaLinha);
+							throw;
+						}
 						// criaDataRowParaGravarNoXML appended the new row at the end of dt, so the
 						// last row is the one that receives the id.
 						this.dt.Rows[this.dt.Rows.Count - 1]["cd_bem"] = codigoValor;
@@ -556,6 +567,10 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 				}
 				catch (Exception ex)
 				{
+					if (this.TIPOEDICAO == true)
+					{
+						this.RestauraLinhaEdicao(valoresAnteriores);
+					}
 					MessageBox.Show(this, Properties.Resources.mensagemErroAlteracoes, Properties.Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
@@ -592,6 +607,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 			ArrayList retorno = this.verificaCamposObrigatorios();
 			if (retorno.Count == 0)
 			{
+				object[] valoresAnteriores = this.dt.Rows[this.indexEdicao].ItemArray;
 				try
 				{
 					EstimativaInvestimentoFixo investimentoFixo = new EstimativaInvestimentoFixo();
@@ -605,6 +621,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 				}
 				catch (Exception ex)
 				{
+					this.RestauraLinhaEdicao(valoresAnteriores);
 					MessageBox.Show(this, Properties.Resources.mensagemErroAlteracoes + " - " + ex.ToString(), Properties.Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return false;
 				}
@@ -622,7 +639,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 			if (this.TIPOEDICAO == true)
 			{
 				// Values are written into the row before the business call. If that call fails,
-				// the row in dt still holds the new values.
+				// the caller restores the previous values in dt.
 				this.dt.Rows[this.indexEdicao]["ds_descricao_bem"] = this.txtDescricao.Text;
 				this.dt.Rows[this.indexEdicao]["nm_quantidade"] = this.txtQuantidade.Text;
 				this.dt.Rows[this.indexEdicao]["nm_valor_unitario"] = this.txtValor.Text;
@@ -671,6 +688,16 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 			}
 
 			return (int)BRABEDOR.PlanoNegocio.DA.Enumerador.enumGrupoBens.Imoveis;
+		}
+
+		private void RestauraLinhaEdicao(object[] valoresAnteriores)
+		{
+			DataRow linha = this.dt.Rows[this.indexEdicao];
+			foreach (string coluna in new string[] { "ds_descricao_bem", "nm_quantidade", "nm_valor_unitario", "nm_grupo_bem", "ds_grupo_bem", "nm_total" })
+			{
+				int indice = this.dt.Columns.IndexOf(coluna);
+				linha[indice] = valoresAnteriores[indice];
+			}
 		}
 
 		private void lblSalvarIncluir_Click(object sender, EventArgs e)
