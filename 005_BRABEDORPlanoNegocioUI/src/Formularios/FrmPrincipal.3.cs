@@ -43,6 +43,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                     this.pbxPlanoFinanceiroMini.Image = Resources.ico_check_bkg_blue;
                     // This uses the same handler as the mini item panel, because a click on the
                     // PictureBox does not reach the panel under it.
+                    this.pbxPlanoFinanceiroMini.Click -= new EventHandler(pnlItemPlanoFinanceiroMini_Click);
                     this.pbxPlanoFinanceiroMini.Click += new EventHandler(pnlItemPlanoFinanceiroMini_Click);
                 }
 
@@ -51,7 +52,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 // throws instead of returning no rows. Any matching row marks the item as filled.
                 rows = mDataTable.Select("[5.1 Estimativa de investimentos fixos]=true");
                 if (rows.Length > 0)
-                    pnlEstimativaInvestimento.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaInvestimento_Click)));
+                    AdicionarIconeCheck(pnlEstimativaInvestimento, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaInvestimento_Click)));
                 else
                     for (int i = 0; i < pnlEstimativaInvestimento.Controls.Count; i++)
                         if (pnlEstimativaInvestimento.Controls[i] is PictureBox)
@@ -69,7 +70,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.2.1 Estimativa de Estoque Inicial]=true");
                 if (rows.Length > 0)
-                    pnlEstoqueInicial.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstoqueInicial_Click)));
+                    AdicionarIconeCheck(pnlEstoqueInicial, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstoqueInicial_Click)));
                 else
                     for (int i = 0; i < pnlEstoqueInicial.Controls.Count; i++)
                         if (pnlEstoqueInicial.Controls[i] is PictureBox)
@@ -80,7 +81,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.2.2 Caixa Mínimo]=true");
                 if (rows.Length > 0)
-                    pnlCaixaMinimo.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlCaixaMinimo_Click)));
+                    AdicionarIconeCheck(pnlCaixaMinimo, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlCaixaMinimo_Click)));
                 else
                     for (int i = 0; i < pnlCaixaMinimo.Controls.Count; i++)
                         if (pnlCaixaMinimo.Controls[i] is PictureBox)
@@ -91,7 +92,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.3 Investimentos pré-operacionais]=true");
                 if (rows.Length > 0)
-                    pnlInvestimentosPreOperacionais.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlInvestimentosPreOperacionais_Click)));
+                    AdicionarIconeCheck(pnlInvestimentosPreOperacionais, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlInvestimentosPreOperacionais_Click)));
                 else
                     for (int i = 0; i < pnlInvestimentosPreOperacionais.Controls.Count; i++)
                         if (pnlInvestimentosPreOperacionais.Controls[i] is PictureBox)
@@ -102,7 +103,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.4 Investimento total (resumo)]=true");
                 if (rows.Length > 0)
-                    pnlInvestimentoTotal.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlInvestimentoTotal_Click)));
+                    AdicionarIconeCheck(pnlInvestimentoTotal, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlInvestimentoTotal_Click)));
                 else
                     for (int i = 0; i < pnlInvestimentoTotal.Controls.Count; i++)
                         if (pnlInvestimentoTotal.Controls[i] is PictureBox)
@@ -113,7 +114,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.5 Estimativa do faturamento mensal da empresa]=true");
                 if (rows.Length > 0)
-                    pnlEstimativaFaturamento.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaFaturamento_Click)));
+                    AdicionarIconeCheck(pnlEstimativaFaturamento, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaFaturamento_Click)));
                 else
                     for (int i = 0; i < pnlEstimativaFaturamento.Controls.Count; i++)
                         if (pnlEstimativaFaturamento.Controls[i] is PictureBox)
@@ -124,7 +125,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.6 Estimativa do custo unitário de matéria prima, materiais diretos e terceirizações]=true");
                 if (rows.Length > 0)
-                    pnlEstimativaCustoUnitario.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustoUnitario_Click)));
+                    AdicionarIconeCheck(pnlEstimativaCustoUnitario, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustoUnitario_Click)));
                 else
                     for (int i = 0; i < pnlEstimativaCustoUnitario.Controls.Count; i++)
                         if (pnlEstimativaCustoUnitario.Controls[i] is PictureBox)
@@ -135,7 +136,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.7 Estimativas de custos de comercialização]=true");
                 if (rows.Length > 0)
-                    pnlEstimativaCustoComercializacao.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustoComercializacao_Click)));
+                    AdicionarIconeCheck(pnlEstimativaCustoComercializacao, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustoComercializacao_Click)));
                 else
                     for (int i = 0; i < pnlEstimativaCustoComercializacao.Controls.Count; i++)
                         if (pnlEstimativaCustoComercializacao.Controls[i] is PictureBox)
@@ -146,7 +147,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.8 Apuração do custo dos materiais diretos e/ou mercadorias vendidas]=true");
                 if (rows.Length > 0)
-                    pnlApurcaoCusto.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlApurcaoCusto_Click)));
+                    AdicionarIconeCheck(pnlApurcaoCusto, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlApurcaoCusto_Click)));
                 else
                     for (int i = 0; i < pnlApurcaoCusto.Controls.Count; i++)
                         if (pnlApurcaoCusto.Controls[i] is PictureBox)
@@ -157,7 +158,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.9 Estimativas dos custos com mão-de-obra]=true");
                 if (rows.Length > 0)
-                    pnlEstimativaCustoMaoObra.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustoMaoObra_Click)));
+                    AdicionarIconeCheck(pnlEstimativaCustoMaoObra, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustoMaoObra_Click)));
                 else
                     for (int i = 0; i < pnlEstimativaCustoMaoObra.Controls.Count; i++)
                         if (pnlEstimativaCustoMaoObra.Controls[i] is PictureBox)
@@ -168,7 +169,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.10 Estimativas dos custos com depreciação]=true");
                 if (rows.Length > 0)
-                    pnlEstimativaCustoDepreciacao.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustoDepreciacao_Click)));
+                    AdicionarIconeCheck(pnlEstimativaCustoDepreciacao, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustoDepreciacao_Click)));
                 else
                     for (int i = 0; i < pnlEstimativaCustoDepreciacao.Controls.Count; i++)
                         if (pnlEstimativaCustoDepreciacao.Controls[i] is PictureBox)
@@ -179,7 +180,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.11 Estimativas dos custos fixos operacionais mensais]=true");
                 if (rows.Length > 0)
-                    pnlEstimativaCustosFixos.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustosFixos_Click)));
+                    AdicionarIconeCheck(pnlEstimativaCustosFixos, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlEstimativaCustosFixos_Click)));
                 else
                     for (int i = 0; i < pnlEstimativaCustosFixos.Controls.Count; i++)
                         if (pnlEstimativaCustosFixos.Controls[i] is PictureBox)
@@ -190,7 +191,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.12 Demonstrativo de resultados]=true");
                 if (rows.Length > 0)
-                    pnlDemonstrativoResultados.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlDemonstrativoResultados_Click)));
+                    AdicionarIconeCheck(pnlDemonstrativoResultados, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlDemonstrativoResultados_Click)));
                 else
                     for (int i = 0; i < pnlDemonstrativoResultados.Controls.Count; i++)
                         if (pnlDemonstrativoResultados.Controls[i] is PictureBox)
@@ -201,7 +202,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                 rows = mDataTable.Select("[5.13 Indicadores de viabilidade]=true");
                 if (rows.Length > 0)
-                    pnlIndicadoresViabilidade.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlIndicadoresViabilidade_Click)));
+                    AdicionarIconeCheck(pnlIndicadoresViabilidade, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlIndicadoresViabilidade_Click)));
                 else
                     for (int i = 0; i < pnlIndicadoresViabilidade.Controls.Count; i++)
                         if (pnlIndicadoresViabilidade.Controls[i] is PictureBox)
@@ -236,13 +237,14 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                     //Altera para o icone do Check selecionado para o Icone do Construção de Cenários.
                     this.pbxConstrucaoCenariosMini.Image = Resources.ico_check_bkg_blue;
+                    this.pbxConstrucaoCenariosMini.Click -= new EventHandler(pnlItemConstrucaoCenariosMini_Click);
                     this.pbxConstrucaoCenariosMini.Click += new EventHandler(pnlItemConstrucaoCenariosMini_Click);
                 }
 
                 // Like the Plano Financeiro items, this matches the column by its exact name.
                 rows = mDataTable.Select("[6.1 Ações Preventivas e Corretivas]=true");
                 if (rows.Length > 0)
-                    pnlAcoesPreventivaCorretivas.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlAcoesPreventivaCorretivas_Click)));
+                    AdicionarIconeCheck(pnlAcoesPreventivaCorretivas, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlAcoesPreventivaCorretivas_Click)));
                 else
                     for (int i = 0; i < pnlAcoesPreventivaCorretivas.Controls.Count; i++)
                         if (pnlAcoesPreventivaCorretivas.Controls[i] is PictureBox)
@@ -280,6 +282,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                     //Altera para o icone do Check selecionado para o Icone da Avaliação Estratégica.
                     this.pbxAvaliacaoEstrategicaMini.Image = Resources.ico_check_bkg_blue;
+                    this.pbxAvaliacaoEstrategicaMini.Click -= new EventHandler(pnlItemAvaliacaoEstrategicaMini_Click);
                     this.pbxAvaliacaoEstrategicaMini.Click += new EventHandler(pnlItemAvaliacaoEstrategicaMini_Click);
                 }
 
@@ -287,7 +290,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 // F.O.F.A.
                 rows = mDataTable.Select("[7.1 Análise da Matriz F.O.F.A.]=true");
                 if (rows.Length > 0)
-                    pnlAnaliseMatrizFOFA.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlAnaliseMatrizFOFA_Click)));
+                    AdicionarIconeCheck(pnlAnaliseMatrizFOFA, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlAnaliseMatrizFOFA_Click)));
                 else
                     for (int i = 0; i < pnlAnaliseMatrizFOFA.Controls.Count; i++)
                         if (pnlAnaliseMatrizFOFA.Controls[i] is PictureBox)
@@ -321,13 +324,14 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
 
                     //Altera para o icone do Check selecionado para o Icone da Avaliação do Plano de Negócio.
                     this.pbxAvaliacaoPlanoNegocioMini.Image = Resources.ico_check_bkg_blue;
+                    this.pbxAvaliacaoPlanoNegocioMini.Click -= new EventHandler(pnlItemAvaliacaoPlanoNegociosMini_Click);
                     this.pbxAvaliacaoPlanoNegocioMini.Click += new EventHandler(pnlItemAvaliacaoPlanoNegociosMini_Click);
                 }
 
                 // The column name must match the DataTable column exactly.
                 rows = mDataTable.Select("[8.1 Avaliação]=true");
                 if (rows.Length > 0)
-                    pnlAvalicao.Controls.Add(CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlAvalicao_Click)));
+                    AdicionarIconeCheck(pnlAvalicao, CriarIconeCheck(Resources.ico_check_bkg_gray, new System.Drawing.Point(10, 3), new EventHandler(pnlAvalicao_Click)));
                 else
                     for (int i = 0; i < pnlAvalicao.Controls.Count; i++)
                         if (pnlAvalicao.Controls[i] is PictureBox)
@@ -358,6 +362,18 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
             pxbx.Click += eventHandler;
 
             return pxbx;
+        }
+
+        private void AdicionarIconeCheck(Panel pnl, PictureBox icone)
+        {
+            for (int i = pnl.Controls.Count - 1; i >= 0; i--)
+                if (pnl.Controls[i] is PictureBox)
+                {
+                    Control antigo = pnl.Controls[i];
+                    pnl.Controls.RemoveAt(i);
+                    antigo.Dispose();
+                }
+            pnl.Controls.Add(icone);
         }
 
         /// <summary>
