@@ -569,6 +569,10 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 // later failed export from showing the success message.
                 arquivoExportado = false;
             }
+            else if (e.Error == null && e.Result is string)
+            {
+                MessageBox.Show((string)e.Result, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void backGerarPDF_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -603,9 +607,8 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
             }
             catch (Exception)
             {
-                FecharProgressoExportacao();
                 arquivoExportado = false;
-                MessageBox.Show(Resources.erroExportarPlanoNegocio, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Result = Resources.erroExportarPlanoNegocio;
             }
 
         }
@@ -621,6 +624,10 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 // Reset for the same reason as the PDF export, because both workers share the
                 // flag.
                 arquivoExportado = false;
+            }
+            else if (e.Error == null && e.Result is string)
+            {
+                MessageBox.Show((string)e.Result, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -647,15 +654,13 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
             }
             catch (System.Runtime.InteropServices.COMException)
             {
-                FecharProgressoExportacao();
                 arquivoExportado = false;
-                MessageBox.Show(Resources.fecharWord, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Result = Resources.fecharWord;
             }
             catch (Exception)
             {
-                FecharProgressoExportacao();
                 arquivoExportado = false;
-                MessageBox.Show(Resources.erroExportarPlanoNegocio, Resources.mensagemErroGravacaoCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Result = Resources.erroExportarPlanoNegocio;
             }               
         }
 
