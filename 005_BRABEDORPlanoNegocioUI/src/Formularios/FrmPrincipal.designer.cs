@@ -54,9 +54,11 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
         #endregion
 
         #region MouseHover
+        private static readonly ToolTip toolTipMenuMiniCompartilhado = new ToolTip();
+
         private static void AdicionarToolTip(Object sender, String texto)
         {
-            var toolTip = new ToolTip();
+            var toolTip = toolTipMenuMiniCompartilhado;
             var control = (Control)sender;
             toolTip.SetToolTip(control, texto);
         }
