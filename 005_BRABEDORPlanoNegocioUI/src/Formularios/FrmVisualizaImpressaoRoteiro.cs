@@ -52,6 +52,15 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
       // Landscape is needed because the five columns run from oLeft + 10 to past oLeft + 1050.
       this.roteiro.DefaultPageSettings.Landscape = true;
       this.roteiro.PrintPage += new PrintPageEventHandler(this.roteiro_PrintPage);
+      this.roteiro.BeginPrint += new PrintEventHandler(this.roteiro_BeginPrint);
+    }
+
+    /// <summary>
+    /// Reinicia a linha corrente no inicio de cada impressão.
+    /// </summary>
+    private void roteiro_BeginPrint(object sender, PrintEventArgs e)
+    {
+      iCurrentIndex = 0;
     }
 
     /// <summary>
@@ -279,10 +288,11 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
         #region .: Desenho das caixas da página :.
 
      
-        // When the running height passes MarginBounds.Height - 100, the loop stops before drawing
-        // this row and before advancing iCurrentIndex, so the row is printed first on the next
-        // page.
-        if ((ev.MarginBounds.Height - 100) < soma)
+        // When the bottom of this row, measured from y = 130 and including the gaps, passes
+        // MarginBounds.Height - 100, the loop stops before drawing this row and before advancing
+        // iCurrentIndex, so the row is printed first on the next page. The first row of a page is
+        // always drawn.
+        if (recOque.Y > 130 && (ev.MarginBounds.Height - 100) < (recOque.Y - 130 + sizeContraint))
         {
           ev.HasMorePages = true;
           break;
