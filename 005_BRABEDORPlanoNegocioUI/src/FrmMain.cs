@@ -744,6 +744,7 @@ namespace BRABEDOR.PlanoNegocio.UI
         private void backEnviarPlano_DoWork(object sender, DoWorkEventArgs e)
         {
             GerarPDF obj = null;
+            enviouPlano = false;
 
             // Nothing is sent while any required field is empty. The message lists what is
             // missing.
