@@ -465,6 +465,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 MessageBox.Show(this, BRABEDOR.PlanoNegocio.UI.Properties.Resources.mensagemErroAlteracoes, BRABEDOR.PlanoNegocio.UI.Properties.Resources.tituloMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 new Status_Preenchimento_tela().CriarAtualizarStatusPreenchimento(BRABEDOR.PlanoNegocio.UI.Properties.Resources.nodo7_1, false, BRABEDOR.PlanoNegocio.UI.Properties.Resources.nomeRaizAvaliacaoEstrategica);
                 Application.Exit();
+                return;
             }
             if (campos.Capacity > 0)
             {
