@@ -2034,6 +2034,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         {
             if (dtAux.Rows.Count == 0) return;
 
+            string filtroPagina = bds.Filter;
+            bds.Filter = "";
             dtAux = ((System.Data.DataRowView)(bds.Current)).Row.Table.DefaultView.ToTable();
 
             dtAux = BR.Util.criaIndice(dtAux, "Numero");
@@ -2041,6 +2043,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             bds.DataSource = dtAux;
 
             dgv.DataSource = bds;
+            bds.Filter = filtroPagina;
         }
 
         #endregion
@@ -2271,7 +2274,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 hRow += row.Height;
             }
 
-            dgvPasso1.Height = hRow;
+            dgvPasso1.Height = hRow - dgvPasso1.Location.Y;
 
             this.lblTotalPasso1.Location = new Point(lblTotalPasso1.Location.X, hRow);
             this.lblPercentualPasso1.Location = new Point(lblPercentualPasso1.Location.X, hRow);
@@ -2325,7 +2328,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 hRow += row.Height;
             }
 
-            dgvPasso2.Height = hRow;
+            dgvPasso2.Height = hRow - dgvPasso2.Location.Y;
 
             lblTotalPasso2.Location = new Point(lblTotalPasso2.Location.X, hRow);
             lblPercentualPasso2.Location = new Point(lblPercentualPasso2.Location.X, hRow);
@@ -2380,7 +2383,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 hRow += row.Height;
             }
 
-            dgvRecursosEmpresa.Height = hRow;
+            dgvRecursosEmpresa.Height = hRow - dgvRecursosEmpresa.Location.Y;
         }
 
         private void AtualizarGridRecursosTerceiros()
@@ -2394,7 +2397,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 hRow += row.Height;
             }
 
-            dgvRecursosTerceiros.Height = hRow;
+            dgvRecursosTerceiros.Height = hRow - dgvRecursosTerceiros.Location.Y;
         }
 
         private void pbxIndicador_Paint(object sender, PaintEventArgs e)
@@ -2498,9 +2501,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private void atualizaRegExclusaoPasso1()
         {
             int totPagesAuxPasso1 = totPagesPasso1;
+            dtAux = new BR.PlanoNegocio.CapitalMinimo().BuscaTabelaPorConta(0);
             totRegistrosPasso1 = totalizarRegistrosGridPasso1();
             atualizarRegistrosGridPasso1();
-            if (totPagesPasso1 == pageCorrentePasso1)
+            if (totPagesPasso1 < pageCorrentePasso1)
             {
                 if ((totPagesAuxPasso1 != totPagesPasso1) && (pageCorrentePasso1 != 1))
                 {
@@ -2675,9 +2679,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private void atualizaRegExclusaoPasso2()
         {
             int totPagesAuxPasso2 = totPagesPasso2;
+            dtAux = new BR.PlanoNegocio.CapitalMinimo().BuscaTabelaPorConta(1);
             totRegistrosPasso2 = totalizarRegistrosGridPasso2();
             atualizarRegistrosGridPasso2();
-            if (totPagesPasso2 == pageCorrentePasso2)
+            if (totPagesPasso2 < pageCorrentePasso2)
             {
                 if ((totPagesAuxPasso2 != totPagesPasso2) && (pageCorrentePasso2 != 1))
                 {
