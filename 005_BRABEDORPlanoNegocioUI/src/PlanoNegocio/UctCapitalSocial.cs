@@ -599,7 +599,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             {
                 // Copying the sorted view and renumbering Numero makes the paging filter follow
                 // the user's chosen sort order. Current is only read when there are rows.
-                this.mDataTable = ((DataRowView)this.bdsCapitalSocial.Current).Row.Table.DefaultView.ToTable();
+                DataTable tabelaOrdenada = ((DataRowView)this.bdsCapitalSocial.Current).Row.Table;
+                this.mDataTable = new DataView(tabelaOrdenada, "", tabelaOrdenada.DefaultView.Sort, DataViewRowState.CurrentRows).ToTable();
                 this.mDataTable = Util.criaIndice(this.mDataTable, "Numero");
                 this.bdsCapitalSocial.DataSource = this.mDataTable;
                 this.dgvCapitalSocial.DataSource = this.bdsCapitalSocial;
