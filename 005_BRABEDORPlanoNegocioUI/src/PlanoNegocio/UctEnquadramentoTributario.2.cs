@@ -433,9 +433,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 case TipoTributo.Federal:
                     return (rbnRegimeNormal.Checked || rbnRegimeSimples.Checked || rbnMei.Checked);
                 case TipoTributo.Estadual:
-                    return chkICMS.Checked;
+                    return chkICMS.Checked || rbnMei.Checked || rbnRegimeSimples.Checked;
                 case TipoTributo.Municipal:
-                    return chkISS.Checked;
+                    return chkISS.Checked || rbnMei.Checked || rbnRegimeSimples.Checked;
                 // Nenhum has nothing to choose, so it always counts as filled.
                 case TipoTributo.Nenhum:
                     return true;
