@@ -136,10 +136,13 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // This copies the rows in their displayed order and rebuilds Numero, so the
             // Numero-range paging follows the new sort.
             DataRow row = ((DataRowView) bdsEstimativaCustosMaoDeObra.Current).Row;
+            string filtroPagina = bdsEstimativaCustosMaoDeObra.Filter;
+            bdsEstimativaCustosMaoDeObra.Filter = "";
             mDataTable = (row.Table.DefaultView.ToTable());
             mDataTable = Util.criaIndice(mDataTable, "Numero");
             bdsEstimativaCustosMaoDeObra.DataSource = mDataTable;
             dgvEstimativaCustosMaoDeObra.DataSource = bdsEstimativaCustosMaoDeObra;
+            bdsEstimativaCustosMaoDeObra.Filter = filtroPagina;
         }
 
         private void dgvEstimativaCustosMaoDeObra_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -147,14 +150,14 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // ajusta a altura da grid
             dgvEstimativaCustosMaoDeObra.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
             dgvEstimativaCustosMaoDeObra.AllowUserToResizeRows = false;
-            // The grid has no scrollbars, so its height is set to fit every row. For example, 77 +
+            // The grid has no scrollbars, so its bottom is set below every row. For example, 77 +
             // 30 header + 5 rows × 30 = 257. The footer labels are then moved to that Y.
             int gridHeight = dgvEstimativaCustosMaoDeObra.Location.Y + dgvEstimativaCustosMaoDeObra.ColumnHeadersHeight;
             foreach (DataGridViewRow row in dgvEstimativaCustosMaoDeObra.Rows)
             {
                 gridHeight += row.Height;
             }
-            dgvEstimativaCustosMaoDeObra.Height = gridHeight;
+            dgvEstimativaCustosMaoDeObra.Height = gridHeight - dgvEstimativaCustosMaoDeObra.Location.Y;
 
             cctLblFuncao.Location = new Point(cctLblFuncao.Location.X, gridHeight);
             lblQtdEmpregados.Location = new Point(lblQtdEmpregados.Location.X, gridHeight);
