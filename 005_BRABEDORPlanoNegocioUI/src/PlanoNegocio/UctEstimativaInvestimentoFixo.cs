@@ -146,10 +146,12 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             //Faz a classificação de acordo com a coluna escolhida
             if (dtAux.Rows.Count == 0) return;
 
+            bds.Filter = "";
             dtAux = ((DataRowView)bds.Current).Row.Table.DefaultView.ToTable();
             dtAux = Util.criaIndice(dtAux, "Numero");
             bds.DataSource = dtAux;
             dgv.DataSource = bds;
+            bds.Filter = "Numero > " + pageInicio + " and Numero <= " + pageFim;
         }
         private void dgv_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
@@ -163,7 +165,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // and the buttons go at 197 + 30 + 5 = 232.
             int y = dgv.Location.Y + dgv.ColumnHeadersHeight;
             foreach (DataGridViewRow rw in dgv.Rows) { y += rw.Height; }
-            dgv.Height = y;
+            dgv.Height = y - dgv.Location.Y;
 
             //Atualiza para reajustar os totais da altura da dgv
             lblTotalGeral.Location = new Point(lblTotalGeral.Location.X, y);
@@ -270,9 +272,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private void atualizaRegExclusao()
         {
             int totPageAtual = totPages;
+            dtAux = new EstimativaInvestimentoFixo().BuscaTabelaPorGrupo(0);
             totRegistros = totalizarRegistrosGrid();
             atualizarRegistrosGrid();
-            if (totPages == pageCorrente)
+            if (pageCorrente > totPages)
             {
                 if (totPageAtual != totPages && pageCorrente != 1)
                 {
