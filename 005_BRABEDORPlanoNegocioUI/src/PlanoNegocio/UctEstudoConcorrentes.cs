@@ -206,11 +206,14 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
                 // After a sort, the sorted view is copied into a new table and renumbered, so
                 // Numero follows the displayed order that the paging filter depends on. The row
                 // count check keeps Current from being null.
+                string filtroPagina = bdsConcorrentes.Filter;
+                bdsConcorrentes.Filter = "";
                 mDataTable = ((DataRowView)bdsConcorrentes.Current).Row.Table.DefaultView.ToTable();
                 mDataTable = Util.criaIndice(mDataTable, "Numero");
 
                 bdsConcorrentes.DataSource = mDataTable;
                 dgvConcorrentes.DataSource = bdsConcorrentes;
+                bdsConcorrentes.Filter = filtroPagina;
             }
         }
 
@@ -229,7 +232,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
             }
 
             // Ajusta altura do dataGridView
-            this.dgvConcorrentes.Height = dgvHeight;
+            this.dgvConcorrentes.Height = dgvHeight - dgvConcorrentes.Location.Y;
             dgvHeight += 5;
 
             // Posição do botão de inclusão e da paginação
@@ -293,10 +296,11 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio{
             int totPagesAntigo = totPages;
             totRegistros = totalizarRegistrosGrid();
             atualizarRegistrosGrid();
+            PreencheGrid();
 
             // The grid steps back one page only when the page count changed, the current page
-            // equals the new total, and it is not the first page.
-            if (totPages == pageCorrente)
+            // is past the new total, and it is not the first page.
+            if (pageCorrente > totPages)
             {
                 if (totPagesAntigo != totPages && pageCorrente != 1)
                 {
