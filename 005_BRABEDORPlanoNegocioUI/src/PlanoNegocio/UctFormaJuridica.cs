@@ -49,9 +49,10 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         private void rbnMei_CheckedChanged(object sender, EventArgs e)
         {
             marcaDesmarcaRadioButtons();
-            // CheckedChanged fires on uncheck as well as on check, so this runs both when MEI is
-            // selected and when it is cleared, including while loading.
-            insereEnquadramento();
+            // CheckedChanged fires on uncheck as well as on check, so the regime is inserted only
+            // when MEI is selected, including while loading.
+            if (rbnMei.Checked)
+                insereEnquadramento();
         }
 
         private void rbnEireli_CheckedChanged(object sender, EventArgs e)
