@@ -193,11 +193,14 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 return;
             // DefaultView.ToTable captures the order set by the header click, so Numero is
             // renumbered in that order.
+            string filtroPagina = bds.Filter;
+            bds.Filter = "";
             mDataTable = ((DataRowView)bds.Current).Row.Table.DefaultView.ToTable();
 
             mDataTable = BRABEDOR.PlanoNegocio.BR.Util.criaIndice(mDataTable, "Numero");
             bds.DataSource = mDataTable;
             dgv.DataSource = bds;
+            bds.Filter = filtroPagina;
         }
 
 
@@ -223,7 +226,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             {
                 dgvHeight += row.Height;
             }
-            dgv.Height = dgvHeight;
+            dgv.Height = dgvHeight - dgv.Location.Y;
 
             lblFooterVendas.Location = new Point(lblFooterVendas.Location.X, dgvHeight);
             lblTotal.Location = new Point(lblTotal.Location.X, dgvHeight);
@@ -343,8 +346,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             int totPagesTmp = totPages;
             totRegistros = totalizarRegistrosGrid();
             atualizarRegistrosGrid();
+            PreencheGrid();
 
-            if (totPages == pageCorrente)//estava na última página
+            if (totPagesTmp == pageCorrente)//estava na última página
             {
                 if (totPagesTmp != totPages)//Paginação
                 {
