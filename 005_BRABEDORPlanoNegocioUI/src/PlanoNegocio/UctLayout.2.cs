@@ -338,7 +338,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             {
                 // Only the first dropped file is shown. The plan folder and the completion status
                 // are left unchanged.
+                Image imagemAnterior = PictureBoxBackGround.Image;
                 PictureBoxBackGround.Image = Image.FromFile((e.Data.GetData(DataFormats.FileDrop) as Array).GetValue(0).ToString());
+                if (imagemAnterior != null) imagemAnterior.Dispose();
             }
             catch (Exception exception)
             {
