@@ -1094,10 +1094,9 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                     // ISS
                     var validaAmbitoMunicipal = this.validaParaAmbitoMunicipal();
                     new Status_Preenchimento_tela().CriarAtualizarStatusPreenchimento(Resources.nodo1_7_3, validaAmbitoMunicipal, Resources.raizSumario);
-                    // The first matching cost row's percentage is zeroed every time the check
-                    // passes. This includes Regime Normal with Serviços and ISS both checked, not
-                    // only when ISS is absent.
-                    if (validaAmbitoMunicipal)
+                    // The first matching cost row's percentage is zeroed when the check passes
+                    // and ISS does not apply.
+                    if (validaAmbitoMunicipal && !(rbnRegimeNormal.Checked && chkServicos.Checked && chkISS.Checked))
                     {
                         this.atualizaCustos("ISS");
                     }
@@ -1105,7 +1104,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                     // ICMS
                     var validaAmbitoEstadual = this.validaParaAmbitoEstadual();
                     new Status_Preenchimento_tela().CriarAtualizarStatusPreenchimento(Resources.nodo1_7_2, validaAmbitoEstadual, Resources.raizSumario);
-                    if (validaAmbitoEstadual)
+                    if (validaAmbitoEstadual && !(rbnRegimeNormal.Checked && chkICMS.Checked && (chkAgropecuaria.Checked || chkIndustria.Checked || chkComercio.Checked)))
                     {
                         this.atualizaCustos("ICMS");
                     }
