@@ -258,9 +258,12 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
         private void dgv_Sorted(object sender, EventArgs e)
         {
+            string filtroPagina = bds.Filter;
+            bds.Filter = "";
             mDataTable = ((DataRowView)bds.Current).Row.Table.DefaultView.ToTable();
             bds.DataSource = mDataTable;
             dgv.DataSource = bds;
+            bds.Filter = filtroPagina;
         }
 
         private void dgv_CellClick(object sender, DataGridViewCellEventArgs e)
