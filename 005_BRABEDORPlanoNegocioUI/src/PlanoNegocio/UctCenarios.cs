@@ -241,7 +241,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             // summed height matches what is drawn.
             dgvCenarios.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
             dgvCenarios.AllowUserToResizeRows = false;
-            // Grid height is the header plus every row, offset by the grid's own top. With the
+            // The grid's bottom is below the header and every row, offset by its own top. With the
             // designer values, 74 + 30 + 8 rows of 30 = 344, the Y at which the footer labels are
             // laid out.
             int lDgvCenarios = dgvCenarios.Location.Y + dgvCenarios.ColumnHeadersHeight;
@@ -251,7 +251,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 lDgvCenarios += row.Height;
             }
 
-                this.dgvCenarios.Height = lDgvCenarios;
+                this.dgvCenarios.Height = lDgvCenarios - dgvCenarios.Location.Y;
                 this.cctLblRodapeGrid.Location = new System.Drawing.Point(this.cctLblRodapeGrid.Location.X, lDgvCenarios);
                 this.lblResultValorProv.Location = new System.Drawing.Point(this.lblResultValorProv.Location.X, lDgvCenarios);
                 this.lblResultPercProv.Location = new System.Drawing.Point(this.lblResultPercProv.Location.X, lDgvCenarios);

@@ -901,7 +901,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 locationY = locationY + row.Height;
             }
 
-            dgv.Height = locationY;
+            dgv.Height = locationY - dgv.Location.Y;
 
             cctLblVendas.Location = new Point(cctLblVendas.Location.X, locationY);
             lblTotal.Location = new Point(lblTotal.Location.X, locationY);
