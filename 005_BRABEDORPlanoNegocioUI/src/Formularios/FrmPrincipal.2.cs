@@ -52,6 +52,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                     // The mini icon always gets the blue check when the section flag is set,
                     // together with a click handler that opens the section.
                     pbxSumarioExecutivoMini.Image = Properties.Resources.ico_check_bkg_blue;
+                    pbxSumarioExecutivoMini.Click -= new EventHandler(pnlItemSumarioExecutivoMini_Click);
                     pbxSumarioExecutivoMini.Click += new EventHandler(pnlItemSumarioExecutivoMini_Click);
                 }
 
@@ -62,7 +63,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 {
                     // A filled item gets a gray check at (10, 3) inside its panel. Clicking the
                     // check runs the same handler as clicking the item.
-                    pnlResumo.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlItemSumarioExecutivo_Click)));
+                    AdicionarIconeCheck(pnlResumo, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlItemSumarioExecutivo_Click)));
                 }
                 else
                 {
@@ -86,7 +87,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 {
                     // pnlResumo is also handled by the block above. Because this block runs later,
                     // its add or clear is applied last.
-                    pnlResumo.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlResumo_Click)));
+                    AdicionarIconeCheck(pnlResumo, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlResumo_Click)));
                 }
                 else
                 {
@@ -103,7 +104,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[1.2 Dados dos empreendedores, experiência profissional e atribuições]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlDadosEmpreendedor.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlDadosEmpreendedor_Click)));
+                    AdicionarIconeCheck(pnlDadosEmpreendedor, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlDadosEmpreendedor_Click)));
                 }
                 else
                 {
@@ -120,7 +121,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[1.4 Missão da empresa]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlMissaoEmpresa.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlMissaoEmpresa_Click)));
+                    AdicionarIconeCheck(pnlMissaoEmpresa, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlMissaoEmpresa_Click)));
                 }
                 else
                 {
@@ -137,7 +138,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[1.5 Setores de atividades]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlSetoresAtividades.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlSetoresAtividades_Click)));
+                    AdicionarIconeCheck(pnlSetoresAtividades, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlSetoresAtividades_Click)));
                 }
                 else
                 {
@@ -154,7 +155,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[1.6 Forma Jurídica]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlFormaJuridica.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlFormaJuridica_Click)));
+                    AdicionarIconeCheck(pnlFormaJuridica, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlFormaJuridica_Click)));
                 }
                 else
                 {
@@ -174,7 +175,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 // is removed even if the flag is set.
                 if (resultados.Length > 0 && !verificaEnquadramentoMei())
                 {
-                    pnlEnquadramentoTributario.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEnquadramentoTributario_Click)));
+                    AdicionarIconeCheck(pnlEnquadramentoTributario, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEnquadramentoTributario_Click)));
                 }
                 else
                 {
@@ -191,7 +192,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[1.8 Capital Social]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlCapitalSocial.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlCapitalSocial_Click)));
+                    AdicionarIconeCheck(pnlCapitalSocial, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlCapitalSocial_Click)));
                 }
                 else
                 {
@@ -208,7 +209,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[1.9 Fonte de recursos]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlFonteRecursos.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlFonteRecursos_Click)));
+                    AdicionarIconeCheck(pnlFonteRecursos, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlFonteRecursos_Click)));
                 }
                 else
                 {
@@ -246,13 +247,14 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                         pbxAnaliseMercado.Image = Properties.Resources.ico_check_bkg_blue;
 
                     pbxAnaliseMercadoMini.Image = Properties.Resources.ico_check_bkg_blue;
+                    pbxAnaliseMercadoMini.Click -= new EventHandler(pnlItemAnaliseMercadoMini_Click);
                     pbxAnaliseMercadoMini.Click += new EventHandler(pnlItemAnaliseMercadoMini_Click);
                 }
 
                 resultados = mDataTable.Select("[2.1 Estudo dos clientes]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlEstudoClientes.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstudoClientes_Click)));
+                    AdicionarIconeCheck(pnlEstudoClientes, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstudoClientes_Click)));
                 }
                 else
                 {
@@ -269,7 +271,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[2.2 Estudo dos concorrentes]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlEstudoConcorrentes.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstudoConcorrentes_Click)));
+                    AdicionarIconeCheck(pnlEstudoConcorrentes, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstudoConcorrentes_Click)));
                 }
                 else
                 {
@@ -286,7 +288,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[2.3 Estudo dos fornecedores]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlEstudoFornecedores.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstudoFornecedores_Click)));
+                    AdicionarIconeCheck(pnlEstudoFornecedores, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstudoFornecedores_Click)));
                 }
                 else
                 {
@@ -323,13 +325,14 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                         pbxPlanoMarketing.Image = Properties.Resources.ico_check_bkg_blue;
 
                     pbxPlanoMarketingMini.Image = Properties.Resources.ico_check_bkg_blue;
+                    pbxPlanoMarketingMini.Click -= new EventHandler(pnlItemPlanoMarketingMini_Click);
                     pbxPlanoMarketingMini.Click += new EventHandler(pnlItemPlanoMarketingMini_Click);
                 }
 
                 resultados = mDataTable.Select("[3.1 Descrição dos principais produtos e serviços]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlProdutosServicos.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlProdutosServicos_Click)));
+                    AdicionarIconeCheck(pnlProdutosServicos, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlProdutosServicos_Click)));
                 }
                 else
                 {
@@ -346,7 +349,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[3.2 Preço]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlPreco.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlPreco_Click)));
+                    AdicionarIconeCheck(pnlPreco, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlPreco_Click)));
                 }
                 else
                 {
@@ -363,7 +366,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[3.3 Estratégias promocionais]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlEstrategiasPromocionais.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstrategiasPromocionais_Click)));
+                    AdicionarIconeCheck(pnlEstrategiasPromocionais, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstrategiasPromocionais_Click)));
                 }
                 else
                 {
@@ -380,7 +383,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[3.4 Estrutura de comercialização]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlEstruturaComercializacao.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstruturaComercializacao_Click)));
+                    AdicionarIconeCheck(pnlEstruturaComercializacao, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlEstruturaComercializacao_Click)));
                 }
                 else
                 {
@@ -397,7 +400,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[3.5 Localização do negócio]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlLocalizacaoNegocio.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlLocalizacaoNegocio_Click)));
+                    AdicionarIconeCheck(pnlLocalizacaoNegocio, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlLocalizacaoNegocio_Click)));
                 }
                 else
                 {
@@ -434,13 +437,14 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                         pbxPlanoOperacional.Image = Properties.Resources.ico_check_bkg_blue;
 
                     pbxPlanoOperacionalMini.Image = Properties.Resources.ico_check_bkg_blue;
+                    pbxPlanoOperacionalMini.Click -= new EventHandler(pnlItemPlanoOperacionalMini_Click);
                     pbxPlanoOperacionalMini.Click += new EventHandler(pnlItemPlanoOperacionalMini_Click);
                 }
 
                 resultados = mDataTable.Select("[4.1 Layout]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlLayout.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlLayout_Click)));
+                    AdicionarIconeCheck(pnlLayout, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlLayout_Click)));
                 }
                 else
                 {
@@ -457,7 +461,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[4.2 Capacidade produtiva/comercial/serviços]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlCapacidadeProdutiva.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlCapacidadeProdutiva_Click)));
+                    AdicionarIconeCheck(pnlCapacidadeProdutiva, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlCapacidadeProdutiva_Click)));
                 }
                 else
                 {
@@ -474,7 +478,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[4.3 Processos operacionais]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlProcessosOperacionais.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlProcessosOperacionais_Click)));
+                    AdicionarIconeCheck(pnlProcessosOperacionais, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlProcessosOperacionais_Click)));
                 }
                 else
                 {
@@ -491,7 +495,7 @@ namespace BRABEDOR.PlanoNegocio.UI.Formularios
                 resultados = mDataTable.Select("[4.4 Necessidade de pessoal]=true");
                 if (resultados.Length > 0)
                 {
-                    pnlNecessidadePessoal.Controls.Add(CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlNecessidadePessoal_Click)));
+                    AdicionarIconeCheck(pnlNecessidadePessoal, CriarIconeCheck(Properties.Resources.ico_check_bkg_gray, new Point(10, 3), new EventHandler(pnlNecessidadePessoal_Click)));
                 }
                 else
                 {
