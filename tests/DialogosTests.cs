@@ -46,6 +46,34 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.False((bool)concorrente["propriaEmpresa"]);
         }
 
+        /// <summary>
+        /// Six competitors fill page 1 and leave the oldest alone on page 2: deleting it goes
+        /// back to page 1, which shows its five.
+        /// </summary>
+        [Fact]
+        public void ConcorrenteExcluidoDaUltimaPaginaVoltaAPaginaAnterior()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            for (int i = 1; i <= 6; i++)
+            {
+                DataRow concorrente = new EstudoConcorrentes().ListarConcorrentes().NewRow();
+                foreach (string coluna in new[] { "ds_empresa", "ds_qualidade", "ds_preco", "ds_localizacao", "ds_atendimento", "ds_condicao_pagamento", "ds_garantias", "ds_servico" })
+                    concorrente[coluna] = "Mercado " + i;
+                new EstudoConcorrentes().CriarConcorrentes(concorrente);
+            }
+            UctEstudoConcorrentes tela = new UctEstudoConcorrentes();
+            Mostrar(tela);
+            Campo<Button>(tela, "cctBtnProx").PerformClick();
+            DataGridView grade = Campo<DataGridView>(tela, "dgvConcorrentes");
+            Assert.Equal("Mercado 1", grade.Rows[0].Cells["ColEmpresa"].Value);
+
+            Mensagem(() => Clicar(grade, 11, 0), DialogResult.Yes);
+
+            Assert.Equal("1 / 1", Campo<Control>(tela, "cctLblPaginas").Text);
+            Assert.Equal(5, grade.Rows.Count);
+        }
+
         [Fact]
         public void ConcorrenteComCampoVazioRecusado()
         {

@@ -107,5 +107,45 @@ namespace BRABEDOR.PlanoNegocio.Tests
 
             Assert.True(Preenchido("3.5 Localização do negócio"));
         }
+
+        /// <summary>
+        /// Under Regime Simples the state tax has nothing to choose: leaving 1.7.2 completes it.
+        /// </summary>
+        [Fact]
+        public void EstadualDoSimplesMarcadoAoSair()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Mercearia", out cdPlano, out cdUsuario);
+            new Empreendimento().CriarEnquadramentoTributario("Federal", "Regime Simples");
+            UctEnquadramentoTributario tela = new UctEnquadramentoTributario(UctEnquadramentoTributario.TipoTributo.Estadual);
+            Mostrar(tela);
+
+            Assert.Null(Mensagem(() => Sair(tela)));
+            Assert.True(Preenchido("1.7.2 Âmbito estadual"));
+        }
+
+        /// <summary>
+        /// A service firm under Regime Normal that pays ISS keeps its ISS rate when it leaves the
+        /// sectors screen (1.5).
+        /// </summary>
+        [Fact]
+        public void IssDoRegimeNormalMantidoAoSairDosSetores()
+        {
+            int cdPlano, cdUsuario;
+            NovoPlano("Oficina", out cdPlano, out cdUsuario);
+            new Empreendimento().CriarSetorAtividade(false, false, false, true);
+            new Empreendimento().CriarEnquadramentoTributario("Federal", "Regime Normal");
+            new Empreendimento().CriarEnquadramentoTributario("Municipal", "True");
+            DataTable custos = new EstimativaCustoComercializacao().DadosCustoComercializacao();
+            custos.Select("ds_imposto LIKE 'ISS%'")[0]["nm_percentual"] = 5m;
+            new EstimativaCustoComercializacao().AtualizarCustos(custos.Rows);
+            UctSetoresAtividade tela = new UctSetoresAtividade();
+            Mostrar(tela);
+
+            Sair(tela);
+
+            ReabrirPlano();
+            Assert.Equal(5m, new EstimativaCustoComercializacao().ListarCustos().Select("ds_imposto LIKE 'ISS%'")[0]["nm_percentual"]);
+        }
     }
 }

@@ -61,10 +61,10 @@ namespace BRABEDOR.PlanoNegocio.Tests
         }
 
         /// <summary>
-        /// Runs the action and answers the first message box it shows with its default button.
-        /// Returns the text of that message, or null when none was shown.
+        /// Runs the action and answers the first message box it shows with resposta (its default
+        /// button unless given). Returns the text of that message, or null when none was shown.
         /// </summary>
-        protected static string Mensagem(Action acao)
+        protected static string Mensagem(Action acao, DialogResult resposta = DialogResult.OK)
         {
             string texto = null;
             System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer();
@@ -77,7 +77,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
                     {
                         FieldInfo campo = aberta.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         texto = texto ?? (string)campo.GetValue(aberta);
-                        aberta.DialogResult = DialogResult.OK;
+                        aberta.DialogResult = resposta;
                         aberta.Close();
                         return;
                     }
