@@ -28,15 +28,15 @@ namespace BRABEDOR.PlanoNegocio.BR.PlanoNegocio
         /// </summary>
         public DataTable GerarDadosDemonstrativoResultados()
         {
-            DataTable temp = new ProjecaoReceitas().BuscaProjecaoReceitas();
-            DataTable temp2 = new ProjecaoReceitas().BuscaProjecaoCustosComercializacao();
-            DataTable temp3 = new ProjecaoReceitas().BuscaPojecaoCustosApuracao();
-            DataTable temp4 = new ProjecaoReceitas().BuscaProjecaoCustoFixoOperacional();
+            DataTable receitas = new ProjecaoReceitas().BuscaProjecaoReceitas();
+            DataTable custosComercializacao = new ProjecaoReceitas().BuscaProjecaoCustosComercializacao();
+            DataTable custosApuracao = new ProjecaoReceitas().BuscaPojecaoCustosApuracao();
+            DataTable custosFixos = new ProjecaoReceitas().BuscaProjecaoCustoFixoOperacional();
             DataTable demonstrativo = new DataTable();
             DataRow endTable = demonstrativo.NewRow();
             // If any of the four projections has no rows, the method returns a table with no
             // columns and no rows, which callers treat as "no data".
-            if (temp.Rows.Count > 0 && temp2.Rows.Count > 0 && temp3.Rows.Count > 0 && temp4.Rows.Count > 0)
+            if (receitas.Rows.Count > 0 && custosComercializacao.Rows.Count > 0 && custosApuracao.Rows.Count > 0 && custosFixos.Rows.Count > 0)
             {
                 foreach (var str in Util.valores)
                 {
@@ -44,12 +44,12 @@ namespace BRABEDOR.PlanoNegocio.BR.PlanoNegocio
                     // endTable can be created from the still-empty table.
                     demonstrativo.Columns.Add(str);
                     // A period left blank in any projection stays blank in the result.
-                    if (string.IsNullOrEmpty(temp.Rows[0][str].ToString()) || string.IsNullOrEmpty(temp2.Rows[0][str].ToString())
-                        || string.IsNullOrEmpty(temp3.Rows[0][str].ToString()) || string.IsNullOrEmpty(temp4.Rows[0][str].ToString()))
+                    if (string.IsNullOrEmpty(receitas.Rows[0][str].ToString()) || string.IsNullOrEmpty(custosComercializacao.Rows[0][str].ToString())
+                        || string.IsNullOrEmpty(custosApuracao.Rows[0][str].ToString()) || string.IsNullOrEmpty(custosFixos.Rows[0][str].ToString()))
                         continue;
-                    endTable[str] = Convert.ToDecimal(temp.Rows[0][str]) -
-                        (Convert.ToDecimal(temp2.Rows[0][str]) + (Convert.ToDecimal(temp3.Rows[0][str])))
-                        - Convert.ToDecimal(temp4.Rows[0][str]);
+                    endTable[str] = Convert.ToDecimal(receitas.Rows[0][str]) -
+                        (Convert.ToDecimal(custosComercializacao.Rows[0][str]) + (Convert.ToDecimal(custosApuracao.Rows[0][str])))
+                        - Convert.ToDecimal(custosFixos.Rows[0][str]);
                 }
                 demonstrativo.Rows.Add(endTable);
             }
