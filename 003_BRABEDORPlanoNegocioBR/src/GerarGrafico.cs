@@ -8,7 +8,7 @@ namespace BRABEDOR.PlanoNegocio.BR
     public class GerarGrafico
     {
         /// <summary>
-        /// Three slice shades per palette; veriricaCorPizza indexes these arrays, repeating the
+        /// Three slice shades per palette; verificaCorPizza indexes these arrays, repeating the
         /// shades when a pie has more than three positive slices.
         /// </summary>
         private static System.Drawing.Color[] colorsVermelho = new System.Drawing.Color[3]{
@@ -200,7 +200,7 @@ namespace BRABEDOR.PlanoNegocio.BR
                 // palette slot.
                 if (slice.Value != 0)
                 {
-                    slice.Fill.Color = veriricaCorPizza(posicaoCor++, TituloGrafico);
+                    slice.Fill.Color = verificaCorPizza(posicaoCor++, TituloGrafico);
                     slice.Border.IsVisible = false;
 
                     slice.LabelType = PieLabelType.Percent;
@@ -232,7 +232,7 @@ namespace BRABEDOR.PlanoNegocio.BR
             return imagem;
         }
 
-        private static System.Drawing.Color veriricaCorPizza(int indiceCor, String TituloGrafico)
+        private static System.Drawing.Color verificaCorPizza(int indiceCor, String TituloGrafico)
         {
             System.Drawing.Color cor;
             // The red palette is chosen by matching this exact title text; any other title uses

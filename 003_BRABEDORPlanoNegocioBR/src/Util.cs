@@ -274,8 +274,8 @@ namespace BRABEDOR.PlanoNegocio.BR
             // Dots and hyphens go before the regex, so formatted input reaches it as bare digits.
             cpf = cpf.Replace("-", "");
             cpf = cpf.Replace(".", "");
-            System.Text.RegularExpressions.Regex teste = new System.Text.RegularExpressions.Regex(@"(^(\d{3}.\d{3}.\d{3}-\d{2})|(\d{11})$)");
-            if (!teste.IsMatch(cpf))
+            System.Text.RegularExpressions.Regex formatoCpf = new System.Text.RegularExpressions.Regex(@"(^(\d{3}.\d{3}.\d{3}-\d{2})|(\d{11})$)");
+            if (!formatoCpf.IsMatch(cpf))
             {
                 return false;
             }

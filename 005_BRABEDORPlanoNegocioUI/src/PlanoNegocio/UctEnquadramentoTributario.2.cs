@@ -348,8 +348,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                             // Stored as text. Only the exact "True" or "False" that bool.ToString
                             // writes is parsed. Any other text leaves the box unchecked instead of
                             // reaching Convert.ToBoolean.
-                            string teste = (string)dtEnquadTrib.Rows[0]["ic_tributo_estadual"];
-                            if (teste != "False" && teste != "True")
+                            string icICMS = (string)dtEnquadTrib.Rows[0]["ic_tributo_estadual"];
+                            if (icICMS != "False" && icICMS != "True")
                                 chkICMS.Checked = false;
                             else
                                 chkICMS.Checked = Convert.ToBoolean(dtEnquadTrib.Rows[0]["ic_tributo_estadual"]);
