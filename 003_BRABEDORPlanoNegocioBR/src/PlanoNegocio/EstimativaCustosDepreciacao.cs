@@ -146,7 +146,7 @@ namespace BRABEDOR.PlanoNegocio.BR.PlanoNegocio
                         if ((rowsDepr[0]["ds_vidaUtil"] != DBNull.Value) && decimal.TryParse(rowsDepr[0]["ds_vidaUtil"].ToString(), out auxVidaUtil))
                         {
                             resultRow["ds_vidaUtil"] = auxVidaUtil;
-                            //#102 - Se existir depreciacao, esta formula não tem que usar a VidaUtil zerada 
+                            //Se existir depreciacao, esta formula não tem que usar a VidaUtil zerada 
 
                             resultRow["ds_deprecAnual"] = calculaDepreciacaoAnual(Convert.ToDecimal(resultRow["ds_valor"].ToString()), auxVidaUtil);
                             resultRow["ds_deprecMensal"] = calculaDepreciacaoMensal(Convert.ToDecimal(resultRow["ds_valor"].ToString()), auxVidaUtil);

@@ -65,9 +65,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 mDataTable = Util.criaIndice(mDataTable, "Numero");
                 dgvEstimativaCustosMaoDeObra.AutoGenerateColumns = false;
 
-                /*Tarefa SEI 53468 - Inicio*/
                 CalculaTotalGeral();
-                /*Tarefa SEI 53468 - Fim*/
 
                 bdsEstimativaCustosMaoDeObra.DataSource = mDataTable;
                 dgvEstimativaCustosMaoDeObra.DataSource = bdsEstimativaCustosMaoDeObra;
@@ -215,7 +213,6 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             return Convert.ToInt32(bdsEstimativaCustosMaoDeObra.Count.ToString());
         }
 
-        /*Tarefa SEI 53468 - Inicio*/
         public decimal CalculaTotalGeral()
         {
             // Sums cover every row in mDataTable, not just the visible page, because
@@ -242,7 +239,6 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
             return totalGeral;
         }
-        /*Tarefa SEI 53468 - Fim*/
 
         private void EditaRegistro(Boolean edicao, int index)
         {
