@@ -97,7 +97,9 @@ namespace BRABEDOR.PlanoNegocio.Tests
 
         /// <summary>
         /// Runs the action with the program's settings pointing at a local SMTP server (Debian's
-        /// python3-aiosmtpd), and returns the messages it received.
+        /// python3-aiosmtpd), and returns the messages it received. The server takes mail only
+        /// over TLS, with a certificate of its own that this run trusts, and with the account of
+        /// the settings.
         /// </summary>
         private static string NoServidorSmtp(Action acao)
         {
@@ -105,7 +107,14 @@ namespace BRABEDOR.PlanoNegocio.Tests
             livre.Start();
             int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
             livre.Stop();
-            ProcessStartInfo inicio = new ProcessStartInfo("/usr/bin/python3", "-u -m aiosmtpd -n -c aiosmtpd.handlers.Debugging -l 127.0.0.1:" + porta);
+            string chave = Path.Combine(Path.GetTempPath(), "smtp" + porta);
+            ProcessStartInfo certificado = new ProcessStartInfo("openssl", "req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=127.0.0.1 -keyout " + chave + ".key -out " + chave + ".crt");
+            certificado.UseShellExecute = false;
+            certificado.RedirectStandardError = true;
+            Process.Start(certificado).WaitForExit();
+            ServicePointManager.ServerCertificateValidationCallback = (origem, certificadoServidor, cadeia, erros) => true;
+            ProcessStartInfo inicio = new ProcessStartInfo("/usr/bin/python3", "-u ServidorSmtp.py " + porta + " " + chave + ".crt " + chave + ".key planos segredo");
+            inicio.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
             inicio.UseShellExecute = false;
             inicio.RedirectStandardOutput = true;
             StringBuilder recebido = new StringBuilder();
@@ -129,10 +138,13 @@ namespace BRABEDOR.PlanoNegocio.Tests
                 ApplicationSettingsBase configuracao = (ApplicationSettingsBase)typeof(FrmMain).Assembly.GetType("BRABEDOR.PlanoNegocio.UI.Properties.Settings").GetProperty("Default").GetValue(null);
                 configuracao["SmtpServidor"] = "127.0.0.1";
                 configuracao["SmtpPorta"] = porta;
+                configuracao["SmtpUsuario"] = "planos";
+                configuracao["SmtpSenha"] = "segredo";
                 acao();
             }
             finally
             {
+                ServicePointManager.ServerCertificateValidationCallback = null;
                 servidor.Kill();
                 servidor.WaitForExit();
             }

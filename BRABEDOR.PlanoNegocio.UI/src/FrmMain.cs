@@ -530,7 +530,7 @@ namespace BRABEDOR.PlanoNegocio.UI
                 // Creates one directory with the FTP MKD command. Any WebException returns false,
                 // so callers cannot tell which FTP error occurred.
                 System.Net.WebRequest requestDir = System.Net.WebRequest.Create(caminhoUsuario);
-                requestDir.Credentials = new System.Net.NetworkCredential("<ftp-user>", "<ftp-password>", "<ftp-domain>");
+                requestDir.Credentials = new System.Net.NetworkCredential(Settings.Default.FtpUsuario, Settings.Default.FtpSenha, Settings.Default.FtpDominio);
                 requestDir.Method = "MKD";
 
                 System.Net.WebResponse resp = requestDir.GetResponse();
@@ -553,7 +553,7 @@ namespace BRABEDOR.PlanoNegocio.UI
                 System.Net.WebRequest requestDir1 = System.Net.WebRequest.Create(caminhoPlano);
                 System.Net.WebRequest requestDir2 = System.Net.WebRequest.Create(caminhoAnexo);
 
-                requestDir1.Credentials = requestDir2.Credentials = new System.Net.NetworkCredential("<ftp-user>", "<ftp-password>", "<ftp-domain>");
+                requestDir1.Credentials = requestDir2.Credentials = new System.Net.NetworkCredential(Settings.Default.FtpUsuario, Settings.Default.FtpSenha, Settings.Default.FtpDominio);
                 requestDir1.Method = requestDir2.Method = "MKD";
 
                 System.Net.WebResponse resp = requestDir1.GetResponse();
@@ -587,7 +587,7 @@ namespace BRABEDOR.PlanoNegocio.UI
             System.Net.FtpWebRequest reqFTPUsuario = (FtpWebRequest)WebRequest.Create(caminhoServUsuario + fileUsuario.Name);
 
             reqFTP.Method = reqFTPpdf.Method = reqFTPUsuario.Method = WebRequestMethods.Ftp.UploadFile;
-            reqFTP.Credentials = reqFTPpdf.Credentials = reqFTPUsuario.Credentials = new System.Net.NetworkCredential("<ftp-user>", "<ftp-password>", "<ftp-domain>");
+            reqFTP.Credentials = reqFTPpdf.Credentials = reqFTPUsuario.Credentials = new System.Net.NetworkCredential(Settings.Default.FtpUsuario, Settings.Default.FtpSenha, Settings.Default.FtpDominio);
 
             // The two XML files are read as text and re-encoded as UTF-8 without a byte order
             // mark, so their bytes on the server can differ from the local files. The PDF and
@@ -635,7 +635,7 @@ namespace BRABEDOR.PlanoNegocio.UI
                     FileInfo fileAnexo = new System.IO.FileInfo(caminhoArqAnexo);
                     System.Net.FtpWebRequest reqFTPAnexo = (FtpWebRequest)WebRequest.Create(caminhoServAnexo + fileAnexo.Name);
                     reqFTPAnexo.Method = "STOR";
-                    reqFTPAnexo.Credentials = new System.Net.NetworkCredential("<ftp-user>", "<ftp-password>", "<ftp-domain>");
+                    reqFTPAnexo.Credentials = new System.Net.NetworkCredential(Settings.Default.FtpUsuario, Settings.Default.FtpSenha, Settings.Default.FtpDominio);
 
                     System.IO.FileStream arqimagem = fileAnexo.Open(System.IO.FileMode.Open, System.IO.FileAccess.Read);
                     BinaryReader reader = new BinaryReader(arqimagem);
@@ -662,7 +662,7 @@ namespace BRABEDOR.PlanoNegocio.UI
             }
         }
         /// <summary>
-        /// Sends the plan by SMTP (server and port in the settings) to a fixed address. The PDF, plan XML and user XML are
+        /// Sends the plan by SMTP (server, port, account and TLS in the settings) to a fixed address. The PDF, plan XML and user XML are
         /// always attached, and the image only when CaminhoImagem finds it. Only SmtpException is
         /// caught here. Other errors, such as a missing attachment file, leave enviouPlano
         /// unchanged and reach the caller.
@@ -702,7 +702,8 @@ namespace BRABEDOR.PlanoNegocio.UI
                     msg.Attachments.Add(imagem);
                 }
 
-                client.Credentials = new System.Net.NetworkCredential("<smtp-user>", "<smtp-password>");
+                client.Credentials = new System.Net.NetworkCredential(Settings.Default.SmtpUsuario, Settings.Default.SmtpSenha);
+                client.EnableSsl = Settings.Default.SmtpSsl;
                 // The attached files are closed once sent (Mono's MailMessage.Dispose leaves them
                 // open), so the plan and the user index can be written again.
                 using (msg.Attachments)

@@ -303,7 +303,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                     SmtpClient smtp = new SmtpClient(Properties.Settings.Default.SmtpServidor, Properties.Settings.Default.SmtpPorta);
                     sendEmail.From = new MailAddress(from);
                     sendEmail.IsBodyHtml = true;
-                    smtp.Credentials = new NetworkCredential("SMTP_USER", "SMTP_PASSWORD");
+                    smtp.Credentials = new NetworkCredential(Properties.Settings.Default.SmtpUsuario, Properties.Settings.Default.SmtpSenha);
+                    smtp.EnableSsl = Properties.Settings.Default.SmtpSsl;
                     smtp.Send(sendEmail);
                     MessageBox.Show(Properties.Resources.questionarioEnviado, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // The fields are cleared only after Send returns, so a failed send leaves the

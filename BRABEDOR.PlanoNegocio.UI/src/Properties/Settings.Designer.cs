@@ -31,5 +31,53 @@ namespace BRABEDOR.PlanoNegocio.UI.Properties {
                 return ((int)(this["SmtpPorta"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SmtpUsuario {
+            get {
+                return ((string)(this["SmtpUsuario"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SmtpSenha {
+            get {
+                return ((string)(this["SmtpSenha"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool SmtpSsl {
+            get {
+                return ((bool)(this["SmtpSsl"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string FtpUsuario {
+            get {
+                return ((string)(this["FtpUsuario"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string FtpSenha {
+            get {
+                return ((string)(this["FtpSenha"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string FtpDominio {
+            get {
+                return ((string)(this["FtpDominio"]));
+            }
+        }
     }
 }
