@@ -2,12 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using BRABEDOR.PlanoNegocio.BR.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.UI.Formularios;
 using BRABEDOR.PlanoNegocio.UI.PlanoNegocio;
 using BRABEDOR.PlanoNegocio.UI.Properties;
+using Ionic.Zip;
 using Xunit;
 using BaseForm = BRABEDOR.PlanoNegocio.UI.BaseForm.BaseForm;
 
@@ -126,6 +129,16 @@ namespace BRABEDOR.PlanoNegocio.Tests
         private static void Clicar(Control controle)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(controle, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The importer validates against ManipulaXML\DSPlanoNegocio.xsd beside the program, which
+        /// is the test host here: the schema is copied there from the build output.
+        /// </summary>
+        private static void EsquemaAoLadoDoPrograma()
+        {
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "ManipulaXML"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManipulaXML", "DSPlanoNegocio.xsd"), Path.Combine(Application.StartupPath, "ManipulaXML", "DSPlanoNegocio.xsd"), true);
         }
 
         private static void Preencher(Form tela, string nome, string cpf, string email, string telefone)
@@ -252,10 +265,7 @@ namespace BRABEDOR.PlanoNegocio.Tests
         [Fact]
         public void PlanoListadoExcluidoExportadoEImportado()
         {
-            // The importer validates against ManipulaXML\DSPlanoNegocio.xsd beside the program,
-            // which is the test host here: the schema is copied there from the build output.
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "ManipulaXML"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManipulaXML", "DSPlanoNegocio.xsd"), Path.Combine(Application.StartupPath, "ManipulaXML", "DSPlanoNegocio.xsd"), true);
+            EsquemaAoLadoDoPrograma();
             string padaria = Planos("90000000001", "Loja", "Padaria")[1];
             new SumarioExecutivo().CriaMissaoEmpresa("Servir bem");
             FrmListarPlanoNegocio lista = new FrmListarPlanoNegocio(null);
@@ -263,6 +273,9 @@ namespace BRABEDOR.PlanoNegocio.Tests
             DataGridView grade = Campo<DataGridView>(lista, "dgv");
             Assert.Equal("Loja", grade.Rows[0].Cells["Nome"].Value);
             Assert.Equal("Padaria", grade.Rows[1].Cells["Nome"].Value);
+            // Loja ticked, then unticked by the rebinding that follows the edit.
+            grade.CurrentCell = grade[0, 0];
+            Clicar(grade, 0, 0);
 
             // Padaria's edit shows its period and objective, and saves them as edited.
             object periodo = null, objetivo = null;
@@ -289,11 +302,19 @@ namespace BRABEDOR.PlanoNegocio.Tests
             string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
             Assert.Equal(new[] { "Exportação realizada com sucesso!" }, ComArquivo(() => Clicar(Campo<Label>(lista, "lblExportarPlano")), zip));
 
+            // Padaria, ticked again, is deleted: Loja alone goes to the next export.
+            grade.CurrentCell = grade[0, 1];
+            Clicar(grade, 0, 1);
             Assert.Equal(new[] { "Você deseja excluir o Plano de Negócio Padaria?" }, ComArquivo(() => Clicar(grade, 8, 1), null));
             Assert.Equal(1, grade.Rows.Count);
             Assert.Equal(grade.Top + grade.ColumnHeadersHeight + grade.Rows[0].Height + 5, Campo<Button>(lista, "btnCriarPlano").Top);
             string pasta = Path.Combine(Application.StartupPath, "PLANOS", "90000000001", padaria);
             Assert.False(Directory.Exists(pasta));
+            grade.CurrentCell = grade[0, 0];
+            Clicar(grade, 0, 0);
+            string zipLoja = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
+            Assert.Equal(new[] { "Exportação realizada com sucesso!" }, ComArquivo(() => Clicar(Campo<Label>(lista, "lblExportarPlano")), zipLoja));
+            File.Delete(zipLoja);
 
             Assert.Equal(new[] { "Plano Padaria importado com sucesso" }, ComArquivo(() => Clicar(Campo<Label>(lista, "lblImportarPlano")), zip));
             Assert.Equal("Padaria", grade.Rows[1].Cells["Nome"].Value);
@@ -302,6 +323,46 @@ namespace BRABEDOR.PlanoNegocio.Tests
             Assert.Equal("Servir bem", new SumarioExecutivo().BuscaMissaoEmpresa());
             File.Delete(zip);
             Directory.Delete(Path.Combine(Application.StartupPath, "PLANOS", "90000000001"), true);
+        }
+
+        /// <summary>
+        /// Before it validates a plan, the importer takes out every row number but the staff
+        /// table's; a plan that the zip's user index does not list is refused, and not copied.
+        /// </summary>
+        [Fact]
+        public void ImportacaoTiraNumerosERecusaPlanoForaDoIndice()
+        {
+            EsquemaAoLadoDoPrograma();
+            Planos("90000000003", "Oficina");
+            string arquivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(arquivo, "<DSPlanoNegocio><Necessidade_Pessoal><Numero>1</Numero></Necessidade_Pessoal><Estudo_Concorrrente><Numero>1</Numero></Estudo_Concorrrente><Estudo_Concorrrente><Numero>2</Numero></Estudo_Concorrrente></DSPlanoNegocio>");
+            new UctPlanoNegocio(BaseForm.Cd_usuario, "90000000003").removerItemXml(arquivo, "Numero", "Necessidade_Pessoal");
+            XmlDocument podado = new XmlDocument();
+            podado.Load(arquivo);
+            Assert.Equal("Necessidade_Pessoal", Assert.Single(podado.GetElementsByTagName("Numero").Cast<XmlNode>()).ParentNode.Name);
+
+            // A zip laid out as the export lays it out, with a plan that its DSCEPN2.xml lacks.
+            string solto = "pn" + Guid.NewGuid().ToString("N");
+            string origem = Path.Combine(Path.GetTempPath(), solto) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(origem);
+            ManipulaXML.CarregaCaminhoPlanoNegocio(origem);
+            ManipulaXML.gravaDSPlanoNegocio(solto + ".xml");
+            string zip = Path.Combine(Path.GetTempPath(), solto + ".zip");
+            using (ZipFile compactado = new ZipFile())
+            {
+                compactado.AddDirectory(origem, solto);
+                compactado.AddItem(Path.Combine(Application.StartupPath, "DSCEPN2.xml"), "Plano");
+                compactado.Save(zip);
+            }
+            FrmListarPlanoNegocio lista = new FrmListarPlanoNegocio(null);
+            lista.Show();
+
+            Assert.Equal(new[] { "Não foi possível importar o plano." }, ComArquivo(() => Clicar(Campo<Label>(lista, "lblImportarPlano")), zip));
+            Assert.False(Directory.Exists(Path.Combine(Application.StartupPath, "PLANOS", "90000000003", solto)));
+            Assert.Equal(1, Campo<DataGridView>(lista, "dgv").Rows.Count);
+            lista.Hide();
+            File.Delete(zip);
+            Directory.Delete(Path.Combine(Application.StartupPath, "PLANOS", "90000000003"), true);
         }
 
         [Fact]

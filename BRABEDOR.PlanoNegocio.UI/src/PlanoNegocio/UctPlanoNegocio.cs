@@ -541,6 +541,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             }
             //recarregar a gride
             this.PreencheGrid();
+            // The rebound rows come unticked, so the ticks, the header box and planos are reset.
+            desmarcarTodos();
 
         }
 
@@ -588,6 +590,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                     string diretorioArquivoXml = Application.StartupPath + @"\PLANOS\" + this.Cpf_Usuario_Corrente + @"\" + nomePasta + @"\";
                     this.plano.DeletaArquivoPlano(diretorioArquivoXml);
                     this.plano.DeletaPlano(Convert.ToInt32(((DataGridView)sender).Rows[e.RowIndex].Cells["Numero"].Value.ToString()));
+                    // Its row is gone, so desmarcarTodos below cannot take it out of planos.
+                    this.planos.Remove(nomePasta);
 
                     // recarregar a lista
                     this.PreencheGrid();
@@ -891,12 +895,12 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             //itens que estão na tag solicitada
             XmlNodeList nodesTag = doc.GetElementsByTagName(tag);
 
-            for (int i = 0; i <= (nodesTag.Count - 1); i++)
+            // GetElementsByTagName returns a live list, which a removal shortens: it is read from
+            // the end, so the matches not yet read keep their indexes.
+            for (int i = nodesTag.Count - 1; i >= 0; i--)
             {
-                // GetElementsByTagName returns a live list, so after a removal the next match
-                // moves to index 0. The list is read from the start each pass for that reason.
-                node = nodesTag.Item(0);
-                if (node.ParentNode.ToString() != tagRestricao)
+                node = nodesTag.Item(i);
+                if (node.ParentNode.Name != tagRestricao)
                 {
                     node.ParentNode.RemoveChild(node);
                 }
@@ -960,6 +964,12 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 {
                     string nomeplano = this.pesquisaDadosPlano(nomePlano);
                     MessageBox.Show("O plano " + nomeplano + " já existe.");
+                }
+                // A plan file that the zip's DSCEPN2.xml does not list has nothing to register:
+                // it is not copied.
+                else if (this.pesquisaDadosPlano(nomePlano) == "")
+                {
+                    MessageBox.Show("Não foi possível importar o plano.");
                 }
                 else
                 {
@@ -1079,8 +1089,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
         }
 
         /// <summary>
-        /// Same lookup as gravarDadosPlano, but it only returns ds_nome for the "already exists"
-        /// message. With no match, itens stays null and Count throws.
+        /// Same lookup as gravarDadosPlano, but it only returns ds_nome, for the "already exists"
+        /// message. With no match, it returns "".
         /// </summary>
         public string pesquisaDadosPlano(string nomeArquivo)
         {
@@ -1110,7 +1120,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             }
 
             //se existir mais de um item na tag[PlanoNegocio], ele faz a pesquisa
-            if (itens.Count > 0)
+            if (itens != null && itens.Count > 0)
             {
                 for (int i = 0; i < itens.Count; i++)
                 {
@@ -1217,6 +1227,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                         Directory.Delete(AppLocalDataFolder, true);
                         //Recarregar a gid de planos
                         PreencheGrid();
+                        desmarcarTodos();
                     }
                 }
             }
@@ -1283,7 +1294,8 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
                 {
                     //abrir tela escolhendo a pasta de destino
                     SaveFileDialog CaminhoSalvarLocal = new SaveFileDialog();
-                    CaminhoSalvarLocal.Filter = "Zip | .zip";
+                    CaminhoSalvarLocal.Filter = "Zip|*.zip";
+                    CaminhoSalvarLocal.DefaultExt = "zip";
 
                     if (CaminhoSalvarLocal.ShowDialog() == DialogResult.OK)
                     {
