@@ -960,7 +960,7 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
 
             //Caso o totalmaior 1 registros atualiza o grid e alterar o controle de paginacao.
             //caso o total seja 0 navega para página anterior.(se for página 1 atualiza a grid)
-            if (totPages == pageCorrente)
+            if (pageCorrente > totPages)
             {
                 if ((totPagesLocal != totPages) && (pageCorrente != 1))
                 {

@@ -345,8 +345,6 @@ namespace BRABEDOR.PlanoNegocio.UI.PlanoNegocio
             catch (Exception exception)
             {
                 MessageBox.Show("Error while drag'n'drop" + Environment.NewLine + exception.Message);
-                // The exception is rethrown after the message, so it still reaches the caller.
-                throw;
             }
         }
         #endregion
