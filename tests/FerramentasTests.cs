@@ -147,6 +147,8 @@ namespace BRABEDOR.PlanoNegocio.Tests
                 ServicePointManager.ServerCertificateValidationCallback = null;
                 servidor.Kill();
                 servidor.WaitForExit();
+                File.Delete(chave + ".crt");
+                File.Delete(chave + ".key");
             }
             // The parts of the messages come base64-encoded, between a blank line and a line of
             // dashes: each is decoded after the text.
